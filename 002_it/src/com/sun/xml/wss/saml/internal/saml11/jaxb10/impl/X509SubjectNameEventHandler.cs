@@ -1,0 +1,163 @@
+namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
+    [global::IKVM.Attributes.InnerClassAttribute((string)null, global::IKVM.Attributes.Modifiers.Public)]
+    [global::IKVM.Attributes.SourceFileAttribute("X509DataTypeImpl.java")]
+    public class X509SubjectNameEventHandler : global::com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl.runtime.AbstractUnmarshallingEventHandlerImpl {
+        [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
+        private object target;
+        
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 158, 51, 145, 103, 110 })]
+        public X509SubjectNameEventHandler(object target, global::com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl.runtime.UnmarshallingContext context) : base(context, "----") {
+            // The result of the cast is discarded. The call exists so that a target of the wrong
+            // type fails here, before it is stored.
+            global::IKVM.Runtime.ByteCodeHelper.DynamicCast(target, typeof(X509SubjectNameEventHandler).TypeHandle, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.X509DataTypeImpl$X509SubjectNameImpl");
+            this.target = target;
+        }
+        
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::IKVM.Attributes.ThrowsAttribute(new string[] {
+                "org.xml.sax.SAXException"})]
+        [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 165, 114, 127, 4, 97, 135 })]
+        private void eatText1(string a) {
+            global::java.lang.Exception b;
+            try {
+                throw new global::java.lang.NoClassDefFoundError("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.X509DataTypeImpl$X509SubjectNameImpl");
+            } catch (global::System.Exception d) {
+                global::java.lang.Exception e = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(d, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+                // A caught exception that does not map to java.lang.Exception is rethrown
+                // unchanged.
+                if ((object)e == null) {
+                    throw;
+                }
+                b = e;
+            }
+            global::java.lang.Exception c = b;
+            this.handleParseConversionException(c);
+        }
+
+        public override object owner() {
+            return this.target;
+        }
+        
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::IKVM.Attributes.ThrowsAttribute(new string[] {
+                "org.xml.sax.SAXException"})]
+        [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 165, 15, 151, 112, 110, 103, 193, 109, 129, 173 })]
+        public override void enterElement(string ___uri, string ___local, string ___qname, global::org.xml.sax.Attributes __atts) {
+            int a = this.state;
+            switch (a) {
+                case 0: {
+                    // The strings are compared by reference, so this matches only when the parser
+                    // passes the interned string instances. Any other name or namespace falls
+                    // through to the base handler.
+                    if ((object)"X509SubjectName" == (object)___local && (object)"http://www.w3.org/2000/09/xmldsig#" == (object)___uri) {
+                        // This push must pair with the pop in leaveElement, or the attribute stack
+                        // is left unbalanced.
+                        global::AttributeStack.pushAttributes(__atts, true);
+                        this.state = 1;
+                        return;
+                    }
+                    break;
+                }
+                case 3: {
+                    // After the element has closed, the next sibling element belongs to the parent
+                    // handler.
+                    this.revertToParentFromEnterElement(___uri, ___local, ___qname, __atts);
+                    return;
+                }
+            }
+
+            base.enterElement(___uri, ___local, ___qname, __atts);
+        }
+        
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::IKVM.Attributes.ThrowsAttribute(new string[] {
+                "org.xml.sax.SAXException"})]
+        [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 165, 38, 151, 112, 107, 103, 193, 107, 129, 171 })]
+        public override void leaveElement(string ___uri, string ___local, string ___qname) {
+            int a = this.state;
+            switch (a) {
+                case 2: {
+                    // State 2 is reached only after text arrives. An element with no text stays in
+                    // state 1, so its end tag falls through to the base handler.
+                    if ((object)"X509SubjectName" == (object)___local && (object)"http://www.w3.org/2000/09/xmldsig#" == (object)___uri) {
+                        global::AttributeStack.popAttributes();
+                        this.state = 3;
+                        return;
+                    }
+                    break;
+                }
+                case 3: {
+                    this.revertToParentFromLeaveElement(___uri, ___local, ___qname);
+                    return;
+                }
+            }
+
+            base.leaveElement(___uri, ___local, ___qname);
+        }
+        
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::IKVM.Attributes.ThrowsAttribute(new string[] {
+                "org.xml.sax.SAXException"})]
+        [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 165, 61, 144, 107, 129, 171 })]
+        public override void enterAttribute(string ___uri, string ___local, string ___qname) {
+            // Attributes are handed back to the parent only once the element is finished. Before
+            // that, the base handler deals with them.
+            if (this.state != 3) {
+                base.enterAttribute(___uri, ___local, ___qname);
+                return;
+            }
+            else {
+                this.revertToParentFromEnterAttribute(___uri, ___local, ___qname);
+                return;
+            }
+        }
+        
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::IKVM.Attributes.ThrowsAttribute(new string[] {
+                "org.xml.sax.SAXException"})]
+        [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 165, 77, 144, 107, 129, 171 })]
+        public override void leaveAttribute(string ___uri, string ___local, string ___qname) {
+            if (this.state != 3) {
+                base.leaveAttribute(___uri, ___local, ___qname);
+                return;
+            }
+            else {
+                this.revertToParentFromLeaveAttribute(___uri, ___local, ___qname);
+                return;
+            }
+        }
+        
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::IKVM.Attributes.ThrowsAttribute(new string[] {
+                "org.xml.sax.SAXException"})]
+        [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 165, 94, 151, 103, 103, 130, 127, 4, 193, 2, 97, 200 })]
+        protected internal override void handleText(string value) {
+            try {
+                int c = this.state;
+                switch (c) {
+                    case 1: {
+                        // The state advances before conversion, so a conversion error does not
+                        // leave the handler waiting for the same text again.
+                        this.state = 2;
+                        this.eatText1(value);
+                        return;
+                    }
+                    case 3: {
+                        this.revertToParentFromText(value);
+                        return;
+                    }
+                }
+
+            } catch (global::System.Exception d) {
+                // Only runtime exceptions go to handleUnexpectedTextException; all others are
+                // rethrown.
+                global::java.lang.RuntimeException e = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(d, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+                if ((object)e == null) {
+                    throw;
+                }
+                this.handleUnexpectedTextException(value, e);
+            }
+        }
+    }
+}
