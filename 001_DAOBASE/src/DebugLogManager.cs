@@ -1,5 +1,5 @@
 using DAO.Millewin;
-using Eu.Teltaza.MilleCommons.Contract;
+using Eu.Dedalus.MilleCommons.Contract;
 using log4net;
 using log4net.Repository;
 using Millennium.Log;
@@ -74,10 +74,10 @@ namespace DAO_BASE
 
       // The logger name is the repository name plus ".Logger", for example FILE_PRESERVE.Logger,
       // and it is looked up inside that repository.
-      overwriteFileLogger = log4net.LogManager.GetLogger(repositoryName: overwriteRepositoryName,
-                                                              loggerName: overwriteRepositoryName + ".Logger");
-      preserveFileLogger = log4net.LogManager.GetLogger(repositoryName: preserveRepositoryName,
-                                                                loggerName: preserveRepositoryName + ".Logger");
+      overwriteFileLogger = log4net.LogManager.GetLogger(repository: overwriteRepositoryName,
+                                                              name: overwriteRepositoryName + ".Logger");
+      preserveFileLogger = log4net.LogManager.GetLogger(repository: preserveRepositoryName,
+                                                                name: preserveRepositoryName + ".Logger");
     }
 
     /// <summary>
@@ -292,11 +292,11 @@ namespace DAO_BASE
       //Questo controlla qual'è il caso in cui non si deve eseguire la log perche' la log e' disabilitata
       try {
         //la gate debugging logga se sta debuggando
-        bool debugLogAllowed = Eu.Teltaza.MilleCommons.Contract.LogCommon.IsRequestOrResponseFilename(relFileName)
+        bool debugLogAllowed = Eu.Dedalus.MilleCommons.Contract.LogCommon.IsRequestOrResponseFilename(relFileName)
                                 && ManagerProxy.getInstance().DebugMessageManager.IsGateDebugging();
         //negli altri casi : la log sta attiva se la gate logging e' attiva
         bool fileAllowed =
-                      !Eu.Teltaza.MilleCommons.Contract.LogCommon.IsRequestOrResponseFilename(relFileName)
+                      !Eu.Dedalus.MilleCommons.Contract.LogCommon.IsRequestOrResponseFilename(relFileName)
                       && IsGateLogging();
         // When neither gate is open, nothing is written and no message is given.
         if (debugLogAllowed || fileAllowed) {
@@ -408,8 +408,8 @@ namespace DAO_BASE
         ILoggerRepository repo = InternalGetRepo(repoName, overwriteFileConfPath);
 
         // The default loggerName "" is passed as is to GetLogger within the named repository.
-        log4net.ILog logger = LogManager.GetLogger(repositoryName: repoName,
-                                                        loggerName: loggerName);
+        log4net.ILog logger = LogManager.GetLogger(repository: repoName,
+                                                        name: loggerName);
 
         //La configurazione viene watchata quindi viene guardata alla lettura su file perche' non so col logger
         //a quale repo appartiene
@@ -441,8 +441,8 @@ namespace DAO_BASE
         //repositoy
         ILoggerRepository repo = InternalGetRepo(repoName, overwriteFileConfPath);
 
-        log4net.ILog logger = LogManager.GetLogger(repositoryName: repoName,
-                                                        loggerName: loggerName);
+        log4net.ILog logger = LogManager.GetLogger(repository: repoName,
+                                                        name: loggerName);
 
         //La configurazione viene watchata quindi viene guardata alla lettura su file perche' non so col logger
         //a quale repo appartiene

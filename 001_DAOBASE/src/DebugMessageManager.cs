@@ -1,5 +1,5 @@
 using DAO.Millewin;
-using Eu.Teltaza.MilleCommons.Contract;
+using Eu.Dedalus.MilleCommons.Contract;
 using Millennium.Millewin.Contract;
 using System;
 using System.Windows.Forms;
@@ -78,7 +78,7 @@ namespace DAO_BASE
             // Outside development only the header is shown, and messageBody is not displayed.
             // Debug messages go through MsgDbg and appear only if the debug flag and level allow
             // it.
-            Eu.Teltaza.MilleCommons.Utility.TopMostMessageBox.Show(messageHeader, title);
+            Eu.Dedalus.MilleCommons.Utility.TopMostMessageBox.Show(messageHeader, title);
           }
           else
             MsgDbg(messageHeader, LogLevel.ERROR);
@@ -89,11 +89,11 @@ namespace DAO_BASE
           messageHeader = messageHeader + "\r\n" + "\r\n" + messageBody + "\r\n" + "\r\n"
                            + "                                   " + "------------------------------" + "\r\n" + "\r\n" +
             "                                      " + "MACCHINA DI SVILUPPO" + "\r\n" +
-            "  (HKLM/SOFTWARE/Millennium-Teltaza/mw_gate/develop = yes)" + "\r\n" + "\r\n" +
+            "  (HKLM/SOFTWARE/Millennium-Dedalus/mw_gate/develop = yes)" + "\r\n" + "\r\n" +
             "          " + "PROSEGUIRE UGUALMENTE L'OPERAZIONE PER DEBUG?   ";
           // On a development machine the dialog offers to continue, and only Yes keeps the
           // application running.
-          if (Eu.Teltaza.MilleCommons.Utility.TopMostMessageBox.Show(messageHeader, title, MessageBoxButtons.YesNo)
+          if (Eu.Dedalus.MilleCommons.Utility.TopMostMessageBox.Show(messageHeader, title, MessageBoxButtons.YesNo)
                          == System.Windows.Forms.DialogResult.Yes) {
             bChiudiApp = false;
           }
@@ -207,7 +207,7 @@ namespace DAO_BASE
     {
       try {
         if (IsMwDebugging()) {
-          Eu.Teltaza.MilleCommons.Utility.TopMostMessageBox.Show(message, "PDS DEBUG SYSTEM - " + DaoTools.GetSetupVersion(),
+          Eu.Dedalus.MilleCommons.Utility.TopMostMessageBox.Show(message, "PDS DEBUG SYSTEM - " + DaoTools.GetSetupVersion(),
                                                                       MessageBoxButtons.OK, 
                                                                       messageBoxIcon);
         }

@@ -16,7 +16,7 @@ namespace DAO_BASE
         /// All keys are read under HKEY_LOCAL_MACHINE with this prefix. subKey is appended
         /// directly, so its leading separator decides the path.
         /// </summary>
-        private const string prefix = @"SOFTWARE\Millennium-Teltaza\";
+        private const string prefix = @"SOFTWARE\Millennium-Dedalus\";
 
         private static ILog Logger = LogManager.GetLogger(typeof(RegistryPropertiesManager));
 

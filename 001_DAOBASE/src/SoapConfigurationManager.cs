@@ -1,5 +1,5 @@
-using Eu.Teltaza.MilleCommons.Beans;
-using Eu.Teltaza.MilleCommons.Contract;
+using Eu.Dedalus.MilleCommons.Beans;
+using Eu.Dedalus.MilleCommons.Contract;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -47,17 +47,17 @@ namespace DAO_BASE
                                             string requestContext, string urlToSpendToken,
                                             string cfUtenteCorrente, string cfAssistitoCorrente,
                                             string cfIntestatarioCredenzialiSAML,
-                                            Eu.Teltaza.MilleCommons.Beans.ICredentials credentialsWithProxy,
+                                            Eu.Dedalus.MilleCommons.Beans.ICredentials credentialsWithProxy,
                                             string codiceAslForLoadConfiguration, string codiceRegioneForLoadConfiguration,
-                                            Eu.Teltaza.MilleCommons.Contract.LogFunction delegateLog = null,
-                                            Eu.Teltaza.MilleCommons.Contract.LogFileFunction delegateLogFile = null,
+                                            Eu.Dedalus.MilleCommons.Contract.LogFunction delegateLog = null,
+                                            Eu.Dedalus.MilleCommons.Contract.LogFileFunction delegateLogFile = null,
                                             string serviceAudience = null)
         {
             SoapSecurityToken token = null;
             try
             {
-                if (delegateLog != null) delegateLog("CF utente mw loggato: " + cfUtenteCorrente, Eu.Teltaza.MilleCommons.Contract.LogLevel.Debug, System.Reflection.MethodBase.GetCurrentMethod().Name);
-                if (delegateLog != null) delegateLog("CF intestatario credenziali: " + cfIntestatarioCredenzialiSAML, Eu.Teltaza.MilleCommons.Contract.LogLevel.Debug, System.Reflection.MethodBase.GetCurrentMethod().Name);
+                if (delegateLog != null) delegateLog("CF utente mw loggato: " + cfUtenteCorrente, Eu.Dedalus.MilleCommons.Contract.LogLevel.Debug, System.Reflection.MethodBase.GetCurrentMethod().Name);
+                if (delegateLog != null) delegateLog("CF intestatario credenziali: " + cfIntestatarioCredenzialiSAML, Eu.Dedalus.MilleCommons.Contract.LogLevel.Debug, System.Reflection.MethodBase.GetCurrentMethod().Name);
 
                 RegValuesForGetSamlAssertion regValues = SoapConfigurationManager.LoadConfigurationForGetSamlAssertion(idProjectForLoadConfiguration, codiceRegioneForLoadConfiguration, codiceAslForLoadConfiguration, delegateLog);
                 // The project configuration only fills RequestContext when use_test_values is "1".
@@ -161,7 +161,7 @@ namespace DAO_BASE
                         if (new string[] { "ERR_00052", "ERR_00054", "ERR_00063" }.Contains(scEx.Code) && !string.IsNullOrWhiteSpace(regValues.SecurityUrl_2))
                         {
                             if (delegateLog != null) delegateLog("Autenticazione su: \n\n   " + regValues.SecurityUrl + " \n\nfallita. Tento autenticazione su: \n\n   " + regValues.SecurityUrl_2
-                                                            , Eu.Teltaza.MilleCommons.Contract.LogLevel.Error, System.Reflection.MethodBase.GetCurrentMethod().Name);
+                                                            , Eu.Dedalus.MilleCommons.Contract.LogLevel.Error, System.Reflection.MethodBase.GetCurrentMethod().Name);
                             wsConfig.SecurityUrl = regValues.SecurityUrl_2;
                             selectedCert = regValues.CertificateToEncryptPassword_2;
                             token = client.GetSamlAssertion(credentialsWithProxy.Username, credentialsWithProxy.Password, auth, selectedCert, certForMwCert, synchServerUrl, ID_SERVICE_FOR_LOG_GET_ASSERTION);
@@ -182,7 +182,7 @@ namespace DAO_BASE
             }
             catch (Exception ex)
             {
-                if (delegateLog != null) delegateLog(ex.Message, Eu.Teltaza.MilleCommons.Contract.LogLevel.Fatal, System.Reflection.MethodBase.GetCurrentMethod().Name);
+                if (delegateLog != null) delegateLog(ex.Message, Eu.Dedalus.MilleCommons.Contract.LogLevel.Fatal, System.Reflection.MethodBase.GetCurrentMethod().Name);
                 throw ex;
             }
 
@@ -215,7 +215,7 @@ namespace DAO_BASE
                                           string username, string oldPassword, string newPassword,
                                           string codiceRegioneIntestatarioCredenziali, string codiceAslIntestatarioCredenziali,
                                           string proxyServer, string proxyUsername, string proxyPassword,
-                                          Eu.Teltaza.MilleCommons.Contract.LogFunction delegateLog = null, Eu.Teltaza.MilleCommons.Contract.LogFileFunction delegateLogFile = null)
+                                          Eu.Dedalus.MilleCommons.Contract.LogFunction delegateLog = null, Eu.Dedalus.MilleCommons.Contract.LogFileFunction delegateLogFile = null)
         {
             // These checks run before any configuration or certificate is loaded, so empty input
             // never reaches the dialog or the network.
@@ -266,7 +266,7 @@ namespace DAO_BASE
             }
             catch (Exception ex)
             {
-                if (delegateLog != null) delegateLog(ex.Message, Eu.Teltaza.MilleCommons.Contract.LogLevel.Fatal, System.Reflection.MethodBase.GetCurrentMethod().Name);
+                if (delegateLog != null) delegateLog(ex.Message, Eu.Dedalus.MilleCommons.Contract.LogLevel.Fatal, System.Reflection.MethodBase.GetCurrentMethod().Name);
                 throw ex;
             }
         }
@@ -328,7 +328,7 @@ namespace DAO_BASE
                     throw new Exception("AUTENTICAZIONE FALLITA: certificato non trovato (\"" + certFilename + "\"), impossibile effettuare la richiesta del token SAML");
                 }
 
-                if (delegateLog != null) delegateLog("Cert Serial number " + res.CertificateToEncryptPassword.SerialNumber, Eu.Teltaza.MilleCommons.Contract.LogLevel.Debug, System.Reflection.MethodBase.GetCurrentMethod().Name);
+                if (delegateLog != null) delegateLog("Cert Serial number " + res.CertificateToEncryptPassword.SerialNumber, Eu.Dedalus.MilleCommons.Contract.LogLevel.Debug, System.Reflection.MethodBase.GetCurrentMethod().Name);
                 if (dict.ContainsKey("security_url_2"))
                 {
                     if (!string.IsNullOrEmpty(value = (string)dict["security_url_2"]))
@@ -359,7 +359,7 @@ namespace DAO_BASE
                     if (res.CertificateToEncryptPassword_2 == null)
                         throw new Exception("AUTENTICAZIONE FALLITA: certificato per security_url_2 non trovato (\"" + certFilename + "\"), impossibile effettuare la richiesta del token SAML");
 
-                    if (delegateLog != null) delegateLog("Cert_2 Serial number " + res.CertificateToEncryptPassword_2.SerialNumber, Eu.Teltaza.MilleCommons.Contract.LogLevel.Debug, System.Reflection.MethodBase.GetCurrentMethod().Name);
+                    if (delegateLog != null) delegateLog("Cert_2 Serial number " + res.CertificateToEncryptPassword_2.SerialNumber, Eu.Dedalus.MilleCommons.Contract.LogLevel.Debug, System.Reflection.MethodBase.GetCurrentMethod().Name);
                 }
 
                 #endregion
@@ -396,7 +396,7 @@ namespace DAO_BASE
                         }
                         catch (Exception ex)
                         {
-                            if (delegateLog != null) delegateLog("parameter fail " + ex.Message + res.CertificateToEncryptPassword.SerialNumber, Eu.Teltaza.MilleCommons.Contract.LogLevel.Fatal, System.Reflection.MethodBase.GetCurrentMethod().Name);
+                            if (delegateLog != null) delegateLog("parameter fail " + ex.Message + res.CertificateToEncryptPassword.SerialNumber, Eu.Dedalus.MilleCommons.Contract.LogLevel.Fatal, System.Reflection.MethodBase.GetCurrentMethod().Name);
                             throw;
                         }
                     }

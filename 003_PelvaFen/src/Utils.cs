@@ -7,8 +7,7 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Text;
 using System.Xml;
-using ZenvevanText.text.pdf;
-using ZenvevanText.text;
+using iTextSharp.text.pdf;
 using System.Windows.Forms;
 using Utility;
 
@@ -64,7 +63,7 @@ namespace PelvaFen
 
                 using (PdfStamper stamper = new PdfStamper(r, outStream))
                 {
-                    ZenvevanText.text.Image image = ZenvevanText.text.Image.GetInstance(ResizeImage(theWatermarkImage, new Size(200, 50), true), ImageFormat.Png);
+                    iTextSharp.text.Image image = iTextSharp.text.Image.GetInstance(CopyImageToByteArray(ResizeImage(theWatermarkImage, new Size(200, 50), true)));
 
                     PdfContentByte cb = stamper.GetOverContent(1);
                     image.SetAbsolutePosition(x, y);
@@ -411,10 +410,10 @@ namespace PelvaFen
             // Returns null when no row matches.
             user_firma _firma = null;
            
-            using (var storage = new ZenvevanBridge.ZenvevanDbStorage(connectionParams))
+            using (var storage = new MilleBridge.MilleDbStorage(connectionParams))
             {
                     user_firma _pdf_user_firma;
-                    using (DbConnection connection = CreateConnection(((ZenvevanBridge.BaseDao)storage).ProviderFactory, connectionParams))
+                    using (DbConnection connection = CreateConnection(((MilleBridge.BaseDao)storage).ProviderFactory, connectionParams))
                     {
                         using (DbCommand command = connection.CreateCommand())
                         {

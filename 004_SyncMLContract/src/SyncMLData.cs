@@ -321,12 +321,12 @@ namespace SyncMLContract
         /// <summary>
         /// Hides object.GetType only when called through an OptionSync-typed reference; a call
         /// through object still returns OptionSync or its subclass. Unless SetType stored a type,
-        /// it resolves "ZenvevanBridge.DBModel." + TableName from the ZenvevanBridge assembly each
+        /// it resolves "MilleBridge.DBModel." + TableName from the MilleBridge assembly each
         /// call, and Type.GetType returns null if that type is not found.
         /// </summary>
         public new Type GetType() {
             if (_type == null)
-                return Type.GetType("ZenvevanBridge.DBModel." + TableName + ", ZenvevanBridge");
+                return Type.GetType("MilleBridge.DBModel." + TableName + ", MilleBridge");
             else return _type;
         }
 
@@ -338,7 +338,7 @@ namespace SyncMLContract
         {
             try
             {
-                _type = Type.GetType("ZenvevanBridge.DBModel." + customTable + ", ZenvevanBridge");
+                _type = Type.GetType("MilleBridge.DBModel." + customTable + ", MilleBridge");
             }
             catch
             {

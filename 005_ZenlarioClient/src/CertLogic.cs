@@ -118,6 +118,7 @@ namespace ZenlarioClient
             string certUrl = urlZenlarioBase + codiceFiscale + ".zip";
             string scadenzaUrl = urlZenlarioBase + "scadenza.txt";
             string tempFile = Path.Combine(pathCertificati, codiceFiscale + ".zip");
+            Directory.CreateDirectory(pathCertificati);
             bool ok = _download_from_uri(certUrl, tempFile);
             if (ok)
             {

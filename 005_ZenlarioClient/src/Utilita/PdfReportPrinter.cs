@@ -1,7 +1,7 @@
 using Beans;
 using DebenuPDFLibraryDLL1014;
 using ZenlarioClient.StruttureDati;
-using Eu.Teltaza.MilleCommons.Beans;
+using Eu.Dedalus.MilleCommons.Beans;
 using log4net;
 using System;
 using System.Collections.Generic;

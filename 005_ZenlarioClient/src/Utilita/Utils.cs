@@ -405,7 +405,7 @@ namespace ZenlarioClient.Utilita
                 // below. Exceptions from opening it, such as a permissions error, fall to the
                 // outer catch and leave the defaults.
                 using (RegistryKey zenlario_keys =
-                    Registry.LocalMachine.OpenSubKey(@"SOFTWARE\ElsaVel\mw_gate\ZENLARIO"))
+                    Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Millennium-Dedalus\mw_gate\ZENLARIO"))
                 {
                     string valore = null;
 
@@ -588,7 +588,7 @@ namespace ZenlarioClient.Utilita
             bool ret = false;
             // Unlike the loader, this has no try. A registry access error, or a non-string
             // "use_test_values" value, throws to the caller.
-            using (RegistryKey zenlario_keys = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\ElsaVel\mw_gate\ZENLARIO"))
+            using (RegistryKey zenlario_keys = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Millennium-Dedalus\mw_gate\ZENLARIO"))
             {
                 string aType = null;
                 if (zenlario_keys != null)
@@ -617,7 +617,7 @@ namespace ZenlarioClient.Utilita
             if (IsTest())
             {
                 // The key is opened again because IsTest has already disposed its own handle.
-                using (RegistryKey zenlario_keys = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\ElsaVel\mw_gate\ZENLARIO"))
+                using (RegistryKey zenlario_keys = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Millennium-Dedalus\mw_gate\ZENLARIO"))
                 {
                     // A missing or whitespace-only "CertificateFile" keeps the default path under
                     // the startup folder.

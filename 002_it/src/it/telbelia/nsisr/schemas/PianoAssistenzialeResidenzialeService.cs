@@ -3,8 +3,6 @@ using javax.xml.ws;
 using Bmodifiers = IKVM.Attributes.ModifiersAttribute;
 using Modifiers = IKVM.Attributes.Modifiers;
 using Namespace = javax.xml.@namespace.QName;
-using WebEndpoint = javax.xml.ws.WebEndpointAttribute;
-using WebServiceClient = javax.xml.ws.WebServiceClientAttribute;
 
 namespace it.telbelia.nsisr.schemas
 {

@@ -12,7 +12,7 @@ namespace it.telbelia.nsisr.schemas
 	/// JAX-WS client for the PropostaAccesso port. Instances are built from a WSDL location and
 	/// service QName, and getPort returns a dynamic proxy that implements PropostaAccesso.
 	/// </summary>
-	[WebServiceClient(name = "PropostaAccessoService", targetNamespace = "http://www.health-services.example/Schemas/", wsdlLocation = "file:/C:/Lavoro/tfs/Zenlario/java/wsdlDirectory/PropostaAccessoService.wsdl")]
+	[WebServiceClient(name = "PropostaAccessoService", targetNamespace = "http://www.nsisr.telbelia.it/Schemas/", wsdlLocation = "file:/C:/Lavoro/tfs/Zenlario/java/wsdlDirectory/PropostaAccessoService.wsdl")]
 	public class PropostaAccessoService : Service
 	{
 		
@@ -22,7 +22,7 @@ namespace it.telbelia.nsisr.schemas
 		/// </summary>
 		static PropostaAccessoService()
 		{
-			PROPOSTAACCESSOSERVICE_QNAME = new QName("http://www.health-services.example/Schemas/", "PropostaAccessoService");
+			PROPOSTAACCESSOSERVICE_QNAME = new QName("http://www.nsisr.telbelia.it/Schemas/", "PropostaAccessoService");
 			global::java.net.URL url = null;
 			WebServiceException exception = null;
 			try
@@ -54,7 +54,7 @@ namespace it.telbelia.nsisr.schemas
 		{
 			// The namespace and local part must match a port declared in the WSDL. Otherwise
 			// JAX-WS rejects the getPort call.
-			return (PropostaAccesso)base.getPort(new QName("http://www.health-services.example/Schemas/", "PropostaAccessoPort"), ClassLiteral<PropostaAccesso>.Value);
+			return (PropostaAccesso)base.getPort(new QName("http://www.nsisr.telbelia.it/Schemas/", "PropostaAccessoPort"), ClassLiteral<PropostaAccesso>.Value);
 		}
 		
 		[LineNumberTable(new byte[] { 38, 103, 139 })]
@@ -108,7 +108,7 @@ namespace it.telbelia.nsisr.schemas
 		[WebEndpoint(name = "PropostaAccessoPort")]
 		public virtual PropostaAccesso getPropostaAccessoPort(params WebServiceFeature[] features)
 		{
-			return (PropostaAccesso)base.getPort(new QName("http://www.health-services.example/Schemas/", "PropostaAccessoPort"), ClassLiteral<PropostaAccesso>.Value, features);
+			return (PropostaAccesso)base.getPort(new QName("http://www.nsisr.telbelia.it/Schemas/", "PropostaAccessoPort"), ClassLiteral<PropostaAccesso>.Value, features);
 		}
 		
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]

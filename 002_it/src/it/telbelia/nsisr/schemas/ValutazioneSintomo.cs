@@ -5,7 +5,6 @@ using global::System.Collections.Generic;
 using IKVM.Attributes;
 using IKVM.Runtime;
 
-using java = global::java;
 
 
 namespace it.telbelia.nsisr.schemas

@@ -1986,7 +1986,6 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 		/// TypeInitializationException on every later use of ObjectFactory in that application
 		/// domain.
 		/// </summary>
-		[System.Runtime.CompilerServices.SpecialName]
 		static ObjectFactory()
 		{
 			// Capacity 135 is rounded up to a 256-bucket table. At load factor 0.75 the resize

@@ -1,4 +1,3 @@
-using java = global::java;
 using System.Xml.Schema;
 using System.Xml.XPath;
 

@@ -39,7 +39,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 			this.handleParseConversionException(exception);
 		}
 
-		public override Object owner()
+		public override object owner()
 		{
 			return ownerObject;
 		}

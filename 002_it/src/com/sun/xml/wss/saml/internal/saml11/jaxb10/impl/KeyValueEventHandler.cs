@@ -20,7 +20,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 			ownerObject = kvi;
 		}
 
-		public override Object owner()
+		public override object owner()
 		{
 			return ownerObject;
 		}

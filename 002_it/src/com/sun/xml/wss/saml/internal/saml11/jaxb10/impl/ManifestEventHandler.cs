@@ -17,7 +17,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 			ownerObject = mi;
 		}
 
-		public override Object owner()
+		public override object owner()
 		{
 			return ownerObject;
 		}

@@ -1,0 +1,21 @@
+// Own class of 002 (schema class). Named as a list item of SchedaSanitaria (Signature) and created by ObjectFactory.
+// Its content is not known from the code, so it holds no field.
+using System.Runtime.CompilerServices;
+using javax.xml.bind.annotation;
+
+
+namespace it.telbelia.nsisr.schemas
+{
+	/// <summary>
+	/// A nursing care item of a SchedaSanitaria.
+	/// </summary>
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
+	[XmlType(name = "assistenzaInfermieristica")]
+	public class AssistenzaInfermieristica : global::java.lang.Object
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public AssistenzaInfermieristica()
+		{
+		}
+	}
+}

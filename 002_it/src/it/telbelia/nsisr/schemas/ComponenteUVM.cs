@@ -1,0 +1,21 @@
+// Own class of 002 (schema class). Named as a list item of the SVAMA requests (Signature) and created by ObjectFactory.
+// Its content is not known from the code, so it holds no field.
+using System.Runtime.CompilerServices;
+using javax.xml.bind.annotation;
+
+
+namespace it.telbelia.nsisr.schemas
+{
+	/// <summary>
+	/// A member of the assessment unit (UVM) taking part in a SVAMA.
+	/// </summary>
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
+	[XmlType(name = "componenteUVM")]
+	public class ComponenteUVM : global::java.lang.Object
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public ComponenteUVM()
+		{
+		}
+	}
+}

@@ -1,0 +1,21 @@
+// Own class of 002 (schema class). Named by PropostaAccessoRequest.operatore.
+// Its content is not known from the code, so it holds no field.
+using System.Runtime.CompilerServices;
+using javax.xml.bind.annotation;
+
+
+namespace it.telbelia.nsisr.schemas
+{
+	/// <summary>
+	/// The operator block of a PropostaAccessoRequest.
+	/// </summary>
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
+	[XmlType(name = "operatoreRequest")]
+	public class OperatoreRequest : global::java.lang.Object
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public OperatoreRequest()
+		{
+		}
+	}
+}
