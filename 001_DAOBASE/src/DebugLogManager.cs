@@ -44,8 +44,8 @@ namespace DAO_BASE
     /// logger e repos di log4net per file di development
     /// </summary>
     static private string relDevelopPath = "DEVELOP_LOG";
-    static private string absDevelopPath = Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath)
-                                           + @"\Temp\Log\" + relDevelopPath;
+    static private string absDevelopPath = Path.Combine(Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath),
+                                           "Temp", "Log", relDevelopPath);
 
 
     /// <summary>
@@ -342,7 +342,7 @@ namespace DAO_BASE
             log4net.Util.ContextPropertiesBase pdsLogContextProperties = log4net.ThreadContext.Properties;
             // The plain copy goes under the DEVELOP_LOG sub-path, for example "DEVELOP_LOG\req"
             // with extension ".xml".
-            pdsLogContextProperties["LogName"] = relDevelopPath + "\\" + fileNoExtension;
+            pdsLogContextProperties["LogName"] = Path.Combine(relDevelopPath, fileNoExtension);
             pdsLogContextProperties["LogExt"] = fileExtension;
 
             if (bOverwriteMode) {

@@ -21,11 +21,11 @@ namespace DAO_BASE
         private static ILog Logger = LogManager.GetLogger(typeof(RegistryPropertiesManager));
 
         /// <summary>
-        /// Chiama getResource(subKey, region, asl, prefix) con prefix = SOFTWARE\Millennium-Teltaza\
+        /// Chiama getResource(subKey, region, asl, prefix) con prefix = SOFTWARE\Millennium-Dedalus\
         /// </summary>
         /// <example>
         /// La chiamata a getResourceForASL(@"\CondivisoConfigurazionePostazioneUtente", null, null, null)
-        /// porta al path HKEY_LOCAL_MACHINE\SOFTWARE\Millennium-Teltaza\CondivisoConfigurazionePostazioneUtente
+        /// porta al path HKEY_LOCAL_MACHINE\SOFTWARE\Millennium-Dedalus\CondivisoConfigurazionePostazioneUtente
         /// </example>
         /// <param name="subKey"></param>
         /// <param name="region"></param>
@@ -43,8 +43,8 @@ namespace DAO_BASE
         /// Questo elenco viene solitamente riletto attraverso i vari metodi di getResourceForXXXX.
         /// </summary>
         /// <example>
-        /// La chiamata a getResourceForASL(@"\CondivisoConfigurazionePostazioneUtente", null, null, null, @"SOFTWARE\Millennium-Teltaza\")
-        /// porta al path HKEY_LOCAL_MACHINE\SOFTWARE\Millennium-Teltaza\CondivisoConfigurazionePostazioneUtente
+        /// La chiamata a getResourceForASL(@"\CondivisoConfigurazionePostazioneUtente", null, null, null, @"SOFTWARE\Millennium-Dedalus\")
+        /// porta al path HKEY_LOCAL_MACHINE\SOFTWARE\Millennium-Dedalus\CondivisoConfigurazionePostazioneUtente
         /// </example>
         /// <param name="subKey"></param>
         /// <param name="region"></param>
@@ -81,11 +81,11 @@ namespace DAO_BASE
 
 
         /// <summary>
-        /// Chiama getResourceForASL(subKey, key, region, asl, prefix) con prefix = SOFTWARE\Millennium-Teltaza\
+        /// Chiama getResourceForASL(subKey, key, region, asl, prefix) con prefix = SOFTWARE\Millennium-Dedalus\
         /// </summary>
         /// <example>
         /// La chiamata a getResourceForASL(@"\CondivisoConfigurazionePostazioneUtente", @"FILTROLISTAACCORPAMENTO_COMPLETO", null, null)
-        /// porta al path HKEY_LOCAL_MACHINE\SOFTWARE\Millennium-Teltaza\CondivisoConfigurazionePostazioneUtente\FILTROLISTAACCORPAMENTO_COMPLETO
+        /// porta al path HKEY_LOCAL_MACHINE\SOFTWARE\Millennium-Dedalus\CondivisoConfigurazionePostazioneUtente\FILTROLISTAACCORPAMENTO_COMPLETO
         /// </example>
         /// <returns>
         /// Il valore laddove esiste, altrimenti riga null e errore su stampa di log
@@ -96,7 +96,7 @@ namespace DAO_BASE
         }
 
         /// <summary>
-        /// Ottiene il valore letto dal registro HKLM dato il prefisso (per esempio SOFTWARE\\Millennium-Teltaza\\),
+        /// Ottiene il valore letto dal registro HKLM dato il prefisso (per esempio SOFTWARE\\Millennium-Dedalus\\),
         /// la sotto-chiave e il nome del valore.
         /// </summary>
         /// <param name="subKey"></param>

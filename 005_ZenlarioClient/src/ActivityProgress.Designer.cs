@@ -58,7 +58,7 @@ namespace ZenlarioClient
             // 
             // btn_cancel
             // 
-            this.btn_cancel.Enabled = false;
+            this.btn_cancel.Enabled = true;
             this.btn_cancel.Location = new System.Drawing.Point(353, 120);
             this.btn_cancel.Name = "btn_cancel";
             this.btn_cancel.Size = new System.Drawing.Size(75, 23);

@@ -17,6 +17,15 @@ namespace MilleBridge.DBModel
         public string opzione;
         public string valore;
     }
+
+    /// <summary>Row of the richieste table: one request of a prescription.</summary>
+    public class richieste
+    {
+        public string tipo;
+        public string codice;
+        public string descrizione;
+        public int quantita;
+    }
 }
 
 namespace MilleBridge
@@ -104,6 +113,20 @@ namespace MilleBridge
             using (var connection = Open())
             using (var command = Command(connection, "SELECT o.valore FROM user_opzioni o JOIN users u ON u.userid = o.userid WHERE u.codice_fiscale = @cf AND o.opzione = @opzione LIMIT 1", "cf", codiceFiscale, "opzione", opzione))
                 return command.ExecuteScalar() as string;
+        }
+
+        /// <summary>The requests of the prescription with this Millewin id (IdStr).</summary>
+        public List<richieste> GetRichieste(string idImpegnativa)
+        {
+            var result = new List<richieste>();
+            using (var connection = Open())
+            using (var command = Command(connection, "SELECT tipo, codice, descrizione, quantita FROM richieste WHERE id_impegnativa = @id", "id", idImpegnativa))
+            using (var reader = command.ExecuteReader())
+            {
+                while (reader.Read())
+                    result.Add(new richieste { tipo = Text(reader, "tipo"), codice = Text(reader, "codice"), descrizione = Text(reader, "descrizione"), quantita = Convert.ToInt32(reader["quantita"]) });
+            }
+            return result;
         }
 
         private User ReadUser(string sql, params object[] nameValues)

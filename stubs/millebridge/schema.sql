@@ -49,6 +49,16 @@ CREATE TABLE IF NOT EXISTS pazienti (
     id_titolare_riferimento text    -- for a guest patient, the doctor of reference
 );
 
+-- Requests of a prescription (impegnativa, Millewin's id), read by 001's Millewin.GeneraPublImpegnativaString:
+-- tipo 'accertamento' (a test) or 'farmaco' (a drug); a request with no codice is free text.
+CREATE TABLE IF NOT EXISTS richieste (
+    id_impegnativa text NOT NULL,
+    tipo           text NOT NULL,
+    codice         text,
+    descrizione    text,
+    quantita       integer NOT NULL DEFAULT 1
+);
+
 -- PPIP records: extra services and visits recorded in Millewin.
 CREATE TABLE IF NOT EXISTS ppip (
     id                 serial PRIMARY KEY,

@@ -101,7 +101,8 @@ namespace Eu.Dedalus.MilleCommons.Utility
         /// <summary>
         /// The prescription as Millewin posts it to a regional project: the publ XML with, under
         /// Intestazione, the project, the sending software, the sending, signing and holder doctors, and
-        /// the request parameters.
+        /// the request parameters. The callers do not show what Millewin adds here: this is the plainest
+        /// document that its callers (DaoTools.GetCdaVeneto and the stylesheets after it) need.
         /// </summary>
         public static XmlDocument GetMwPrescriptionPost(string idProgetto, string publXml, XmlDocument parametri, string idSoftware,
                                                         UserDemat inviante, UserDemat firmatario, UserDemat intestatario)

@@ -1,5 +1,13 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Xml;
+using Beans.Commons;
 using Beans;
+using DAO.Millewin;
+using DAO_BASE;
 using Eu.Dedalus.MilleCommons.Beans;
 using Microsoft.Win32;
 using Npgsql;
@@ -42,6 +50,482 @@ namespace ZenlarioClient.Tests
                     command.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
                 command.ExecuteNonQuery();
             }
+        }
+
+        /// <summary>A doctor row of the users table (tipo UTENTE or COLLABORATORE), replaced if present.</summary>
+        static void Medico(string id, string cf, string tipo, bool ospite = false)
+        {
+            Sql("DELETE FROM users WHERE userid = @id", "id", id);
+            Sql("INSERT INTO users (userid, username, password, cognome, nome, codice_fiscale, codice_asl, codice_regionale, codice_regione, tipo, ospite) " +
+                "VALUES (@id, @id, 'pw', 'Medico' || @id, 'Test', @cf, '114', '1234567', '050', @tipo, @ospite)", "id", id, "cf", cf, "tipo", tipo, "ospite", ospite);
+        }
+
+        /// <summary>A workstation or project option (opzioni table).</summary>
+        static void Opzione(string tipo, string opzione, string valore)
+        {
+            Sql("INSERT INTO opzioni (tipo, opzione, valore) VALUES (@tipo, @opzione, @valore) ON CONFLICT (tipo, opzione) DO UPDATE SET valore = EXCLUDED.valore",
+                "tipo", tipo, "opzione", opzione, "valore", valore);
+        }
+
+        /// <summary>An option of one user (user_opzioni table).</summary>
+        static void OpzioneUtente(string userId, string opzione, string valore)
+        {
+            Sql("DELETE FROM user_opzioni WHERE userid = @id AND opzione = @opzione", "id", userId, "opzione", opzione);
+            Sql("INSERT INTO user_opzioni (userid, opzione, valore) VALUES (@id, @opzione, @valore)", "id", userId, "opzione", opzione, "valore", valore);
+        }
+
+        /// <summary>The Millewin of the program, as WMain sets it up, with this user signed in.</summary>
+        static DAO.Millewin.Millewin Collegato(string userId)
+        {
+            var millewin = new DAO.Millewin.Millewin();
+            Millennium.Millewin.Contract.Utils.Init(millewin);
+            Millennium.Millewin.Contract.Globals.User = millewin.GetProfessionista(new IdMwUser(userId));
+            return millewin;
+        }
+
+        /// <summary>Sets values under HKLM\SOFTWARE\Millennium-Dedalus\&lt;subKey&gt; (name, value, ...); a null value deletes it.</summary>
+        static void Reg(string subKey, params string[] nameValues)
+        {
+            using (RegistryKey key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Millennium-Dedalus\" + subKey))
+                for (int i = 0; i < nameValues.Length; i += 2)
+                    if (nameValues[i + 1] == null)
+                        key.DeleteValue(nameValues[i], false);
+                    else
+                        key.SetValue(nameValues[i], nameValues[i + 1]);
+        }
+
+        /// <summary>A file under the application folder (the test output folder), read while log4net may hold it; null when missing.</summary>
+        static string AppFile(string relPath)
+        {
+            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relPath);
+            if (!File.Exists(path))
+                return null;
+            using (var reader = new StreamReader(new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                return reader.ReadToEnd();
+        }
+
+        static void DeleteAppFile(string relPath)
+        {
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relPath));
+        }
+
+        // A self-signed certificate (CN=SOGEI stand-in), the kind of file SOGEI\cert.cer is: the password-encryption certificate.
+        const string CertDer = "MIIBhjCCAS2gAwIBAgIUeeKfFuRhLGrBgFZG/CJ6ClJG+IgwCgYIKoZIzj0EAwIwGTEXMBUGA1UEAwwOU09HRUkgc3RhbmQtaW4wHhcNMjYxMjE0MDQxMjIyWhcNNDYxMjA5MDQxMjIyWjAZMRcwFQYDVQQDDA5TT0dFSSBzdGFuZC1pbjBZMBMGByqGSM49AgEGCCqGSM49AwEHA0IABCIUBXBM1mQAe4a5nwKsUsMCw8U49q+Jmco6NkMa4YBkrYOop7C7EMWmfTZIP4LNw1UtsGTDpNefW7pI3NKz2ZKjUzBRMB0GA1UdDgQWBBR+fMhpIqbjsdhJbMUexr5X3VOKqDAfBgNVHSMEGDAWgBR+fMhpIqbjsdhJbMUexr5X3VOKqDAPBgNVHRMBAf8EBTADAQH/MAoGCCqGSM49BAMCA0cAMEQCIFjiYKLI/y2kGUNj4QbOAURvLKuwnxfTdYEX5pGTWVfFAiBcvSKcGBpl5TGglo2WE3WZX0SjO7XT4O/qdciTKzw2PA==";
+
+        /// <summary>Writes the certificate file under the application folder (e.g. SOGEI/cert.cer).</summary>
+        static void WriteCert(string relPath)
+        {
+            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relPath);
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            File.WriteAllBytes(path, Convert.FromBase64String(CertDer));
+        }
+
+        /// <summary>Calls a set method of the registry properties manager that ManagerProxy holds (the class is internal to 001).</summary>
+        static bool SetProperty(string method, params object[] args)
+        {
+            object manager = ManagerProxy.getInstance().PropertiesManager;
+            return (bool)Array.Find(manager.GetType().GetMethods(), m => m.Name == method && m.GetParameters().Length == args.Length).Invoke(manager, args);
+        }
+
+        // ---- 6. Debug and log files ----
+
+        [Fact]
+        public void LogFileWritesTheReleaseCopyEncryptedAndTheDevelopCopyPlain()
+        {
+            Reg("mw_gate", "log", "yes", "develop_log", "yes");
+            DeleteAppFile("Temp/Log/job6.xml");
+
+            new DebugLogManager().LogFile("<ricetta id=\"6\"/>", "job6.xml", true);
+
+            Assert.Equal("<ricetta id=\"6\"/>", AppFile("Temp/Log/DEVELOP_LOG/job6.xml"));
+            string release = AppFile("Temp/Log/job6.xml");
+            Assert.NotEqual("<ricetta id=\"6\"/>", release);
+            Assert.True(Convert.FromBase64String(release).Length >= 32);
+        }
+
+        [Fact]
+        public void LogFilesFollowTheRegistrySwitches()
+        {
+            Reg("mw_gate", "log", "no", "debug", "yes", "develop_log", "no");
+            DeleteAppFile("Temp/Log/job6off.xml");
+            DeleteAppFile("Temp/Log/MILLEBRIDGE_SATPE_request.xml");
+            DeleteAppFile("Temp/Log/MILLEBRIDGE_SATPE_response.txt");
+
+            var manager = new DebugLogManager();
+            manager.LogFile("off", "job6off.xml", true);
+            manager.LogRequest("<req/>", "MILLEBRIDGE", "SATPE");
+            DematLogManager.LogResponse("risposta", "MILLEBRIDGE", "SATPE", false, ".txt");
+
+            Assert.Null(AppFile("Temp/Log/job6off.xml"));
+            Assert.NotNull(AppFile("Temp/Log/MILLEBRIDGE_SATPE_request.xml"));
+            Assert.NotNull(AppFile("Temp/Log/MILLEBRIDGE_SATPE_response.txt"));
+            Assert.Null(AppFile("Temp/Log/DEVELOP_LOG/MILLEBRIDGE_SATPE_request.xml"));
+        }
+
+        [Fact]
+        public void DebugMessageManagerReadsItsSwitchesFromTheRegistry()
+        {
+            Reg("", "debug", "no");
+            Reg("mw_gate", "debug", "YES", "develop", "no", "log", "yes");
+            var manager = new DebugMessageManager();
+
+            Assert.Equal(new[] { false, true, false, true }, new[] { manager.IsMwDebugging(), manager.IsGateDebugging(), manager.IsGateDeveloping(), manager.IsGateLogging() });
+            // Outside a development machine a debug warning always asks to close, with no dialog while Millewin is not debugging.
+            Assert.True(manager.ShowWarningAndAskConfirmationToExit("errore", "dettaglio", "titolo", true));
+        }
+
+        // ---- 7. Certificates, resources, tokens, registry properties ----
+
+        [Fact]
+        public void ManagerProxyServesCertificatesStylesheetsTokensAndRegistryProperties()
+        {
+            ManagerProxy proxy = ManagerProxy.getInstance();
+            WriteCert(Path.Combine("SOGEI", "cert.cer"));
+
+            Assert.Equal("CN=SOGEI stand-in", proxy.CertManager.getResourceForAsl(Path.Combine("SOGEI", "cert.cer"), "050", "101").Subject);
+            Assert.Contains("xsl:stylesheet", proxy.XsltManager.getResource("MW_PUBL_PAZIENTE_to_ANAGRAFICA.xsl"));
+
+            Assert.True(proxy.TokenManager.PutToken("token-1", "secToken", "RSSMRA70A41A662X", DateTime.Now.AddMinutes(5)));
+            Assert.Equal("token-1", proxy.TokenManager.GetToken<string>("secToken", "RSSMRA70A41A662X"));
+            DaoTools.RemoveTokenFromDictionary("secToken", "RSSMRA70A41A662X");
+            Assert.Null(proxy.TokenManager.GetToken<string>("secToken", "RSSMRA70A41A662X"));
+
+            Assert.True(SetProperty("setResourceForNation", "", "job7", "nazione"));
+            Assert.True(SetProperty("setResourceForRegion", @"mw_gate\JOB7", "url", "050", "http://127.0.0.1:1/sts"));
+            Assert.True(SetProperty("setResourceForASL", @"mw_gate\JOB7", "application_id", "050", "101", "MW"));
+            Assert.Equal("nazione", proxy.PropertiesManager.getResourceForNation("", "job7"));
+            Assert.Equal("http://127.0.0.1:1/sts", proxy.PropertiesManager.getResourceForRegion(@"mw_gate\JOB7", "url", "050"));
+            Assert.Equal("MW", proxy.PropertiesManager.getResource(@"mw_gate\JOB7", "050", "101")["application_id"]);
+        }
+
+        [Fact]
+        public void MissingFilesAndKeysGiveNothing()
+        {
+            ManagerProxy proxy = ManagerProxy.getInstance();
+
+            Assert.Null(proxy.CertManager.getResourceForAsl(Path.Combine("SOGEI", "assente.cer"), null, null));
+            Assert.Equal(string.Empty, proxy.XsltManager.getResource("assente.xsl"));
+            Assert.Null(proxy.PropertiesManager.getResourceForNation("mw_gate", "assente"));
+            Assert.Null(proxy.PropertiesManager.getResource(@"mw_gate\ASSENTE", null, null));
+        }
+
+        // ---- 1. CDA of a prescription ----
+
+        const string CfPaziente = "PZNGNN50A01L736W";
+
+        /// <summary>The queue parameters of a prescription to send (project MILLEBRIDGE, service SATPE).</summary>
+        static Dictionary<string, QueueParameter> Parametri(string nre, string testoLibero, string publXml = "")
+        {
+            return new Dictionary<string, QueueParameter>
+            {
+                { "Servizio", new QueueParameter("SATPE") }, { "IdImpegnativaMw", new QueueParameter("990401") }, { "IdAssistitoMw", new QueueParameter("990301") },
+                { "IdIntestatarioMw", new QueueParameter("") }, { "Nre", new QueueParameter(nre) }, { "InviaRicetteATestoLibero", new QueueParameter(testoLibero) },
+                { "PublImpegnativa", new QueueParameter(Convert.ToBase64String(Encoding.GetEncoding("ISO-8859-1").GetBytes(publXml))) }
+            };
+        }
+
+        /// <summary>Doctor 990101 signed in, patient 990301 of theirs, prescription 990401 with these requests (tipo, codice, descrizione, ...).</summary>
+        static DAO.Millewin.Millewin Prescrizione(params string[] richieste)
+        {
+            Medico("990101", CfTitolare, "UTENTE");
+            Sql("DELETE FROM pazienti WHERE id = '990301'");
+            Sql("INSERT INTO pazienti (id, cognome, nome, data_nascita, codice_fiscale, id_titolare) VALUES ('990301', 'Pazienti', 'Gianni', '1950-01-01', @cf, '990101')", "cf", CfPaziente);
+            Sql("DELETE FROM richieste WHERE id_impegnativa = '990401'");
+            for (int i = 0; i < richieste.Length; i += 3)
+                Sql("INSERT INTO richieste (id_impegnativa, tipo, codice, descrizione) VALUES ('990401', @tipo, @codice, @descrizione)",
+                    "tipo", richieste[i], "codice", richieste[i + 1], "descrizione", richieste[i + 2]);
+            Reg("mw_gate", "MILLEBRIDGE_xsl_path_pe", "HTTP://127.0.0.1/XSL/Ricetta.xsl");
+            return Collegato("990101");
+        }
+
+        static XmlNamespaceManager Hl7(XmlDocument cda)
+        {
+            var ns = new XmlNamespaceManager(cda.NameTable);
+            ns.AddNamespace("h", "urn:hl7-org:v3");
+            return ns;
+        }
+
+        [Fact]
+        public void GetCdaVenetoBuildsTheCdaOfAPrescriptionGeneratedByMillewin()
+        {
+            var millewin = Prescrizione("farmaco", "012745061", "Amoxicillina 1 g", "accertamento", "", "Visita a testo libero");
+
+            var cda = new XmlDocument();
+            cda.LoadXml(DaoTools.GetCdaVeneto(Parametri("050A0123456789AB", "false"), "MILLEBRIDGE", millewin));
+
+            var ns = Hl7(cda);
+            Assert.Equal("type=\"text/xsl\" href=\"http://127.0.0.1/xsl/ricetta.xsl\"", ((XmlProcessingInstruction)cda.FirstChild).Data);
+            Assert.Equal(CfTitolare + "050A0123456789AB", cda.SelectSingleNode("h:ClinicalDocument/h:id/@extension", ns).Value);
+            Assert.Equal("57833-6", cda.SelectSingleNode("h:ClinicalDocument/h:code/@code", ns).Value);
+            Assert.Equal(CfPaziente, cda.SelectSingleNode("h:ClinicalDocument/h:recordTarget/h:patientRole/h:id/@extension", ns).Value);
+            Assert.Equal(CfTitolare, cda.SelectSingleNode("h:ClinicalDocument/h:author/h:assignedEntity/h:id/@extension", ns).Value);
+            Assert.Equal("012745061", cda.SelectSingleNode("//h:entry/h:observation/h:code/@code", ns).Value);
+            Assert.Single(cda.SelectNodes("//h:entry", ns).Cast<XmlNode>());
+        }
+
+        [Fact]
+        public void AShortNreIsKeptAsItIsInTheGivenPrescription()
+        {
+            var millewin = Prescrizione();
+            string publ = millewin.GeneraPublImpegnativaString("990301", "990401").Replace("<Elenco_richieste />",
+                "<Elenco_richieste><RICHIESTA><tipo>accertamento</tipo><codice>89.7</codice><descrizione>Visita</descrizione></RICHIESTA></Elenco_richieste>");
+
+            var cda = new XmlDocument();
+            cda.LoadXml(DaoTools.GetCdaVeneto(Parametri("0123456789", "false", publ), "MILLEBRIDGE", millewin));
+
+            Assert.Equal("0123456789", cda.SelectSingleNode("h:ClinicalDocument/h:id/@extension", Hl7(cda)).Value);
+            Assert.Equal("57832-8", cda.SelectSingleNode("h:ClinicalDocument/h:code/@code", Hl7(cda)).Value);
+        }
+
+        [Fact]
+        public void AFreeTextOrDeletedPrescriptionIsRefused()
+        {
+            var millewin = Prescrizione("accertamento", "", "Visita a testo libero");
+
+            Assert.Equal("ricetta a testo libero", Assert.Throws<CDACommonDataException>(() => DaoTools.GetCdaVeneto(Parametri("", "false"), "MILLEBRIDGE", millewin)).Message);
+            Sql("DELETE FROM pazienti WHERE id = '990301'");
+            Assert.Equal("la prescrizione risulta già cancellata nel db", Assert.Throws<CDACommonDataException>(() => DaoTools.GetCdaVeneto(Parametri("", "true"), "MILLEBRIDGE", millewin)).Message);
+        }
+
+        [Fact]
+        public void SiciliaGetsPrintAndViewStylesheetsForTheDocumentCode()
+        {
+            Reg("mw_gate", "SICILIA_xsl_path_pe_57833-6_PRINT", "stampa.xsl", "SICILIA_xsl_path_pe_57833-6_VIEW", "vista.xsl");
+            var cda = new XmlDocument();
+            cda.LoadXml("<ClinicalDocument><code code=\"57833-6\"/></ClinicalDocument>");
+
+            DaoTools.RegionalizzaCdaVeneto(cda, "SICILIA", "SATPE");
+
+            Assert.Equal(new[] { "type=\"text/xsl\" href=\"stampa.xsl\" title=\"PRINT\"", "type=\"text/xsl\" href=\"vista.xsl\" title=\"VIEW\"" },
+                         cda.ChildNodes.OfType<XmlProcessingInstruction>().Select(pi => pi.Data));
+        }
+
+        // ---- 2. IHE metadata ----
+
+        const string PublPaziente = "<Publ_Paziente><Elenco_pazienti><PAZIENTE><id_paziente_mw>00F1C3D</id_paziente_mw><PERSONA><cognome>Pazienti</cognome>" +
+                                    "<nome_persona>Gianni</nome_persona><codice_fiscale>" + CfPaziente + "</codice_fiscale></PERSONA></PAZIENTE></Elenco_pazienti></Publ_Paziente>";
+        const string CdaFarmaci = "<ClinicalDocument xmlns=\"urn:hl7-org:v3\"><id root=\"2.16.840.1.113883.2.9.2.50.4.4\" extension=\"NRE1\"/><code code=\"57833-6\"/></ClinicalDocument>";
+
+        [Fact]
+        public void GetMetadatiIHEDescribesTheCdaForTheRegistry()
+        {
+            Medico("990101", CfTitolare, "UTENTE");
+            Reg("OPZIONI", "mcchn_idntfctr", "MILLEWIN-TEST");
+            User intestatario = Collegato("990101").User;
+
+            var xds = new XmlDocument();
+            xds.LoadXml(DaoTools.GetMetadatiIHE("990301", PublPaziente, intestatario, "MILLEBRIDGE", "SATPE", CdaFarmaci, DaoTools.DocumentTypes.CDA));
+
+            var ns = new XmlNamespaceManager(xds.NameTable);
+            ns.AddNamespace("rim", "urn:oasis:names:tc:ebxml-regrep:xsd:rim:3.0");
+            Func<string, string> valore = xpath => xds.SelectSingleNode("/*/rim:RegistryObjectList/" + xpath, ns).Value;
+            Func<string, string> idEsterno = nome => valore("*/rim:ExternalIdentifier[rim:Name/rim:LocalizedString/@value='" + nome + "']/@value");
+            Func<string, string> classe = schema => valore("rim:ExtrinsicObject/rim:Classification[@classificationScheme='urn:uuid:" + schema + "']/@nodeRepresentation");
+
+            Assert.Matches(@"^2\.16\.840\.1\.113883\.2\.9\.50\.4\.21\.114\.2\.1234567\.\d{15}$", idEsterno("XDSSubmissionSet.uniqueId"));
+            Assert.Equal("2.16.840.1.113883.2.9.2.50.4.4^NRE1", idEsterno("XDSDocumentEntry.uniqueId"));
+            Assert.Equal(new[] { "MILLEWIN-TEST", CfPaziente + "^^^&2.16.840.1.113883.2.9.4.3.2&ISO" }, new[] { idEsterno("XDSSubmissionSet.sourceId"), idEsterno("XDSDocumentEntry.patientId") });
+            Assert.Equal(new[] { "x1v1_cc_2001", "57833-6" }, new[] { classe("41a5887f-8865-4c09-adf7-e362475b143a"), classe("f0306f51-975f-434e-a61c-c59651d33983") });
+            Assert.Equal(valore("rim:RegistryPackage/@id"), valore("rim:Association/@sourceObject"));
+            Assert.Equal(valore("rim:ExtrinsicObject/@id"), valore("rim:ExtrinsicObject/rim:Classification[1]/@classifiedObject"));
+        }
+
+        [Fact]
+        public void GetMetadatiIHERefusesMissingDataAndUnknownProjects()
+        {
+            var medico = new User { CodiceRegione = "050", CodiceAsl = "114", CodiceRegionale = "1234567" };
+
+            Assert.Equal("xml dell'anagrafica non definito", Assert.Throws<Exception>(() => DaoTools.GetMetadatiIHE("1", "", medico, "MILLEBRIDGE", "SATPE", CdaFarmaci, DaoTools.DocumentTypes.CDA)).Message);
+            Assert.Equal("intestatario invio non definito", Assert.Throws<Exception>(() => DaoTools.GetMetadatiIHE("1", PublPaziente, null, "MILLEBRIDGE", "SATPE", CdaFarmaci, DaoTools.DocumentTypes.CDA)).Message);
+            Assert.Equal("progetto (LAZIO) non implementato", Assert.Throws<Exception>(() => DaoTools.GetMetadatiIHE("1", PublPaziente, medico, "LAZIO", "SATPE", CdaFarmaci, DaoTools.DocumentTypes.CDA)).Message);
+        }
+
+        // ---- 3. Holder and credentials ----
+
+        const string CfTitolare = "TTLMRA60A01L736X", CfSostituto = "SSTLCU80A01L736Y";
+
+        [Fact]
+        public void ASubstituteWithoutOwnCredentialsGetsThoseOfThePatientsDoctor()
+        {
+            Medico("990101", CfTitolare, "UTENTE");
+            Medico("990102", CfSostituto, "COLLABORATORE");
+            var millewin = Collegato("990102");
+            Reg("mw_gate", "JOB3_attiva_estendi_credenziali", "no");
+            Opzione("WORKSTATION", "JOB3_uid", "");
+            Opzione("WORKSTATION", CfTitolare + "_JOB3_uid", "titolare");
+            Opzione("WORKSTATION", CfTitolare + "_JOB3_pwd", "segreta");
+            Opzione("WORKSTATION", CfTitolare + "_JOB3_pin", "1234");
+
+            Credenziali credenziali = DaoTools.GetCredenziali("JOB3", millewin.User, new IdMwUser("990101"), true, millewin);
+
+            Assert.Equal(new[] { "titolare", "segreta", "1234" }, new[] { credenziali.Username, credenziali.Password, credenziali.Pincode });
+            Assert.True(DaoTools.IsCredenzialiComplete(credenziali, true));
+            Assert.Equal(CfTitolare, DaoTools.GetIntestatarioCorrente(DaoTools.IntestatarioTypes.INTESTATARIO_INVIO_FROM_PDS, millewin.User,
+                                                                    millewin.GetProfessionista(new IdMwUser("990101")), "", millewin).CodiceFiscale);
+        }
+
+        [Fact]
+        public void TheHolderOfACollaboratorFollowsNreGuestAndMasterOptions()
+        {
+            Medico("990101", CfTitolare, "UTENTE");
+            Medico("990102", CfSostituto, "COLLABORATORE");
+            Medico("990103", "OSPTIT70A01L736Z", "UTENTE", ospite: true);
+            Sql("INSERT INTO pazienti (id, cognome, id_titolare, id_titolare_riferimento) VALUES ('990201', 'Ospite', '990103', '990101') " +
+                "ON CONFLICT (id) DO UPDATE SET id_titolare_riferimento = EXCLUDED.id_titolare_riferimento");
+            var millewin = Collegato("990102");
+            User sostituto = millewin.User, ospite = millewin.GetProfessionista(new IdMwUser("990103"));
+            var daPds = DaoTools.IntestatarioTypes.INTESTATARIO_INVIO_FROM_PDS;
+
+            OpzioneUtente("990102", "ho_miei_nre", "true");
+            Assert.Equal(CfSostituto, DaoTools.GetIntestatarioCorrente(daPds, sostituto, ospite, "", millewin).CodiceFiscale);
+
+            OpzioneUtente("990102", "ho_miei_nre", "false");
+            Assert.Equal(CfTitolare, DaoTools.GetIntestatarioCorrente(daPds, sostituto, ospite, "", millewin, false, "990201").CodiceFiscale);
+
+            Opzione("WORKSTATION", "userid_titolare_master", "990101");
+            Assert.Equal(CfTitolare, DaoTools.GetIntestatarioCorrente(daPds, sostituto, new User(), "", millewin).CodiceFiscale);
+            Assert.Null(DaoTools.GetIntestatarioCorrente(DaoTools.IntestatarioTypes.INTESTATARIO_CREDENZIALI_EFFETTIVO, sostituto, ospite, "", millewin));
+        }
+
+        [Fact]
+        public void CredentialsExtendedByTheHolderAreUsedUnlessTheWorkstationOptsOut()
+        {
+            Medico("990101", CfTitolare, "UTENTE");
+            Medico("990102", CfSostituto, "COLLABORATORE");
+            var millewin = Collegato("990102");
+            Reg("mw_gate", "JOB3E_attiva_estendi_credenziali", "yes");
+            OpzioneUtente("990101", "estendi_cred_JOB3E", "true");
+            OpzioneUtente("990101", "JOB3E_uid", "esteso");
+            OpzioneUtente("990101", "JOB3E_pwd", "pwd-estesa");
+            Opzione("WORKSTATION", CfTitolare + "_JOB3E_uid", "postazione");
+            Opzione("WORKSTATION", CfTitolare + "_no_JOB3E", "false");
+
+            Assert.Equal("esteso", DaoTools.GetCredenziali("JOB3E", CfTitolare, false, millewin).Username);
+            Opzione("WORKSTATION", CfTitolare + "_no_JOB3E", "true");
+            Assert.Equal("postazione", DaoTools.GetCredenziali("JOB3E", CfTitolare, false, millewin).Username);
+        }
+
+        [Fact]
+        public void DematCredentialsAddTheProxyAndJoinBolzanosSplitPassword()
+        {
+            Medico("990102", CfSostituto, "COLLABORATORE");
+            var millewin = Collegato("990102");
+            Opzione("PROGETTI", @"OPZIONI\proxydisabled", "no");
+            Opzione("PROGETTI", @"OPZIONI\proxyserver", "127.0.0.1:3128");
+            Opzione("WORKSTATION", "sogei_uid", "utente-sogei");
+            Opzione("WORKSTATION", "sogei_pwd", "pwd-sogei");
+            Opzione("WORKSTATION", "sogei_pin", "");
+            Opzione("WORKSTATION", "BOLZANO_uid_1", "utente-bz");
+            Opzione("WORKSTATION", "BOLZANO_pwd_1", "prima-");
+            Opzione("WORKSTATION", "BOLZANO_pwd_2", "seconda");
+            Opzione("WORKSTATION", "BOLZANO_pwd_3", "");
+
+            var mef = DaoTools.GetCredenzialiPerDemat("MEF", "", millewin);
+            var bolzano = DaoTools.GetCredenzialiPerDemat("BOLZANO", "", millewin);
+
+            Assert.Equal(new object[] { "sogei", "utente-sogei", "pwd-sogei", true, "127.0.0.1:3128" }, new object[] { mef.IdCredenziali, mef.Username, mef.Password, mef.ProxyEnabled, mef.ProxyServer });
+            Assert.Equal(new object[] { "utente-bz", "prima-seconda", true }, new object[] { bolzano.Username, bolzano.Password, bolzano.ProxyEnabled });
+            Assert.False(DaoTools.IsCredenzialiComplete(new Credenziali { Username = mef.Username, Password = mef.Password, Pincode = mef.Pincode }, true));
+        }
+
+        [Fact]
+        public void CredentialSetsOfDematAndNRx()
+        {
+            Assert.Equal(new[] { "sogei", "sogei", "VENETO" }, new[] { DaoTools.GetIdCredenzialiPerDemat("MEF"), DaoTools.GetIdCredenzialiPerDemat("SARDEGNA"), DaoTools.GetIdCredenzialiPerDemat("VENETO") });
+            Assert.Equal(new[] { "sogei", "VENETO", "SARDEGNA" }, new[] { DaoTools.GetIdCredenzialiPerNRx("VENETO", false), DaoTools.GetIdCredenzialiPerNRx("VENETO", true), DaoTools.GetIdCredenzialiPerNRx("SARDEGNA", false) });
+        }
+
+        // ---- 4. Contacts ----
+
+        /// <summary>A prescription's patient (born on nascita) with a care giver and a father, each with e-mail, mobile and landline.</summary>
+        static string PublContatti(string nascita, string emailPaziente, string cellularePaziente) =>
+            "<Publ_Impegnativa><Elenco_pazienti><PAZIENTE><id_paziente_mw>00F1C3D</id_paziente_mw><PERSONA><cognome>rossi</cognome><nome_persona>MARIO LUIGI</nome_persona>" +
+            "<NASCITA><data_evento>" + nascita + "</data_evento></NASCITA><e-mail>" + emailPaziente + "</e-mail><telefono_cellulare>" + cellularePaziente + "</telefono_cellulare>" +
+            "<numero_telefono /></PERSONA></PAZIENTE></Elenco_pazienti><Elenco_riferimenti>" +
+            "<PAZIENTE tipo_riferimento=\"care_giver\"><id_paziente_mw>00F1C3E</id_paziente_mw><PERSONA><cognome>Bianchi</cognome><nome_persona>anna</nome_persona>" +
+            "<e-mail>anna.bianchi@example.it</e-mail><telefono_cellulare>3471234567</telefono_cellulare><numero_telefono /></PERSONA></PAZIENTE>" +
+            "<PAZIENTE tipo_riferimento=\"padre\"><id_paziente_mw>00F1C3F</id_paziente_mw><PERSONA><cognome>Rossi</cognome><nome_persona>Carlo</nome_persona>" +
+            "<e-mail>carlo.rossi@example.it</e-mail><telefono_cellulare /><numero_telefono>0612345678</numero_telefono></PERSONA></PAZIENTE></Elenco_riferimenti></Publ_Impegnativa>";
+
+        [Fact]
+        public void ContactsAreExtractedAndTheAddressIsChosenByRole()
+        {
+            string publ = PublContatti("1950-01-01", "mario.rossi@example.it", "");
+
+            var contatti = DaoTools.ExtractContactsFromPublImpegnativa(publ);
+            Assert.True(DaoTools.GetEmailAddress(publ, DaoTools.Silent.Always, false, out string email));
+            Assert.True(DaoTools.GetSmsNumber(publ, DaoTools.Silent.Always, false, out string sms));
+
+            Assert.Equal(new[] { "Mario Luigi ROSSI", "Anna BIANCHI", "Carlo ROSSI" }, contatti.Select(c => c.fullName));
+            Assert.Equal(new[] { "assistito", "care_giver", "padre" }, contatti.Select(c => c.role));
+            Assert.Equal("mario.rossi@example.it", email);
+            Assert.Equal("3471234567", sms);
+        }
+
+        [Fact]
+        public void InvalidAddressesAndTheParentsOfAnAdultAreLeftOut()
+        {
+            var adulto = DaoTools.ExtractContactsFromPublImpegnativa(PublContatti("1950-01-01", "mario.rossi@", "12345"));
+            var minore = DaoTools.ExtractContactsFromPublImpegnativa(PublContatti(DateTime.Today.AddYears(-10).ToString("yyyy-MM-dd"), "", "3331234567"));
+
+            Assert.Equal(new[] { "care_giver" }, DaoTools.GetValidEmailContacts(adulto).Select(c => c.role));
+            Assert.Equal(new[] { "care_giver" }, DaoTools.GetValidPhoneContacts(adulto).Select(c => c.role));
+            Assert.Equal(new[] { "assistito", "care_giver", "padre" }, DaoTools.GetValidPhoneContacts(minore).Select(c => c.role));
+            Assert.Throws<ArgumentNullException>(() => DaoTools.ExtractContactsFromPublImpegnativa(""));
+        }
+
+        [Fact]
+        public void ASilentChoiceWithNoValidAddressSelectsNothing()
+        {
+            string publ = PublContatti("1950-01-01", "", "").Replace("anna.bianchi@example.it", "anna.bianchi");
+
+            Assert.False(DaoTools.GetContactAddress("Scegli", "Inserisci", "E-MAIL", "e-mail", publ, DaoTools.Silent.Always, false, out string indirizzo));
+            Assert.Equal(string.Empty, indirizzo);
+        }
+
+        // ---- 5. Small lookups ----
+
+        [Fact]
+        public void SetupVersionAndDistrictNamesAreLookedUp()
+        {
+            Reg("VERSIONI", "Setup_MW", "13.35", "Patch_MW", "7");
+            Assert.Equal("Setup: 13.35 - Patch: 7", DaoTools.GetSetupVersion());
+            Reg("VERSIONI", "Patch_MW", null);
+            Assert.Equal("", DaoTools.GetSetupVersion());
+
+            Assert.Equal("Distretto di Perugia", DaoTools.GetDescrizioneStrutturaDaCodiceStruttura("100203"));
+            Assert.Equal("", DaoTools.GetDescrizioneStrutturaDaCodiceStruttura("999999"));
+        }
+
+        [Fact]
+        public void XsltHelpersTransformAndDumpInputAndOutput()
+        {
+            Reg("mw_gate", "log", "yes", "develop_log", "yes");
+            var ricetta = new System.Xml.XmlDocument();
+            ricetta.LoadXml("<Publ_Impegnativa><Elenco_impegnative><IMPEGNATIVA><Elenco_richieste><RICHIESTA><tipo>farmaco</tipo><codice>012745</codice></RICHIESTA>" +
+                            "</Elenco_richieste></IMPEGNATIVA></Elenco_impegnative></Publ_Impegnativa>");
+
+            var accertamenti = DaoTools.XsltTransform(ricetta, "MW_RICHIESTE_to_ACCERTAMENTI.xsl");
+            string daTesto = DaoTools.XsltTransform(ricetta.OuterXml, "MW_RICHIESTE_to_ACCERTAMENTI.xsl");
+            var daReader = DaoTools.XsltTransformWithEnableDocumentFunction(ricetta, System.Xml.XmlReader.Create(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "xslt", "MW_RICHIESTE_to_ACCERTAMENTI.xsl")));
+
+            Assert.Equal("012745", accertamenti.SelectSingleNode("Publ_Impegnativa/Elenco_prescrizioni_farmaci/FARMACO/codice").InnerText);
+            Assert.Equal(accertamenti.OuterXml, daReader.OuterXml);
+            Assert.Contains("<FARMACO><codice>012745</codice></FARMACO>", daTesto);
+            Assert.Equal(accertamenti.OuterXml, AppFile("Temp/Log/DEVELOP_LOG/pds_xml_output.xml"));
+        }
+
+        [Fact]
+        public void LogFunctionsWriteToTheRepositoryAndTheProjectFile()
+        {
+            Reg("mw_gate", "log", "yes", "develop_log", "yes");
+            DeleteAppFile("Temp/Log/DEVELOP_LOG/JOB5_esito.xml");
+
+            DaoTools.GetLogFunction("DAO_BASE")("invio fallito", Eu.Dedalus.MilleCommons.Contract.LogLevel.ERROR, "Job5", new Exception("timeout"));
+            DaoTools.GetLogFileFunction("JOB5")("<esito/>", "esito.xml", true);
+
+            Assert.Contains("invio fallito" + Environment.NewLine + "timeout", AppFile("Temp/Log/DAO_BASE.log"));
+            Assert.Equal("<esito/>", AppFile("Temp/Log/DEVELOP_LOG/JOB5_esito.xml"));
         }
 
         [Fact]

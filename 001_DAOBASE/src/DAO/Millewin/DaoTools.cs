@@ -215,7 +215,7 @@ namespace DAO.Millewin
                     {
                         // For SATPE the key includes the document code, giving for example
                         // "_<code>_PRINT".
-                        string satpeCodeType = xmlEndDoc.DocumentElement?.ToString() + "/code/@code";
+                        string satpeCodeType = xmlEndDoc.DocumentElement?.Name + "/code/@code";
                         string codeValue = MilleUtils.GetValue(xmlEndDoc, satpeCodeType);
                         printKey = "_" + codeValue + printKey;
                         viewKey = "_" + codeValue + viewKey;

@@ -1,5 +1,6 @@
 namespace DAO.Millewin
 {
+    using System.Linq;
     using System.Xml.Linq;
     using Beans;
     using Eu.Dedalus.MilleCommons.Utility;
@@ -64,17 +65,24 @@ namespace DAO.Millewin
             assistitoSelezionato = idPaziente;
         }
 
-        /// <summary>Attributo dell'assistito selezionato; vuoto se nessun assistito è selezionato.</summary>
+        /// <summary>
+        /// Attributo dell'assistito selezionato; vuoto se nessun assistito è selezionato. Gli id (id_...)
+        /// sono esadecimali, come nell'XML di Millewin (IdMwUser.GetIdMw li legge così).
+        /// </summary>
         public string LeggiAttributo(string nomeAttributo)
         {
             if (assistitoSelezionato == null)
                 return string.Empty;
-            return new PazienteAdapter(Parametri).GetAttributo(assistitoSelezionato.IdStr, nomeAttributo);
+            string valore = new PazienteAdapter(Parametri).GetAttributo(assistitoSelezionato.IdStr, nomeAttributo);
+            return nomeAttributo.StartsWith("id_") ? Tools.ConvertToHexIfNeeded(valore, 7) : valore;
         }
 
         /// <summary>
         /// L'XML Publ_Impegnativa della prescrizione: l'assistito (id vuoto se non è nel database), il
-        /// medico titolare dell'assistito e il firmatario, cioè l'utente collegato. Gli id sono esadecimali.
+        /// medico titolare dell'assistito e il firmatario, cioè l'utente collegato, con le richieste della
+        /// prescrizione (Elenco_richieste/RICHIESTA: tipo, codice, descrizione, quantita). Gli id sono esadecimali.
+        /// Il codice non mostra cosa genera Millewin: è il documento più semplice che serve ai chiamanti
+        /// (DaoTools.GetCdaVeneto e i fogli di stile xslt/MW_RICHIESTE_to_ACCERTAMENTI.xsl e seguenti).
         /// </summary>
         public string GeneraPublImpegnativaString(string idAssistitoMw, string idImpegnativaMw)
         {
@@ -95,7 +103,9 @@ namespace DAO.Millewin
                     new XElement("IMPEGNATIVA",
                         new XElement("id_impegnativa_mw", Tools.ConvertToHexIfNeeded(idImpegnativaMw, 7)),
                         new XElement("id_medico_titolare_mw", paziente == null ? null : new IdMwUser(paziente.IdTitolare).IdEsa),
-                        new XElement("id_medico_firmatario_impegnativa_mw", User?.IdMw.IdEsa))));
+                        new XElement("id_medico_firmatario_impegnativa_mw", User?.IdMw.IdEsa),
+                        new XElement("Elenco_richieste", Storage.GetRichieste(idImpegnativaMw).Select(r => new XElement("RICHIESTA",
+                            new XElement("tipo", r.tipo), new XElement("codice", r.codice), new XElement("descrizione", r.descrizione), new XElement("quantita", r.quantita)))))));
             return publ.ToString();
         }
     }

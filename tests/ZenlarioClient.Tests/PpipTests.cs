@@ -1,0 +1,161 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Beans;
+using Eu.Dedalus.MilleCommons.Beans;
+using it.telbelia.nsisr.schemas;
+using Npgsql;
+using Utility;
+using Xunit;
+using ZenlarioClient.StruttureDati;
+using ZenlarioClient.Utilita;
+using ZenlarioServer;
+
+namespace ZenlarioClient.Tests
+{
+    /// <summary>
+    /// The PPIP page (ctrlPPIP) over the Millewin database of stubs/millebridge (connection as in DaobaseTests)
+    /// and the in-process regional services stand-in. Its records belong to executors of its own (9908xx).
+    /// </summary>
+    public class PpipTests : IDisposable
+    {
+        static string Env(string name, string fallback) => Environment.GetEnvironmentVariable(name) ?? fallback;
+
+        static readonly string Host = Env("DB_HOST", "127.0.0.1"), Port = Env("PGPORT", "5432"),
+            Database = Env("DB_NAME", "millewin"), DbUser = Env("DB_USER", "millewin"), Password = Env("DB_PASS", "millewin");
+
+        static readonly DateTime Dal = new DateTime(2025, 3, 1), Al = new DateTime(2025, 3, 31);
+        readonly ServerRegionale server = new ServerRegionale();
+        readonly ctrlPPIP pagina = new ctrlPPIP();
+        readonly ZenlarioLogic logica = new ZenlarioLogic(new DBConnectionParams { Servername = Host, Port = Port, Database = Database, Username = DbUser, Password = Password });
+        readonly ZenlarioManagerMedicoDiBase manager;
+
+        public PpipTests()
+        {
+            server.Start(0, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sample-data.xml"), null);
+            manager = new ZenlarioManagerMedicoDiBase("http://127.0.0.1:" + server.Port + "/nsisr/MedicoDiBase", Path.GetTempPath()) { MillisecondsDelay = 0 };
+            Sql("DELETE FROM ppip WHERE esecutore LIKE '9908%'");
+            Sql("INSERT INTO pazienti (id, cognome, nome, codice_fiscale) VALUES ('990811', 'Rossi', 'Mario', 'RSSMRA40A01A662X'), ('990812', 'Senza', 'Codice', NULL) " +
+                "ON CONFLICT (id) DO UPDATE SET codice_fiscale = EXCLUDED.codice_fiscale");
+        }
+
+        public void Dispose()
+        {
+            server.Stop();
+            pagina.Dispose();
+        }
+
+        static void Sql(string sql, params object[] nameValues)
+        {
+            using (var connection = new NpgsqlConnection($"Host={Host};Port={Port};Database={Database};Username={DbUser};Password={Password}"))
+            using (var command = new NpgsqlCommand(sql, connection))
+            {
+                connection.Open();
+                for (int i = 0; i < nameValues.Length; i += 2)
+                    command.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
+                command.ExecuteNonQuery();
+            }
+        }
+
+        static int Ppip(string paziente, string codice, int giorno, string esecutore, string stato = null)
+        {
+            using (var connection = new NpgsqlConnection($"Host={Host};Port={Port};Database={Database};Username={DbUser};Password={Password}"))
+            using (var command = new NpgsqlCommand("INSERT INTO ppip (id_paziente, id_prestazione, descrizione, data_effettuazione, stato, esecutore, titolare) " +
+                "VALUES (@paziente, @codice, 'prestazione', @data, @stato, @esecutore, @esecutore) RETURNING id", connection))
+            {
+                connection.Open();
+                command.Parameters.AddWithValue("paziente", paziente);
+                command.Parameters.AddWithValue("codice", codice);
+                command.Parameters.AddWithValue("data", new DateTime(2025, 3, giorno, 10, 0, 0));
+                command.Parameters.AddWithValue("stato", (object)stato ?? DBNull.Value);
+                command.Parameters.AddWithValue("esecutore", esecutore);
+                return (int)command.ExecuteScalar();
+            }
+        }
+
+        static string Stato(int id)
+        {
+            using (var connection = new NpgsqlConnection($"Host={Host};Port={Port};Database={Database};Username={DbUser};Password={Password}"))
+            using (var command = new NpgsqlCommand("SELECT stato FROM ppip WHERE id = @id", connection))
+            {
+                connection.Open();
+                command.Parameters.AddWithValue("id", id);
+                return command.ExecuteScalar() as string;
+            }
+        }
+
+        List<PpipGruppo> Estrai(string esecutore, TipoContratto contratto, string codiceRegionale = "1234567", int extract_opt = 0)
+        {
+            pagina.SetMedico(new User { IdMw = new IdMwUser(esecutore), CodiceRegionale = codiceRegionale, Contratto = contratto }, logica, manager);
+            return pagina.Estrai(Dal, Al, extract_opt);
+        }
+
+        List<string[]> Ricevute() => server.Ricevuti.Select(r => (InsertPrestazioneAggiuntivaRequest)r.Richiesta)
+            .Select(r => new[] { r.getCodiceFiscaleAssistito(), r.getCodPrestazione(), r.getCodRegionale(), r.getDateErogazionePrestazione(), r.getQtaPrestazioni() }).ToList();
+
+        [Fact]
+        public void ExtractedGroupsAreSentWithTheirRegionalCodeAndQuantityAndMarkedOk()
+        {
+            int p1 = Ppip("990811", Utils.PPIPtoMw(PpipMMG.TAMPONE_FARINGEO), 10, "990801");
+            int p2 = Ppip("990811", Utils.PPIPtoMw(PpipMMG.TAMPONE_FARINGEO), 10, "990801");
+            int p3 = Ppip("990811", Utils.PPIPtoMw(PpipMMG.PRIMA_MEDICAZIONE), 12, "990801");
+            int p4 = Ppip("990811", Utils.PPIPtoMw(PpipPediatra.PRIMA_MEDICAZIONE), 14, "990801");   // no MMG code: shown, not sent
+            Ppip("990811", "0000195", 15, "990801");                                         // home visit: not on this page
+            Ppip("990811", Utils.PPIPtoMw(PpipMMG.LAVANDA_GASTRICA), 16, "990801", "<OK> Inviato il 17/03/2025");
+
+            var gruppi = Estrai("990801", TipoContratto.Convenzionamento_MG);
+            Assert.Equal(new[] { 2, 1, 1 }, gruppi.Select(g => g.Quantita));
+            pagina.Invia(gruppi);
+
+            Assert.Equal(new[] { new[] { "RSSMRA40A01A662X", "012", "1234567", "10/03/2025", "2" }, new[] { "RSSMRA40A01A662X", "008", "1234567", "12/03/2025", "1" } }, Ricevute());
+            string ok = "<OK> Inviato il " + DateTime.Now.ToString("dd/MM/yyyy");
+            Assert.Equal(new[] { ok, ok, ok, null }, new[] { Stato(p1), Stato(p2), Stato(p3), Stato(p4) });
+            Assert.Equal(new[] { Utils.PPIPtoMw(PpipPediatra.PRIMA_MEDICAZIONE) }, Estrai("990801", TipoContratto.Convenzionamento_MG).Select(g => g.PipModello.IdPrestazioneOvisita));
+        }
+
+        [Fact]
+        public void APaediatricianSendsTheCodesOfItsOwnTable()
+        {
+            int p1 = Ppip("990811", Utils.PPIPtoMw(PpipPediatra.PRIMA_MEDICAZIONE), 10, "990802");
+            int p2 = Ppip("990811", Utils.PPIPtoMw(PpipMMG.TAMPONE_FARINGEO), 11, "990802");
+
+            pagina.Invia(Estrai("990802", TipoContratto.Convenzionamento_PDP, "7654321"));
+
+            Assert.Equal(((int)PpipPediatra.PRIMA_MEDICAZIONE).ToString("000"), Ricevute().Single()[1]);
+            Assert.Null(Stato(p2));
+        }
+
+        [Fact]
+        public void ARefusedOrFailedCallIsKoAndTheOthersAreStillSent()
+        {
+            int p1 = Ppip("990812", Utils.PPIPtoMw(PpipMMG.TAMPONE_FARINGEO), 10, "990803");   // no fiscal code: refused
+            int p2 = Ppip("990811", Utils.PPIPtoMw(PpipMMG.TAMPONE_FARINGEO), 11, "990803");
+            var gruppi = Estrai("990803", TipoContratto.Convenzionamento_MG);
+
+            pagina.Invia(gruppi);
+            Assert.Equal(new[] { "<KO>", "<OK>" }, new[] { Stato(p1), Stato(p2) }.Select(s => s.Substring(0, 4)));
+            Assert.EndsWith(": prestazione rifiutata", Stato(p1));
+
+            pagina.SetMedico(new User { IdMw = new IdMwUser("990803"), CodiceRegionale = "1234567", Contratto = TipoContratto.Convenzionamento_MG }, logica,
+                new ZenlarioManagerMedicoDiBase("http://127.0.0.1:1/nsisr/MedicoDiBase", Path.GetTempPath()));   // nothing listens there
+            pagina.Invia(gruppi.Skip(1).ToList());
+            Assert.StartsWith("<KO> Inviato il ", Stato(p2));
+            Assert.True(Stato(p2).Length > "<KO> Inviato il dd/MM/yyyy: ".Length);
+        }
+
+        [Fact]
+        public void DeactivatedGroupsGetTheCommentAndAreNoLongerToSend()
+        {
+            int p1 = Ppip("990811", Utils.PPIPtoMw(PpipMMG.TAMPONE_FARINGEO), 10, "990804");
+            int p2 = Ppip("990811", Utils.PPIPtoMw(PpipMMG.TAMPONE_FARINGEO), 10, "990804");
+            int p3 = Ppip("990811", Utils.PPIPtoMw(PpipMMG.PRIMA_MEDICAZIONE), 12, "990804");
+
+            pagina.Disattiva(Estrai("990804", TipoContratto.Convenzionamento_MG).Take(1).ToList(), "Già rendicontata");
+
+            Assert.Equal(new[] { "Già rendicontata", "Già rendicontata", null }, new[] { Stato(p1), Stato(p2), Stato(p3) });
+            Assert.Single(Estrai("990804", TipoContratto.Convenzionamento_MG));
+            Assert.Empty(server.Ricevuti);
+        }
+    }
+}
