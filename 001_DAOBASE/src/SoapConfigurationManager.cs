@@ -240,7 +240,7 @@ namespace DAO_BASE
                 // configuration.
                 if (string.IsNullOrEmpty(certificateToEncryptPwd_filename))
                 {
-                    certificateToEncryptPwd_filename = @"SOGEI\cert.cer";
+                    certificateToEncryptPwd_filename = Path.Combine("SOGEI", "cert.cer");
                 }
                 X509Certificate2 certForPassword = ManagerProxy.getInstance().CertManager.getResourceForAsl(certificateToEncryptPwd_filename, codiceRegioneIntestatarioCredenziali, codiceAslIntestatarioCredenziali);
 
@@ -307,7 +307,7 @@ namespace DAO_BASE
                 {
                     if (string.IsNullOrEmpty(value = (string)dict["cert_file"]))
                     {
-                        certFilename = @"SOGEI\cert.cer";
+                        certFilename = Path.Combine("SOGEI", "cert.cer");
                     }
                     else
                     {
@@ -317,7 +317,7 @@ namespace DAO_BASE
                 else
                 {
                     // Default
-                    certFilename = @"SOGEI\cert.cer";
+                    certFilename = Path.Combine("SOGEI", "cert.cer");
                 }
 
                 res.CertificateToEncryptPassword = ManagerProxy.getInstance().CertManager.getResourceForAsl(certFilename, codiceRegioneForLoadConfiguration, codiceAslForLoadConfiguration);
@@ -342,7 +342,7 @@ namespace DAO_BASE
                     {
                         if (string.IsNullOrEmpty(value = (string)dict["cert_file_2"]))
                         {
-                            certFilename = @"SOGEI\cert_2.cer";
+                            certFilename = Path.Combine("SOGEI", "cert_2.cer");
                         }
                         else
                         {
@@ -352,7 +352,7 @@ namespace DAO_BASE
                     else
                     {
                         // Default
-                        certFilename = @"SOGEI\cert_2.cer";
+                        certFilename = Path.Combine("SOGEI", "cert_2.cer");
                     }
 
                     res.CertificateToEncryptPassword_2 = ManagerProxy.getInstance().CertManager.getResourceForAsl(certFilename, codiceRegioneForLoadConfiguration, codiceAslForLoadConfiguration);
@@ -510,7 +510,7 @@ namespace DAO_BASE
             {
                 // The remembered serial lives in PDS\<project>\_aut.tmp under the application
                 // folder, one file per project.
-                var file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Path.Combine(@"PDS\" + projectIdForLoadConfiguration, "_aut.tmp"));
+                var file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Path.Combine("PDS", projectIdForLoadConfiguration, "_aut.tmp"));
                 // A read failure is only logged. The serial then stays empty and the chooser
                 // dialog is shown instead.
                 if (new FileInfo(file).Exists)
@@ -538,7 +538,7 @@ namespace DAO_BASE
                     // cancelling the dialog leaves nothing saved.
                     if (cert != null && !string.IsNullOrEmpty(cert.SerialNumber))
                     {
-                        var folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"PDS\" + projectIdForLoadConfiguration);
+                        var folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Path.Combine("PDS", projectIdForLoadConfiguration));
                         Directory.CreateDirectory(folder);
                         File.WriteAllText(Path.Combine(folder, "_aut.tmp"), cert.SerialNumber);
                     }

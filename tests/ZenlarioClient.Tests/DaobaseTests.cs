@@ -2,7 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Security;
+using System.Net.Sockets;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
+using System.Threading;
 using System.Xml;
 using Beans.Commons;
 using Beans;
@@ -11,6 +16,8 @@ using DAO_BASE;
 using Eu.Dedalus.MilleCommons.Beans;
 using Microsoft.Win32;
 using Npgsql;
+using Utility.SMTPEmail;
+using Utility.SoapClient;
 using Xunit;
 
 namespace ZenlarioClient.Tests
@@ -109,15 +116,34 @@ namespace ZenlarioClient.Tests
             File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relPath));
         }
 
-        // A self-signed certificate (CN=SOGEI stand-in), the kind of file SOGEI\cert.cer is: the password-encryption certificate.
-        const string CertDer = "MIIBhjCCAS2gAwIBAgIUeeKfFuRhLGrBgFZG/CJ6ClJG+IgwCgYIKoZIzj0EAwIwGTEXMBUGA1UEAwwOU09HRUkgc3RhbmQtaW4wHhcNMjYxMjE0MDQxMjIyWhcNNDYxMjA5MDQxMjIyWjAZMRcwFQYDVQQDDA5TT0dFSSBzdGFuZC1pbjBZMBMGByqGSM49AgEGCCqGSM49AwEHA0IABCIUBXBM1mQAe4a5nwKsUsMCw8U49q+Jmco6NkMa4YBkrYOop7C7EMWmfTZIP4LNw1UtsGTDpNefW7pI3NKz2ZKjUzBRMB0GA1UdDgQWBBR+fMhpIqbjsdhJbMUexr5X3VOKqDAfBgNVHSMEGDAWgBR+fMhpIqbjsdhJbMUexr5X3VOKqDAPBgNVHRMBAf8EBTADAQH/MAoGCCqGSM49BAMCA0cAMEQCIFjiYKLI/y2kGUNj4QbOAURvLKuwnxfTdYEX5pGTWVfFAiBcvSKcGBpl5TGglo2WE3WZX0SjO7XT4O/qdciTKzw2PA==";
+        // A self-signed certificate with its key (CN=127.0.0.1): the test SMTP server's certificate, and the
+        // certificate files that the code reads (SOGEI/cert.cer, the password-encryption certificate).
+        static readonly X509Certificate2 CertificatoTest = new X509Certificate2(Convert.FromBase64String(
+            "MIIF+wIBAzCCBcUGCSqGSIb3DQEHAaCCBbYEggWyMIIFrjCCAq4GCSqGSIb3DQEHBqCCAp8wggKbAgEAMIIClAYJKoZIhvcNAQcBMBsGCiqGSIb3DQEM" +
+            "AQMwDQQIPi/dPt5VxucCAQGAggJoAAl8uyaFKJayL7F1G7mtfZsNc7W9Y3cn8T+1KPMXjj7p0BS23/HnL4HiVTAhvLVymu+mGe6Og48ECMzDnE8MQafO" +
+            "KJ8kpZK31cXEIATQb5jNvySTnGoNSaoRgIvvSrkWd7wwWvtnp1aA0MBHr0p2anHsr4L3HHcfRx36hdvggvqYl8+jHYFCaLziEUXjcMvIvy46mJnwhx/x" +
+            "Q+PjnF5fGXqj2eMgG12iE+bAP5jOyV9LOec5QwTG+zbWrUjCt2JXWwJZAnUVUd4qTbnewX147qVsLur6teMvZiNvMG4RktZAew6uV8YpEytmBCmb5qs1" +
+            "0KAF9YobtSYjptbD85mSIlI8cz1dpKUJOKHM8K4/DK+/zMabh6KQR76WlPL9kSW8oZYLZIXTlDUaL6e7qYh7UvsRuc67gKQk9MTHIWq4ssxj1DT9sUKv" +
+            "IMGQ9FFiti4UDJs1g3c/2qS78e4Eq2rIVOO5sZAkPpRaCDTIFhuY+yzOwxlPFfvqJl6PJidsYrxhmJdBy2B4btAZAw0PXRgBxmyelX09ypLueKIqFydz" +
+            "hRFs0/W+B+ba4NYGnpsKWx5797DHssDAWgzDWEa5R9sqEemTd54j5HuC1i/psjJv+6NB9Q43n93hHQr/cfV2Upk7kfQoKqoEIRyiJBd+xrDabg3bJTG1" +
+            "e07tf1xR3W2C/ZSagj5v0kNK7SXtgx97RRiGd2tBU6ZTEfvBHiGx6zpNLunx8P3fxURftzyhMQ7pHV+vLXyBIWn46Yfsz2cLagwkm45ueppKGJv2nVNB" +
+            "f/NB4zS4NNZHSL7/ATNainmqCtGzapNAHsG7jzCCAvgGCSqGSIb3DQEHAaCCAukEggLlMIIC4TCCAt0GCyqGSIb3DQEMCgECoIICpTCCAqEwGwYKKoZI" +
+            "hvcNAQwBAzANBAi5NkJunikoXgIBAQSCAoA7rpLZqlYnm1HvMkvtt7Wm3YDlL6xQa7rLQH3bpav9E2ghi+oW43V9bg7CyKluZFYcAQEajQd69HKbxDHF" +
+            "6M5kEP6v+oa6F2N3MkH4urU3r3YhMZKVLAyQp9pNp1v4d66teV1r+4DWOZbByOMQHvqwOoS1zRRxb2HU4TogTAm9I0AR7DL+vh2stk7+BH7gj8wZCM+u" +
+            "8DjHBnFBn9G0vqxdwiLwE7VPidu8vjxotnP9p2ZieYBbbbLUmYTLU9ZJt4AZD8EZZ/u6Xs9ShAE9b+xxnGaifwwubcrzckhFzNXzqm/ZcFSYBcO3w7HM" +
+            "HOZz7bNfwCGOis7Lyj4g/WYOZxUpFrK75Jw4k7aK6vY+Uq4YPKF0tKpiCM7WLFZfnr00wbLRezHxekmV94xkLn7MvJVmBD1PB1s5JOrleVcJ6kYCx6cH" +
+            "ZLkD3ydqKE0L78E/lKf/M15wIy/dCbEWuhBfu2eNZSTMh5hEdUl4EEjYW9rR48F4NtwDw790d8qA1PlAeMWimsDXsvr0PXeEI91RslzcPWheyZukovRG" +
+            "VUT1swfD2677ZlRnarFOFMCFG8wQpp80ayZbrrEUHBGIYkdzDDsq1FUCxJbT2UBAsNOA417z4BN6gVSXUALuAm+JwUjHzMFjbC6KSG1Mn6om4ZHl8Z9U" +
+            "tqwxLQ8DbC4sQj/xzStcFq5d3Eawh1hOjFAoTxT3geLDRPFkGEsrHhr0VPIokf7hwXZ+1/wztRizDJ37U0pUP81qnjgTodTlR2FsTkt1p27U1nvcgctO" +
+            "WtmRy1a0n80eZrEUQhS5dE8yjGNnrgiOm7twcegoljW8jdWtVayUkaYvddIRg7FI+NxSqbThKzW/MSUwIwYJKoZIhvcNAQkVMRYEFOg1xnoiqAVM3d1a" +
+            "p6e6nzEqAGjAMC0wITAJBgUrDgMCGgUABBTb7bBSVmqCnSIv5GqS+xRtW9aORwQIKsFe0FjukKs="), "");
 
         /// <summary>Writes the certificate file under the application folder (e.g. SOGEI/cert.cer).</summary>
         static void WriteCert(string relPath)
         {
             string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relPath);
             Directory.CreateDirectory(Path.GetDirectoryName(path));
-            File.WriteAllBytes(path, Convert.FromBase64String(CertDer));
+            File.WriteAllBytes(path, CertificatoTest.Export(X509ContentType.Cert));
         }
 
         /// <summary>Calls a set method of the registry properties manager that ManagerProxy holds (the class is internal to 001).</summary>
@@ -125,88 +151,6 @@ namespace ZenlarioClient.Tests
         {
             object manager = ManagerProxy.getInstance().PropertiesManager;
             return (bool)Array.Find(manager.GetType().GetMethods(), m => m.Name == method && m.GetParameters().Length == args.Length).Invoke(manager, args);
-        }
-
-        // ---- 6. Debug and log files ----
-
-        [Fact]
-        public void LogFileWritesTheReleaseCopyEncryptedAndTheDevelopCopyPlain()
-        {
-            Reg("mw_gate", "log", "yes", "develop_log", "yes");
-            DeleteAppFile("Temp/Log/job6.xml");
-
-            new DebugLogManager().LogFile("<ricetta id=\"6\"/>", "job6.xml", true);
-
-            Assert.Equal("<ricetta id=\"6\"/>", AppFile("Temp/Log/DEVELOP_LOG/job6.xml"));
-            string release = AppFile("Temp/Log/job6.xml");
-            Assert.NotEqual("<ricetta id=\"6\"/>", release);
-            Assert.True(Convert.FromBase64String(release).Length >= 32);
-        }
-
-        [Fact]
-        public void LogFilesFollowTheRegistrySwitches()
-        {
-            Reg("mw_gate", "log", "no", "debug", "yes", "develop_log", "no");
-            DeleteAppFile("Temp/Log/job6off.xml");
-            DeleteAppFile("Temp/Log/MILLEBRIDGE_SATPE_request.xml");
-            DeleteAppFile("Temp/Log/MILLEBRIDGE_SATPE_response.txt");
-
-            var manager = new DebugLogManager();
-            manager.LogFile("off", "job6off.xml", true);
-            manager.LogRequest("<req/>", "MILLEBRIDGE", "SATPE");
-            DematLogManager.LogResponse("risposta", "MILLEBRIDGE", "SATPE", false, ".txt");
-
-            Assert.Null(AppFile("Temp/Log/job6off.xml"));
-            Assert.NotNull(AppFile("Temp/Log/MILLEBRIDGE_SATPE_request.xml"));
-            Assert.NotNull(AppFile("Temp/Log/MILLEBRIDGE_SATPE_response.txt"));
-            Assert.Null(AppFile("Temp/Log/DEVELOP_LOG/MILLEBRIDGE_SATPE_request.xml"));
-        }
-
-        [Fact]
-        public void DebugMessageManagerReadsItsSwitchesFromTheRegistry()
-        {
-            Reg("", "debug", "no");
-            Reg("mw_gate", "debug", "YES", "develop", "no", "log", "yes");
-            var manager = new DebugMessageManager();
-
-            Assert.Equal(new[] { false, true, false, true }, new[] { manager.IsMwDebugging(), manager.IsGateDebugging(), manager.IsGateDeveloping(), manager.IsGateLogging() });
-            // Outside a development machine a debug warning always asks to close, with no dialog while Millewin is not debugging.
-            Assert.True(manager.ShowWarningAndAskConfirmationToExit("errore", "dettaglio", "titolo", true));
-        }
-
-        // ---- 7. Certificates, resources, tokens, registry properties ----
-
-        [Fact]
-        public void ManagerProxyServesCertificatesStylesheetsTokensAndRegistryProperties()
-        {
-            ManagerProxy proxy = ManagerProxy.getInstance();
-            WriteCert(Path.Combine("SOGEI", "cert.cer"));
-
-            Assert.Equal("CN=SOGEI stand-in", proxy.CertManager.getResourceForAsl(Path.Combine("SOGEI", "cert.cer"), "050", "101").Subject);
-            Assert.Contains("xsl:stylesheet", proxy.XsltManager.getResource("MW_PUBL_PAZIENTE_to_ANAGRAFICA.xsl"));
-
-            Assert.True(proxy.TokenManager.PutToken("token-1", "secToken", "RSSMRA70A41A662X", DateTime.Now.AddMinutes(5)));
-            Assert.Equal("token-1", proxy.TokenManager.GetToken<string>("secToken", "RSSMRA70A41A662X"));
-            DaoTools.RemoveTokenFromDictionary("secToken", "RSSMRA70A41A662X");
-            Assert.Null(proxy.TokenManager.GetToken<string>("secToken", "RSSMRA70A41A662X"));
-
-            Assert.True(SetProperty("setResourceForNation", "", "job7", "nazione"));
-            Assert.True(SetProperty("setResourceForRegion", @"mw_gate\JOB7", "url", "050", "http://127.0.0.1:1/sts"));
-            Assert.True(SetProperty("setResourceForASL", @"mw_gate\JOB7", "application_id", "050", "101", "MW"));
-            Assert.Equal("nazione", proxy.PropertiesManager.getResourceForNation("", "job7"));
-            Assert.Equal("http://127.0.0.1:1/sts", proxy.PropertiesManager.getResourceForRegion(@"mw_gate\JOB7", "url", "050"));
-            Assert.Equal("MW", proxy.PropertiesManager.getResource(@"mw_gate\JOB7", "050", "101")["application_id"]);
-        }
-
-        [Fact]
-        public void MissingFilesAndKeysGiveNothing()
-        {
-            ManagerProxy proxy = ManagerProxy.getInstance();
-
-            Assert.Null(proxy.CertManager.getResourceForAsl(Path.Combine("SOGEI", "assente.cer"), null, null));
-            Assert.Equal(string.Empty, proxy.XsltManager.getResource("assente.xsl"));
-            Assert.Null(proxy.PropertiesManager.getResourceForNation("mw_gate", "assente"));
-            Assert.Null(proxy.PropertiesManager.getResource(@"mw_gate\ASSENTE", null, null));
         }
 
         // ---- 1. CDA of a prescription ----
@@ -527,6 +471,329 @@ namespace ZenlarioClient.Tests
             Assert.Contains("invio fallito" + Environment.NewLine + "timeout", AppFile("Temp/Log/DAO_BASE.log"));
             Assert.Equal("<esito/>", AppFile("Temp/Log/DEVELOP_LOG/JOB5_esito.xml"));
         }
+
+        // ---- 6. Debug and log files ----
+
+        [Fact]
+        public void LogFileWritesTheReleaseCopyEncryptedAndTheDevelopCopyPlain()
+        {
+            Reg("mw_gate", "log", "yes", "develop_log", "yes");
+            DeleteAppFile("Temp/Log/job6.xml");
+
+            new DebugLogManager().LogFile("<ricetta id=\"6\"/>", "job6.xml", true);
+
+            Assert.Equal("<ricetta id=\"6\"/>", AppFile("Temp/Log/DEVELOP_LOG/job6.xml"));
+            string release = AppFile("Temp/Log/job6.xml");
+            Assert.NotEqual("<ricetta id=\"6\"/>", release);
+            Assert.True(Convert.FromBase64String(release).Length >= 32);
+        }
+
+        [Fact]
+        public void LogFilesFollowTheRegistrySwitches()
+        {
+            Reg("mw_gate", "log", "no", "debug", "yes", "develop_log", "no");
+            DeleteAppFile("Temp/Log/job6off.xml");
+            DeleteAppFile("Temp/Log/MILLEBRIDGE_SATPE_request.xml");
+            DeleteAppFile("Temp/Log/MILLEBRIDGE_SATPE_response.txt");
+
+            var manager = new DebugLogManager();
+            manager.LogFile("off", "job6off.xml", true);
+            manager.LogRequest("<req/>", "MILLEBRIDGE", "SATPE");
+            DematLogManager.LogResponse("risposta", "MILLEBRIDGE", "SATPE", false, ".txt");
+
+            Assert.Null(AppFile("Temp/Log/job6off.xml"));
+            Assert.NotNull(AppFile("Temp/Log/MILLEBRIDGE_SATPE_request.xml"));
+            Assert.NotNull(AppFile("Temp/Log/MILLEBRIDGE_SATPE_response.txt"));
+            Assert.Null(AppFile("Temp/Log/DEVELOP_LOG/MILLEBRIDGE_SATPE_request.xml"));
+        }
+
+        [Fact]
+        public void DebugMessageManagerReadsItsSwitchesFromTheRegistry()
+        {
+            Reg("", "debug", "no");
+            Reg("mw_gate", "debug", "YES", "develop", "no", "log", "yes");
+            var manager = new DebugMessageManager();
+
+            Assert.Equal(new[] { false, true, false, true }, new[] { manager.IsMwDebugging(), manager.IsGateDebugging(), manager.IsGateDeveloping(), manager.IsGateLogging() });
+            // Outside a development machine a debug warning always asks to close, with no dialog while Millewin is not debugging.
+            Assert.True(manager.ShowWarningAndAskConfirmationToExit("errore", "dettaglio", "titolo", true));
+        }
+
+        // ---- 7. Certificates, resources, tokens, registry properties ----
+
+        [Fact]
+        public void ManagerProxyServesCertificatesStylesheetsTokensAndRegistryProperties()
+        {
+            ManagerProxy proxy = ManagerProxy.getInstance();
+            WriteCert(Path.Combine("SOGEI", "cert.cer"));
+
+            Assert.Equal(CertificatoTest.Thumbprint, proxy.CertManager.getResourceForAsl(Path.Combine("SOGEI", "cert.cer"), "050", "101").Thumbprint);
+            Assert.Contains("xsl:stylesheet", proxy.XsltManager.getResource("MW_PUBL_PAZIENTE_to_ANAGRAFICA.xsl"));
+
+            Assert.True(proxy.TokenManager.PutToken("token-1", "secToken", "RSSMRA70A41A662X", DateTime.Now.AddMinutes(5)));
+            Assert.Equal("token-1", proxy.TokenManager.GetToken<string>("secToken", "RSSMRA70A41A662X"));
+            DaoTools.RemoveTokenFromDictionary("secToken", "RSSMRA70A41A662X");
+            Assert.Null(proxy.TokenManager.GetToken<string>("secToken", "RSSMRA70A41A662X"));
+
+            Assert.True(SetProperty("setResourceForNation", "", "job7", "nazione"));
+            Assert.True(SetProperty("setResourceForRegion", @"mw_gate\JOB7", "url", "050", "http://127.0.0.1:1/sts"));
+            Assert.True(SetProperty("setResourceForASL", @"mw_gate\JOB7", "application_id", "050", "101", "MW"));
+            Assert.Equal("nazione", proxy.PropertiesManager.getResourceForNation("", "job7"));
+            Assert.Equal("http://127.0.0.1:1/sts", proxy.PropertiesManager.getResourceForRegion(@"mw_gate\JOB7", "url", "050"));
+            Assert.Equal("MW", proxy.PropertiesManager.getResource(@"mw_gate\JOB7", "050", "101")["application_id"]);
+        }
+
+        [Fact]
+        public void MissingFilesAndKeysGiveNothing()
+        {
+            ManagerProxy proxy = ManagerProxy.getInstance();
+
+            Assert.Null(proxy.CertManager.getResourceForAsl(Path.Combine("SOGEI", "assente.cer"), null, null));
+            Assert.Equal(string.Empty, proxy.XsltManager.getResource("assente.xsl"));
+            Assert.Null(proxy.PropertiesManager.getResourceForNation("mw_gate", "assente"));
+            Assert.Null(proxy.PropertiesManager.getResource(@"mw_gate\ASSENTE", null, null));
+        }
+
+        // ---- 8. E-mail ----
+
+        /// <summary>
+        /// Test helper: a tiny SMTP server on 127.0.0.1 (a mail server can't be had here) that keeps the text of
+        /// every message it receives, and offers STARTTLS with the test certificate.
+        /// </summary>
+        sealed class SmtpRicevitore : IDisposable
+        {
+            readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            public readonly List<string> Messaggi = new List<string>();
+
+            public SmtpRicevitore()
+            {
+                listener.Start();
+                new Thread(() =>
+                {
+                    try { while (true) using (var client = listener.AcceptTcpClient()) Sessione(client.GetStream(), "220 localhost"); }
+                    catch (SocketException) { }
+                }) { IsBackground = true }.Start();
+            }
+
+            public int Porta => ((IPEndPoint)listener.LocalEndpoint).Port;
+
+            void Sessione(Stream stream, string saluto)
+            {
+                var reader = new StreamReader(stream, Encoding.ASCII);
+                var writer = new StreamWriter(stream, Encoding.ASCII) { AutoFlush = true, NewLine = "\r\n" };
+                if (saluto != null)
+                    writer.WriteLine(saluto);
+                for (string riga; (riga = reader.ReadLine()) != null; )
+                {
+                    string comando = riga.ToUpperInvariant();
+                    if (comando.StartsWith("EHLO"))
+                        writer.Write("250-localhost\r\n250 STARTTLS\r\n");
+                    else if (comando == "STARTTLS")
+                    {
+                        writer.WriteLine("220 pronto");
+                        var ssl = new SslStream(stream);
+                        ssl.AuthenticateAsServer(CertificatoTest);
+                        Sessione(ssl, null);
+                        return;
+                    }
+                    else if (comando == "DATA")
+                    {
+                        writer.WriteLine("354 invia");
+                        var testo = new StringBuilder();
+                        for (string r; (r = reader.ReadLine()) != "."; )
+                            testo.AppendLine(r);
+                        lock (Messaggi)
+                            Messaggi.Add(testo.ToString());
+                        writer.WriteLine("250 OK");
+                    }
+                    else if (comando == "QUIT")
+                    {
+                        writer.WriteLine("221 ciao");
+                        return;
+                    }
+                    else
+                        writer.WriteLine("250 OK");
+                }
+            }
+
+            public void Dispose() => listener.Stop();
+        }
+
+        [Fact]
+        public void MailManagerDeliversEveryFormToTheSmtpServer()
+        {
+            string fattura = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "fattura.txt");
+            File.WriteAllText(fattura, "fattura di cortesia");
+            using (var server = new SmtpRicevitore())
+            {
+                Reg("", "smtpMailServer", "127.0.0.1", "smtpMailServerPort", server.Porta.ToString());
+                // The client trusts the test server's certificate (for STARTTLS), and nothing else.
+                ServicePointManager.ServerCertificateValidationCallback = (sender, cert, chain, errors) => cert.GetCertHashString() == CertificatoTest.Thumbprint;
+                try
+                {
+                    MailManager.sendEmail("studio@example.it", "mario.rossi@example.it", "Promemoria", new MemoryStream(new byte[] { 37, 80, 68, 70 }), "ricetta.pdf", "Buongiorno", null);
+                    MailManager.sendEmail("studio@example.it", "mario.rossi@example.it;anna.bianchi@example.it", "Referti",
+                        new List<PDFMemoryItem> { new PDFMemoryItem { Stream = new MemoryStream(new byte[] { 1 }), Name = "referto1.pdf" },
+                                                  new PDFMemoryItem { Stream = new MemoryStream(new byte[] { 2 }), Name = "referto2.pdf" } }, "In allegato", null);
+                    MailManager.SendEmailSSL("studio@example.it", "mario.rossi@example.it", "Fattura", fattura, "In allegato", "Studio Medico", null);
+#pragma warning disable 618
+                    MailManager.SendEmailSSL("studio@example.it", "mario.rossi@example.it", "Fattura 2", fattura, "In allegato");
+#pragma warning restore 618
+                }
+                finally
+                {
+                    ServicePointManager.ServerCertificateValidationCallback = null;
+                }
+
+                Assert.Equal(4, server.Messaggi.Count);
+                Assert.Contains("Subject: Promemoria", server.Messaggi[0]);
+                Assert.Contains("filename=ricetta.pdf", server.Messaggi[0]);
+                Assert.Contains("To: mario.rossi@example.it, anna.bianchi@example.it", server.Messaggi[1]);
+                Assert.Contains("filename=referto2.pdf", server.Messaggi[1]);
+                Assert.Contains("From: \"Studio Medico\" <studio@example.it>", server.Messaggi[2]);
+                Assert.Contains("filename=fattura.txt", server.Messaggi[3]);
+            }
+        }
+
+        [Fact]
+        public void AnInvalidRecipientIsRefusedBeforeSending()
+        {
+            using (var server = new SmtpRicevitore())
+            {
+                Reg("", "smtpMailServer", "127.0.0.1", "smtpMailServerPort", server.Porta.ToString());
+
+                Assert.Throws<FormatException>(() => MailManager.sendEmail("studio@example.it", "mario.rossi@", "Promemoria", null, null, "Buongiorno", null));
+                Assert.Empty(server.Messaggi);
+            }
+        }
+
+        // ---- 9. SAML token configuration ----
+
+        /// <summary>
+        /// Project JOB9 set up for SAML in the registry, with the password-encryption certificate in SOGEI/cert.cer and the
+        /// smart-card certificate remembered in PDS/JOB9/_aut.tmp; runs the body with that certificate (public part) in
+        /// CurrentUser\My, and collects what the code logs.
+        /// </summary>
+        static void ConSaml(Action<List<string>, Eu.Dedalus.MilleCommons.Contract.LogFunction> corpo)
+        {
+            WriteCert(Path.Combine("SOGEI", "cert.cer"));
+            Reg(@"mw_gate\JOB9", "use_saml_auth", "1", "url", "http://127.0.0.1:9/ws", "security_url", "http://127.0.0.1:9/sts", "application_id", "MILLEWIN",
+                "auth_valid_min", "30", "cert_file", null, "security_url_2", null, "use_test_values", null, "ntp_url", "127.0.0.1", "password_renew_url", "http://127.0.0.1:9/pwd");
+            string aut = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PDS", "JOB9", "_aut.tmp");
+            Directory.CreateDirectory(Path.GetDirectoryName(aut));
+            File.WriteAllText(aut, CertificatoTest.SerialNumber);
+            var log = new List<string>();
+            var store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+            store.Open(OpenFlags.ReadWrite);
+            var pubblico = new X509Certificate2(CertificatoTest.Export(X509ContentType.Cert));
+            store.Add(pubblico);
+            try
+            {
+                corpo(log, (messaggio, livello, metodo) => log.Add(messaggio));
+            }
+            finally
+            {
+                store.Remove(pubblico);
+                store.Close();
+            }
+        }
+
+        static readonly Credentials Credenziali9 = new Credentials { Username = "utente9", Password = "pwd9" };
+
+        [Fact]
+        public void GetSamlAssertionIssuesATokenAndReusesItWhileValid()
+        {
+            ConSaml((log, logga) =>
+            {
+                DaoTools.RemoveTokenFromDictionary("secToken_JOB9_PRESCRIZIONE_" + CfPaziente, CfTitolare);
+                var primo = SoapConfigurationManager.GetSamlAssertion("JOB9", "PRESCRIZIONE", null, CfSostituto, CfPaziente, CfTitolare, Credenziali9, "114", "050", logga);
+                var secondo = SoapConfigurationManager.GetSamlAssertion("JOB9", "PRESCRIZIONE", null, CfSostituto, CfPaziente, CfTitolare, Credenziali9, "114", "050", logga);
+
+                Assert.Same(primo, secondo);
+                Assert.InRange(primo.Expires, DateTime.UtcNow.AddMinutes(29), DateTime.UtcNow.AddMinutes(30));
+                var asserzione = System.Xml.Linq.XElement.Parse(primo.Assertion);
+                Assert.Equal(new[] { CfTitolare, CfSostituto }, new[] { "Issuer", "NameID" }.Select(n => asserzione.Descendants().First(e => e.Name.LocalName == n).Value));
+                Assert.Contains(CfPaziente, primo.Assertion);
+                Assert.Contains("Serial number is " + CertificatoTest.SerialNumber + " and certificate was True loaded", log);
+            });
+        }
+
+        [Fact]
+        public void AnExpiredTokenIsReplaced()
+        {
+            ConSaml((log, logga) =>
+            {
+                var scaduto = new SoapSecurityToken { RequestContext = "PRESCRIZIONE", Expires = DateTime.UtcNow.AddMinutes(-1) };
+                ManagerProxy.getInstance().TokenManager.PutToken(scaduto, "secToken_JOB9_PRESCRIZIONE_" + CfPaziente, CfTitolare, scaduto.Expires);
+
+                var nuovo = SoapConfigurationManager.GetSamlAssertion("JOB9", "PRESCRIZIONE", null, CfSostituto, CfPaziente, CfTitolare, Credenziali9, "114", "050", logga);
+
+                Assert.NotSame(scaduto, nuovo);
+                Assert.True(nuovo.isValid("PRESCRIZIONE", DateTime.UtcNow));
+                Assert.Same(nuovo, ManagerProxy.getInstance().TokenManager.GetToken<SoapSecurityToken>("secToken_JOB9_PRESCRIZIONE_" + CfPaziente, CfTitolare));
+            });
+        }
+
+        [Fact]
+        public void ConfigurationIsReadFromTheRegistryAndTheCertificateFiles()
+        {
+            ConSaml((log, logga) =>
+            {
+                Reg(@"mw_gate\JOB9", "use_test_values", "1", "request_context", "TEST", "security_url_2", "http://127.0.0.1:9/sts2");
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SOGEI", "cert.cer"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SOGEI", "cert_2.cer"), true);
+
+                RegValuesForGetSamlAssertion valori = SoapConfigurationManager.LoadConfigurationForGetSamlAssertion("JOB9", "050", "114", logga);
+
+                Assert.Equal(new object[] { "http://127.0.0.1:9/ws", "http://127.0.0.1:9/sts", "http://127.0.0.1:9/sts2", "MILLEWIN", true, 30, "TEST" },
+                             new object[] { valori.Url, valori.SecurityUrl, valori.SecurityUrl_2, valori.ApplicationId, valori.UseSAMLAuth, valori.AuthenticationValidMinutes, valori.RequestContext });
+                Assert.Equal(CertificatoTest.Thumbprint, valori.CertificateToEncryptPassword_2.Thumbprint);
+                Assert.Equal("http://127.0.0.1:9/pwd", SoapConfigurationManager.LoadConfigurationForUpdatePassword("JOB9", "050", "114"));
+                Assert.Equal("127.0.0.1", SoapConfigurationManager.ReadSyncServer("JOB9", "050"));
+                Assert.Equal(CertificatoTest.Thumbprint, SoapConfigurationManager.GetX509Certificate("JOB9").Thumbprint);
+            });
+        }
+
+        [Fact]
+        public void AMissingCertificateStopsTheTokenRequest()
+        {
+            ConSaml((log, logga) =>
+            {
+                Reg(@"mw_gate\JOB9", "cert_file", Path.Combine("SOGEI", "assente.cer"));
+
+                var errore = Assert.Throws<Exception>(() => SoapConfigurationManager.GetSamlAssertion("JOB9", "ALTRO", null, CfSostituto, "", CfTitolare, Credenziali9, "114", "050", logga));
+
+                Assert.Equal("AUTENTICAZIONE FALLITA: certificato non trovato (\"" + Path.Combine("SOGEI", "assente.cer") + "\"), impossibile effettuare la richiesta del token SAML", errore.Message);
+            });
+        }
+
+        [Fact]
+        public void UpdatePasswordChecksItsInputAndCallsTheService()
+        {
+            ConSaml((log, logga) =>
+            {
+                Assert.Equal("Vecchia Password Vuota!", Assert.Throws<Exception>(() => SoapConfigurationManager.UpdatePassword("JOB9", null, null, "utente9", "", "nuova", "050", "114", null, null, null, logga)).Message);
+
+                SoapConfigurationManager.UpdatePassword("JOB9", "http://127.0.0.1:9/altro", null, "utente9", "pwd9", "nuova", "050", "114", null, null, null, logga);
+
+                Assert.Contains("Password aggiornata per utente9", log);
+            });
+        }
+
+        [Fact]
+        public void CloudSettingsComeFromTheRegistryWithDefaults()
+        {
+            Reg("", "CLOUD_Endpoint", null, "CLOUD_Port", null, "CLOUD_UseHttps", null, "CLOUD_Enabled", "1");
+            CloudUtility.ReadCloudProperties(out string endpoint, out string porta, out bool https);
+            Assert.Equal("https://api.cloudgateway.example", CloudUtility.GetCloudUrl(https, endpoint, porta));
+            Assert.False(CloudUtility.ReadCloudEnabled());
+
+            Reg("", "CLOUD_Endpoint", "127.0.0.1", "CLOUD_Port", "8443", "CLOUD_UseHttps", "false", "CLOUD_Enabled", "True");
+            CloudUtility.ReadCloudProperties(out endpoint, out porta, out https);
+            Assert.Equal("http://127.0.0.1:8443", CloudUtility.GetCloudUrl(https, endpoint, porta));
+            Assert.True(CloudUtility.ReadCloudEnabled());
+        }
+
+        // ---- DAO.Millewin.Millewin ----
 
         [Fact]
         public void GetProfessionistaReturnsTheDoctorOfTheRow()

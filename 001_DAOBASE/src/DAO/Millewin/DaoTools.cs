@@ -272,7 +272,7 @@ namespace DAO.Millewin
 
             }
 
-            RegistryKey key = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Millennium-Dedalus\\mw_gate", true);
+            RegistryKey key = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Millennium-Dedalus\\mw_gate", false);
             try
             {
                 // Key name: "<project>_xsl_path_<srv><suffix>". The path is lower-cased. A missing
