@@ -13,6 +13,7 @@ using Beans.Commons;
 using Beans;
 using DAO.Millewin;
 using DAO_BASE;
+using SmtpStandIn;
 using Eu.Dedalus.MilleCommons.Beans;
 using Microsoft.Win32;
 using Npgsql;
@@ -556,75 +557,12 @@ namespace ZenlarioClient.Tests
 
         // ---- 8. E-mail ----
 
-        /// <summary>
-        /// Test helper: a tiny SMTP server on 127.0.0.1 (a mail server can't be had here) that keeps the text of
-        /// every message it receives, and offers STARTTLS with the test certificate.
-        /// </summary>
-        sealed class SmtpRicevitore : IDisposable
-        {
-            readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            public readonly List<string> Messaggi = new List<string>();
-
-            public SmtpRicevitore()
-            {
-                listener.Start();
-                new Thread(() =>
-                {
-                    try { while (true) using (var client = listener.AcceptTcpClient()) Sessione(client.GetStream(), "220 localhost"); }
-                    catch (SocketException) { }
-                }) { IsBackground = true }.Start();
-            }
-
-            public int Porta => ((IPEndPoint)listener.LocalEndpoint).Port;
-
-            void Sessione(Stream stream, string saluto)
-            {
-                var reader = new StreamReader(stream, Encoding.ASCII);
-                var writer = new StreamWriter(stream, Encoding.ASCII) { AutoFlush = true, NewLine = "\r\n" };
-                if (saluto != null)
-                    writer.WriteLine(saluto);
-                for (string riga; (riga = reader.ReadLine()) != null; )
-                {
-                    string comando = riga.ToUpperInvariant();
-                    if (comando.StartsWith("EHLO"))
-                        writer.Write("250-localhost\r\n250 STARTTLS\r\n");
-                    else if (comando == "STARTTLS")
-                    {
-                        writer.WriteLine("220 pronto");
-                        var ssl = new SslStream(stream);
-                        ssl.AuthenticateAsServer(CertificatoTest);
-                        Sessione(ssl, null);
-                        return;
-                    }
-                    else if (comando == "DATA")
-                    {
-                        writer.WriteLine("354 invia");
-                        var testo = new StringBuilder();
-                        for (string r; (r = reader.ReadLine()) != "."; )
-                            testo.AppendLine(r);
-                        lock (Messaggi)
-                            Messaggi.Add(testo.ToString());
-                        writer.WriteLine("250 OK");
-                    }
-                    else if (comando == "QUIT")
-                    {
-                        writer.WriteLine("221 ciao");
-                        return;
-                    }
-                    else
-                        writer.WriteLine("250 OK");
-                }
-            }
-
-            public void Dispose() => listener.Stop();
-        }
-
         [Fact]
         public void MailManagerDeliversEveryFormToTheSmtpServer()
         {
             string fattura = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "fattura.txt");
             File.WriteAllText(fattura, "fattura di cortesia");
-            using (var server = new SmtpRicevitore())
+            using (var server = new SmtpRicevitore(CertificatoTest))
             {
                 Reg("", "smtpMailServer", "127.0.0.1", "smtpMailServerPort", server.Porta.ToString());
                 // The client trusts the test server's certificate (for STARTTLS), and nothing else.
@@ -658,7 +596,7 @@ namespace ZenlarioClient.Tests
         [Fact]
         public void AnInvalidRecipientIsRefusedBeforeSending()
         {
-            using (var server = new SmtpRicevitore())
+            using (var server = new SmtpRicevitore(CertificatoTest))
             {
                 Reg("", "smtpMailServer", "127.0.0.1", "smtpMailServerPort", server.Porta.ToString());
 
