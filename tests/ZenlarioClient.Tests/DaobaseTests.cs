@@ -16,10 +16,11 @@ using DAO_BASE;
 using SmtpStandIn;
 using Eu.Dedalus.MilleCommons.Beans;
 using Microsoft.Win32;
-using Npgsql;
 using Utility.SMTPEmail;
 using Utility.SoapClient;
 using Xunit;
+
+using static ZenlarioClient.Tests.TestDb;
 
 namespace ZenlarioClient.Tests
 {
@@ -30,34 +31,10 @@ namespace ZenlarioClient.Tests
     /// </summary>
     public class DaobaseTests
     {
-        static string Env(string name, string fallback) => Environment.GetEnvironmentVariable(name) ?? fallback;
-
-        static readonly string Host = Env("DB_HOST", "127.0.0.1"), Port = Env("PGPORT", "5432"),
-            Database = Env("DB_NAME", "millewin"), User = Env("DB_USER", "millewin"), Password = Env("DB_PASS", "millewin");
-
         public DaobaseTests()
         {
             Assert.False(string.IsNullOrEmpty(Environment.GetEnvironmentVariable("MONO_REGISTRY_PATH")), "MONO_REGISTRY_PATH must point at a test registry");
-            using (RegistryKey key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\ODBC\ODBC.INI\MillePS"))
-            {
-                key.SetValue("Servername", Host);
-                key.SetValue("Port", Port);
-                key.SetValue("Database", Database);
-                key.SetValue("Username", User);
-                key.SetValue("Password", Password);
-            }
-        }
-
-        static void Sql(string sql, params object[] nameValues)
-        {
-            using (var connection = new NpgsqlConnection($"Host={Host};Port={Port};Database={Database};Username={User};Password={Password}"))
-            using (var command = new NpgsqlCommand(sql, connection))
-            {
-                connection.Open();
-                for (int i = 0; i < nameValues.Length; i += 2)
-                    command.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
-                command.ExecuteNonQuery();
-            }
+            WriteMillePS();
         }
 
         /// <summary>A doctor row of the users table (tipo UTENTE or COLLABORATORE), replaced if present.</summary>

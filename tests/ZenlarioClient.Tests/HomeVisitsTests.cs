@@ -4,11 +4,11 @@ using System.Linq;
 using System.Windows.Forms;
 using Beans;
 using it.telbelia.nsisr.schemas;
-using Npgsql;
-using Utility;
 using Xunit;
 using ZenlarioClient.StruttureDati;
 using ZenlarioServer;
+
+using static ZenlarioClient.Tests.TestDb;
 
 namespace ZenlarioClient.Tests
 {
@@ -20,12 +20,6 @@ namespace ZenlarioClient.Tests
     public class HomeVisitsTests : IDisposable
     {
         const string Medico = "990701";
-        static string Env(string name, string fallback) => Environment.GetEnvironmentVariable(name) ?? fallback;
-        static readonly DBConnectionParams Db = new DBConnectionParams
-        {
-            Servername = Env("DB_HOST", "127.0.0.1"), Port = Env("PGPORT", "5432"), Database = Env("DB_NAME", "millewin"),
-            Username = Env("DB_USER", "millewin"), Password = Env("DB_PASS", "millewin")
-        };
 
         readonly ServerRegionale server = new ServerRegionale();
         readonly FormEstr59Bis pagina = new FormEstr59Bis();
@@ -40,7 +34,7 @@ namespace ZenlarioClient.Tests
             Sql("INSERT INTO pazienti (id, cognome, nome, data_nascita, codice_fiscale, id_titolare) VALUES " +
                 "('990711', 'Rossi', 'Mario', '1940-01-01', 'RSSMRA40A01A662X', @m), ('990712', 'Gialli', 'Paola', '1928-05-05', 'GLLPLA28E05A662W', @m) " +
                 "ON CONFLICT (id) DO NOTHING", "m", Medico);
-            pagina.SetMedico(new User { IdMw = new IdMwUser(Medico), CodiceRegionale = "1234567" }, new ZenlarioLogic(Db));
+            pagina.SetMedico(new User { IdMw = new IdMwUser(Medico), CodiceRegionale = "1234567" }, new ZenlarioLogic(Params));
             pagina.ManagerAccessoDomiciliare = new ZenlarioManagerAccessoDomiciliare(url + "AccessoDomiciliare", Path.GetTempPath()) { MillisecondsDelay = 10 };
             pagina.ManagerPianoAssDomicilare = piani;
             pagina.Mpas = piani.getElencoPAIDomiciliare("160114", "01", 0, "01/09/2025", "01/01/2027");
@@ -52,18 +46,6 @@ namespace ZenlarioClient.Tests
             server.Stop();
             pagina.Dispose();
             Sql("DELETE FROM ppip WHERE esecutore = @m", "m", Medico);
-        }
-
-        static object Sql(string sql, params object[] nameValues)
-        {
-            using (var connection = new NpgsqlConnection(Db.ConnectionString()))
-            using (var command = new NpgsqlCommand(sql, connection))
-            {
-                connection.Open();
-                for (int i = 0; i < nameValues.Length; i += 2)
-                    command.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1] ?? DBNull.Value);
-                return command.ExecuteScalar();
-            }
         }
 
         static void Visita(int id, string paziente, DateTime data, string stato = null)

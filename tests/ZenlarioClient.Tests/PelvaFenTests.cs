@@ -5,10 +5,10 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using iTextSharp.text.pdf;
-using Npgsql;
 using PelvaFen;
-using Utility;
 using Xunit;
+
+using static ZenlarioClient.Tests.TestDb;
 
 namespace ZenlarioClient.Tests
 {
@@ -47,33 +47,13 @@ namespace ZenlarioClient.Tests
                 .Where(d => PdfName.Image.Equals(d.Get(PdfName.Subtype))).ToArray();
         }
 
-        // The Millewin database of stubs/millebridge/start-pg.sh (started by test.sh), with its settings as DaobaseTests reads them.
-        static string Env(string name, string fallback) => Environment.GetEnvironmentVariable(name) ?? fallback;
-
-        static readonly DBConnectionParams Db = new DBConnectionParams { Servername = Env("DB_HOST", "127.0.0.1"), Port = Env("PGPORT", "5432"),
-            Database = Env("DB_NAME", "millewin"), Username = Env("DB_USER", "millewin"), Password = Env("DB_PASS", "millewin") };
-
         static void WriteFirme(string userId, params object[] modelloImageXY)
         {
-            using (var connection = new NpgsqlConnection(Db.ConnectionString()))
-            {
-                connection.Open();
-                using (var delete = new NpgsqlCommand("DELETE FROM user_firma WHERE userid = @userid", connection))
-                {
-                    delete.Parameters.AddWithValue("userid", userId);
-                    delete.ExecuteNonQuery();
-                }
-                for (int i = 0; i < modelloImageXY.Length; i += 4)
-                    using (var insert = new NpgsqlCommand("INSERT INTO user_firma (userid, modello, immagine, x, y) VALUES (@userid, @modello, @immagine, @x, @y)", connection))
-                    {
-                        insert.Parameters.AddWithValue("userid", userId);
-                        insert.Parameters.AddWithValue("modello", modelloImageXY[i]);
-                        insert.Parameters.AddWithValue("immagine", Convert.ToBase64String(Utils.CopyImageToByteArray((Image)modelloImageXY[i + 1])));
-                        insert.Parameters.AddWithValue("x", modelloImageXY[i + 2]);
-                        insert.Parameters.AddWithValue("y", modelloImageXY[i + 3]);
-                        insert.ExecuteNonQuery();
-                    }
-            }
+            Sql("DELETE FROM user_firma WHERE userid = @userid", "userid", userId);
+            for (int i = 0; i < modelloImageXY.Length; i += 4)
+                Sql("INSERT INTO user_firma (userid, modello, immagine, x, y) VALUES (@userid, @modello, @immagine, @x, @y)", "userid", userId,
+                    "modello", modelloImageXY[i], "immagine", Convert.ToBase64String(Utils.CopyImageToByteArray((Image)modelloImageXY[i + 1])),
+                    "x", modelloImageXY[i + 2], "y", modelloImageXY[i + 3]);
         }
 
         [Fact]
@@ -194,13 +174,13 @@ namespace ZenlarioClient.Tests
         {
             WriteFirme("pf-medico", "RICETTA", Filled(20, 10, Color.Black), 15, 25, "CERTIFICATO", Filled(30, 12, Color.Blue), 40, 50);
 
-            user_firma firma = Utils.GetUserFirma("CERTIFICATO", "pf-medico", Db);
+            user_firma firma = Utils.GetUserFirma("CERTIFICATO", "pf-medico", Params);
             Assert.Equal("CERTIFICATO", firma.modello);
             Assert.Equal(new Size(30, 12), firma.immagine.Size);
             Assert.Equal(40, firma.x);
             Assert.Equal(50, firma.y);
 
-            user_firma auto = Utils.GetUserFirma("AUTO", "pf-medico", Db);
+            user_firma auto = Utils.GetUserFirma("AUTO", "pf-medico", Params);
             Assert.Equal("pf-medico", auto.userid);
             Assert.Contains(auto.modello, new[] { "RICETTA", "CERTIFICATO" });
         }
@@ -210,8 +190,8 @@ namespace ZenlarioClient.Tests
         {
             WriteFirme("pf-medico", "RICETTA", Filled(20, 10, Color.Black), 15, 25);
 
-            Assert.Null(Utils.GetUserFirma("RICETTA", "pf-sconosciuto", Db));
-            Assert.Null(Utils.GetUserFirma("AUTO", "pf-sconosciuto", Db));
+            Assert.Null(Utils.GetUserFirma("RICETTA", "pf-sconosciuto", Params));
+            Assert.Null(Utils.GetUserFirma("AUTO", "pf-sconosciuto", Params));
         }
     }
 }

@@ -5,12 +5,12 @@ using System.Linq;
 using Beans;
 using Eu.Dedalus.MilleCommons.Beans;
 using it.telbelia.nsisr.schemas;
-using Npgsql;
-using Utility;
 using Xunit;
 using ZenlarioClient.StruttureDati;
 using ZenlarioClient.Utilita;
 using ZenlarioServer;
+
+using static ZenlarioClient.Tests.TestDb;
 
 namespace ZenlarioClient.Tests
 {
@@ -20,15 +20,10 @@ namespace ZenlarioClient.Tests
     /// </summary>
     public class PpipTests : IDisposable
     {
-        static string Env(string name, string fallback) => Environment.GetEnvironmentVariable(name) ?? fallback;
-
-        static readonly string Host = Env("DB_HOST", "127.0.0.1"), Port = Env("PGPORT", "5432"),
-            Database = Env("DB_NAME", "millewin"), DbUser = Env("DB_USER", "millewin"), Password = Env("DB_PASS", "millewin");
-
         static readonly DateTime Dal = new DateTime(2025, 3, 1), Al = new DateTime(2025, 3, 31);
         readonly ServerRegionale server = new ServerRegionale();
         readonly ctrlPPIP pagina = new ctrlPPIP();
-        readonly ZenlarioLogic logica = new ZenlarioLogic(new DBConnectionParams { Servername = Host, Port = Port, Database = Database, Username = DbUser, Password = Password });
+        readonly ZenlarioLogic logica = new ZenlarioLogic(Params);
         readonly ZenlarioManagerMedicoDiBase manager;
 
         public PpipTests()
@@ -46,44 +41,14 @@ namespace ZenlarioClient.Tests
             pagina.Dispose();
         }
 
-        static void Sql(string sql, params object[] nameValues)
-        {
-            using (var connection = new NpgsqlConnection($"Host={Host};Port={Port};Database={Database};Username={DbUser};Password={Password}"))
-            using (var command = new NpgsqlCommand(sql, connection))
-            {
-                connection.Open();
-                for (int i = 0; i < nameValues.Length; i += 2)
-                    command.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
-                command.ExecuteNonQuery();
-            }
-        }
-
         static int Ppip(string paziente, string codice, int giorno, string esecutore, string stato = null)
         {
-            using (var connection = new NpgsqlConnection($"Host={Host};Port={Port};Database={Database};Username={DbUser};Password={Password}"))
-            using (var command = new NpgsqlCommand("INSERT INTO ppip (id_paziente, id_prestazione, descrizione, data_effettuazione, stato, esecutore, titolare) " +
-                "VALUES (@paziente, @codice, 'prestazione', @data, @stato, @esecutore, @esecutore) RETURNING id", connection))
-            {
-                connection.Open();
-                command.Parameters.AddWithValue("paziente", paziente);
-                command.Parameters.AddWithValue("codice", codice);
-                command.Parameters.AddWithValue("data", new DateTime(2025, 3, giorno, 10, 0, 0));
-                command.Parameters.AddWithValue("stato", (object)stato ?? DBNull.Value);
-                command.Parameters.AddWithValue("esecutore", esecutore);
-                return (int)command.ExecuteScalar();
-            }
+            return (int)Sql("INSERT INTO ppip (id_paziente, id_prestazione, descrizione, data_effettuazione, stato, esecutore, titolare) " +
+                "VALUES (@paziente, @codice, 'prestazione', @data, @stato, @esecutore, @esecutore) RETURNING id",
+                "paziente", paziente, "codice", codice, "data", new DateTime(2025, 3, giorno, 10, 0, 0), "stato", stato, "esecutore", esecutore);
         }
 
-        static string Stato(int id)
-        {
-            using (var connection = new NpgsqlConnection($"Host={Host};Port={Port};Database={Database};Username={DbUser};Password={Password}"))
-            using (var command = new NpgsqlCommand("SELECT stato FROM ppip WHERE id = @id", connection))
-            {
-                connection.Open();
-                command.Parameters.AddWithValue("id", id);
-                return command.ExecuteScalar() as string;
-            }
-        }
+        static string Stato(int id) => Sql("SELECT stato FROM ppip WHERE id = @id", "id", id) as string;
 
         List<PpipGruppo> Estrai(string esecutore, TipoContratto contratto, string codiceRegionale = "1234567", int extract_opt = 0)
         {

@@ -9,11 +9,12 @@ using Beans;
 using ICSharpCode.SharpZipLib.Zip;
 using Microsoft.Win32;
 using Millennium.Millewin.Contract;
-using Npgsql;
 using Xunit;
 using ZenlarioClient.StruttureDati;
 using ZenlarioClient.Utilita;
 using ZenlarioServer;
+
+using static ZenlarioClient.Tests.TestDb;
 
 namespace ZenlarioClient.Tests
 {
@@ -26,8 +27,6 @@ namespace ZenlarioClient.Tests
     {
         const string Zenlario = @"SOFTWARE\Millennium-Dedalus\mw_gate\ZENLARIO";
         const string Cf = "TSTMDC60A01A662X";
-        static string Env(string name, string fallback) => Environment.GetEnvironmentVariable(name) ?? fallback;
-        static readonly string Cnn = $"Host={Env("DB_HOST", "127.0.0.1")};Port={Env("PGPORT", "5432")};Database={Env("DB_NAME", "millewin")};Username={Env("DB_USER", "millewin")};Password={Env("DB_PASS", "millewin")}";
 
         readonly ServerRegionale server = new ServerRegionale();
         readonly string cartella = Path.Combine(Path.GetTempPath(), "zenlario-client-tests-" + Guid.NewGuid().ToString("N"));
@@ -51,12 +50,7 @@ namespace ZenlarioClient.Tests
             File.WriteAllText(Path.Combine(files, "scadenza.txt"), DateTime.Today.AddYears(1).ToString("yyyy-MM-dd"));
             server.Start(0, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sample-data.xml"), files);
 
-            var b = new NpgsqlConnectionStringBuilder(Cnn);
-            using (RegistryKey k = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\ODBC\ODBC.INI\MillePS"))
-            {
-                k.SetValue("Servername", b.Host); k.SetValue("Port", b.Port.ToString()); k.SetValue("Database", b.Database);
-                k.SetValue("Username", b.Username); k.SetValue("Password", b.Password);
-            }
+            WriteMillePS();
             Registry.LocalMachine.DeleteSubKeyTree(Zenlario, false);
             string url = "http://127.0.0.1:" + server.Port;
             using (RegistryKey k = Registry.LocalMachine.CreateSubKey(Zenlario))
@@ -83,18 +77,6 @@ namespace ZenlarioClient.Tests
             dialoghi?.Dispose();
             server.Stop();
             Directory.Delete(cartella, true);
-        }
-
-        static void Sql(string sql, params object[] nameValues)
-        {
-            using (var connection = new NpgsqlConnection(Cnn))
-            using (var command = new NpgsqlCommand(sql, connection))
-            {
-                connection.Open();
-                for (int i = 0; i < nameValues.Length; i += 2)
-                    command.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1] ?? DBNull.Value);
-                command.ExecuteNonQuery();
-            }
         }
 
         static void Attendi(Func<bool> fatto)
@@ -340,8 +322,7 @@ namespace ZenlarioClient.Tests
         {
             Sql("DELETE FROM comuni WHERE codice_istat IN ('990901', '990902', '.990903', '990904'); " +
                 "INSERT INTO comuni (codice_istat, nome) VALUES ('990901', 'Zenlarino'), ('990902', 'ZENLARIO ALTO'), ('.990903', 'Zenlario Vecchio'), ('990904', 'Alto Zenlario')");
-            var b = new NpgsqlConnectionStringBuilder(Cnn);
-            var logica = new ZenlarioLogic(new Utility.DBConnectionParams { Servername = b.Host, Port = b.Port.ToString(), Database = b.Database, Username = b.Username, Password = b.Password });
+            var logica = new ZenlarioLogic(Params);
 
             var comuni = logica.GetComuni("zenlar");
 
