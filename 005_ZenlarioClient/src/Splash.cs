@@ -44,38 +44,12 @@ namespace ZenlarioClient
                 // La cartella dei certificati fa da WSIT_HOME per i servizi.
                 string wsitHome = valori.CertificateFile;
 
-                try
-                {
-                    pianiAccessoDomiciliare = new ZenlarioManagerPianoAssDomiciliare(valori.PianoAssistenzialeResidenzialeServiceUrl, wsitHome);
-                    ImpostaManager(pianiAccessoDomiciliare, valori);
-                }
-                catch (Exception ex)
-                {
-                    pianiAccessoDomiciliare = null;
-                    Logger.Error("Creazione manager PianoAssistenzialeResidenziale fallita", ex);
-                }
-
-                try
-                {
-                    accessoDomiciliare = new ZenlarioManagerAccessoDomiciliare(valori.AccessoDomiciliareServiceUrl, wsitHome);
-                    ImpostaManager(accessoDomiciliare, valori);
-                }
-                catch (Exception ex)
-                {
-                    accessoDomiciliare = null;
-                    Logger.Error("Creazione manager AccessoDomiciliare fallita", ex);
-                }
-
-                try
-                {
-                    medicoDiBase = new ZenlarioManagerMedicoDiBase(valori.MedicoDiBaseServiceUrl, wsitHome);
-                    ImpostaManager(medicoDiBase, valori);
-                }
-                catch (Exception ex)
-                {
-                    medicoDiBase = null;
-                    Logger.Error("Creazione manager MedicoDiBase fallita", ex);
-                }
+                pianiAccessoDomiciliare = CreaManager("PianoAssistenzialeResidenziale", valori,
+                    () => new ZenlarioManagerPianoAssDomiciliare(valori.PianoAssistenzialeResidenzialeServiceUrl, wsitHome));
+                accessoDomiciliare = CreaManager("AccessoDomiciliare", valori,
+                    () => new ZenlarioManagerAccessoDomiciliare(valori.AccessoDomiciliareServiceUrl, wsitHome));
+                medicoDiBase = CreaManager("MedicoDiBase", valori,
+                    () => new ZenlarioManagerMedicoDiBase(valori.MedicoDiBaseServiceUrl, wsitHome));
             }
             catch (Exception ex)
             {
@@ -88,11 +62,24 @@ namespace ZenlarioClient
             }
         }
 
-        private void ImpostaManager(ZenlarioManagerBase manager, ZenlarioRegValues valori)
+        /// <summary>
+        /// Costruisce un manager con identità, ruolo e pausa tra le chiamate del registry; null se la costruzione fallisce.
+        /// </summary>
+        private T CreaManager<T>(string servizio, ZenlarioRegValues valori, Func<T> crea) where T : ZenlarioManagerBase
         {
-            manager.IdentificativoUtente = valori.UserId;
-            manager.RuoloIstituzionale = valori.ApplicationId;
-            manager.MillisecondsDelay = valori.DelayTraChiamate;
+            try
+            {
+                T manager = crea();
+                manager.IdentificativoUtente = valori.UserId;
+                manager.RuoloIstituzionale = valori.ApplicationId;
+                manager.MillisecondsDelay = valori.DelayTraChiamate;
+                return manager;
+            }
+            catch (Exception ex)
+            {
+                Logger.Error("Creazione manager " + servizio + " fallita", ex);
+                return null;
+            }
         }
     }
 }
