@@ -23,21 +23,6 @@ namespace java.io
         }
     }
 
-    public class StringWriter : Writer
-    {
-        private readonly System.Text.StringBuilder buffer = new System.Text.StringBuilder();
-
-        public override void write(int c)
-        {
-            buffer.Append((char)c);
-        }
-
-        public override string ToString()
-        {
-            return buffer.ToString();
-        }
-    }
-
     public class PrintStream
     {
         private readonly System.IO.TextWriter writer;

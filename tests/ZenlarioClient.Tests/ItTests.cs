@@ -90,10 +90,22 @@ namespace ZenlarioClient.Tests
             return (javax.xml.stream.events.XMLEvent)Activator.CreateInstance(type, null, name, "-//pub", "sys.dtd", null, "&#38;");
         }
 
+        class TextWriter : java.io.Writer
+        {
+            readonly System.Text.StringBuilder text = new System.Text.StringBuilder();
+
+            public override void write(int c)
+            {
+                text.Append((char)c);
+            }
+
+            public override string ToString() => text.ToString();
+        }
+
         [Fact]
         public void EntityDeclarationWritesItselfAsAnEntityReference()
         {
-            var writer = new java.io.StringWriter();
+            var writer = new TextWriter();
             EntityDeclaration("amp").writeAsEncodedUnicode(writer);
             Assert.Equal("&amp;", writer.ToString());
         }
