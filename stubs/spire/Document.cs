@@ -29,6 +29,7 @@ namespace Spire.Doc
             var writer = iTextSharp.text.pdf.PdfWriter.GetInstance(pdf, stream);
             writer.CloseStream = false;
             pdf.Open();
+            writer.PageEmpty = false;
             foreach (string line in _text.Split('\n'))
             {
                 pdf.Add(new iTextSharp.text.Paragraph(line));

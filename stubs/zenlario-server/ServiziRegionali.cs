@@ -412,7 +412,7 @@ namespace ZenlarioServer
                 }
                 Svama s = new Svama
                 {
-                    Id = (dati.Valutazioni.Count + 1).ToString(CultureInfo.InvariantCulture),
+                    Id = (dati.Valutazioni.Select(v => int.TryParse(v.Id, out int n) ? n : 0).DefaultIfEmpty(0).Max() + 1).ToString(CultureInfo.InvariantCulture),
                     Proposta = p.Id,
                     Documento = XmlMarshaller.Marshal(r, "svama").ToString()
                 };

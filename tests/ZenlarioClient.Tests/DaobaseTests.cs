@@ -214,7 +214,7 @@ namespace ZenlarioClient.Tests
         {
             Reg("mw_gate", "SICILIA_xsl_path_pe_57833-6_PRINT", "stampa.xsl", "SICILIA_xsl_path_pe_57833-6_VIEW", "vista.xsl");
             var cda = new XmlDocument();
-            cda.LoadXml("<ClinicalDocument><code code=\"57833-6\"/></ClinicalDocument>");
+            cda.LoadXml("<ClinicalDocument xmlns=\"urn:hl7-org:v3\"><code code=\"57833-6\"/></ClinicalDocument>");
 
             DaoTools.RegionalizzaCdaVeneto(cda, "SICILIA", "SATPE");
 

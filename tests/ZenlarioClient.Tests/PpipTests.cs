@@ -16,7 +16,7 @@ namespace ZenlarioClient.Tests
 {
     /// <summary>
     /// The PPIP page (ctrlPPIP) over the Millewin database of stubs/millebridge (connection as in DaobaseTests)
-    /// and the in-process regional services stand-in. Its records belong to executors of its own (9908xx).
+    /// and the in-process regional services stand-in. Its records belong to executors of its own and take ids of its own (9908xx).
     /// </summary>
     public class PpipTests : IDisposable
     {
@@ -43,8 +43,8 @@ namespace ZenlarioClient.Tests
 
         static int Ppip(string paziente, string codice, int giorno, string esecutore, string stato = null)
         {
-            return (int)Sql("INSERT INTO ppip (id_paziente, id_prestazione, descrizione, data_effettuazione, stato, esecutore, titolare) " +
-                "VALUES (@paziente, @codice, 'prestazione', @data, @stato, @esecutore, @esecutore) RETURNING id",
+            return (int)Sql("INSERT INTO ppip (id, id_paziente, id_prestazione, descrizione, data_effettuazione, stato, esecutore, titolare) " +
+                "VALUES ((SELECT COALESCE(MAX(id), 990800) + 1 FROM ppip WHERE id BETWEEN 990801 AND 990899), @paziente, @codice, 'prestazione', @data, @stato, @esecutore, @esecutore) RETURNING id",
                 "paziente", paziente, "codice", codice, "data", new DateTime(2025, 3, giorno, 10, 0, 0), "stato", stato, "esecutore", esecutore);
         }
 

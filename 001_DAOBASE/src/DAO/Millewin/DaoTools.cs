@@ -215,8 +215,10 @@ namespace DAO.Millewin
                     {
                         // For SATPE the key includes the document code, giving for example
                         // "_<code>_PRINT".
-                        string satpeCodeType = xmlEndDoc.DocumentElement?.Name + "/code/@code";
-                        string codeValue = MilleUtils.GetValue(xmlEndDoc, satpeCodeType);
+                        XmlNamespaceManager nscda = new XmlNamespaceManager(xmlEndDoc.NameTable);
+                        nscda.AddNamespace("dns", xmlEndDoc.DocumentElement?.NamespaceURI ?? string.Empty);
+                        string satpeCodeType = "dns:" + xmlEndDoc.DocumentElement?.LocalName + "/dns:code/@code";
+                        string codeValue = MilleUtils.GetValue(xmlEndDoc, nscda, satpeCodeType);
                         printKey = "_" + codeValue + printKey;
                         viewKey = "_" + codeValue + viewKey;
                     }
