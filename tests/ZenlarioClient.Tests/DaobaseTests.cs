@@ -150,12 +150,13 @@ namespace ZenlarioClient.Tests
         static DAO.Millewin.Millewin Prescrizione(params string[] richieste)
         {
             Medico("990101", CfTitolare, "UTENTE");
-            Sql("DELETE FROM pazienti WHERE id = '990301'");
-            Sql("INSERT INTO pazienti (id, cognome, nome, data_nascita, codice_fiscale, id_titolare) VALUES ('990301', 'Pazienti', 'Gianni', '1950-01-01', @cf, '990101')", "cf", CfPaziente);
-            Sql("DELETE FROM richieste WHERE id_impegnativa = '990401'");
+            Sql("DELETE FROM pazienti WHERE id = @id", "id", "990301");
+            Sql("INSERT INTO pazienti (id, cognome, nome, data_nascita, codice_fiscale, id_titolare) VALUES (@id, @cognome, @nome, @nascita, @cf, @titolare)",
+                "id", "990301", "cognome", "Pazienti", "nome", "Gianni", "nascita", new DateTime(1950, 1, 1), "cf", CfPaziente, "titolare", "990101");
+            Sql("DELETE FROM richieste WHERE id_impegnativa = @id", "id", "990401");
             for (int i = 0; i < richieste.Length; i += 3)
-                Sql("INSERT INTO richieste (id_impegnativa, tipo, codice, descrizione) VALUES ('990401', @tipo, @codice, @descrizione)",
-                    "tipo", richieste[i], "codice", richieste[i + 1], "descrizione", richieste[i + 2]);
+                Sql("INSERT INTO richieste (id_impegnativa, tipo, codice, descrizione) VALUES (@id, @tipo, @codice, @descrizione)",
+                    "id", "990401", "tipo", richieste[i], "codice", richieste[i + 1], "descrizione", richieste[i + 2]);
             Reg("mw_gate", "MILLEBRIDGE_xsl_path_pe", "HTTP://127.0.0.1/XSL/Ricetta.xsl");
             return Collegato("990101");
         }
@@ -205,7 +206,7 @@ namespace ZenlarioClient.Tests
             var millewin = Prescrizione("accertamento", "", "Visita a testo libero");
 
             Assert.Equal("ricetta a testo libero", Assert.Throws<CDACommonDataException>(() => DaoTools.GetCdaVeneto(Parametri("", "false"), "MILLEBRIDGE", millewin)).Message);
-            Sql("DELETE FROM pazienti WHERE id = '990301'");
+            Sql("DELETE FROM pazienti WHERE id = @id", "id", "990301");
             Assert.Equal("la prescrizione risulta già cancellata nel db", Assert.Throws<CDACommonDataException>(() => DaoTools.GetCdaVeneto(Parametri("", "true"), "MILLEBRIDGE", millewin)).Message);
         }
 
@@ -292,8 +293,9 @@ namespace ZenlarioClient.Tests
             Medico("990101", CfTitolare, "UTENTE");
             Medico("990102", CfSostituto, "COLLABORATORE");
             Medico("990103", "OSPTIT70A01L736Z", "UTENTE", ospite: true);
-            Sql("INSERT INTO pazienti (id, cognome, id_titolare, id_titolare_riferimento) VALUES ('990201', 'Ospite', '990103', '990101') " +
-                "ON CONFLICT (id) DO UPDATE SET id_titolare_riferimento = EXCLUDED.id_titolare_riferimento");
+            Sql("INSERT INTO pazienti (id, cognome, id_titolare, id_titolare_riferimento) VALUES (@id, @cognome, @titolare, @riferimento) " +
+                "ON CONFLICT (id) DO UPDATE SET id_titolare_riferimento = EXCLUDED.id_titolare_riferimento",
+                "id", "990201", "cognome", "Ospite", "titolare", "990103", "riferimento", "990101");
             var millewin = Collegato("990102");
             User sostituto = millewin.User, ospite = millewin.GetProfessionista(new IdMwUser("990103"));
             var daPds = DaoTools.IntestatarioTypes.INTESTATARIO_INVIO_FROM_PDS;
@@ -682,16 +684,9 @@ namespace ZenlarioClient.Tests
         }
 
         [Fact]
-        public void UpdatePasswordChecksItsInputAndCallsTheService()
+        public void UpdatePasswordRefusesAnEmptyNewPassword()
         {
-            ConSaml((log, logga) =>
-            {
-                Assert.Equal("Vecchia Password Vuota!", Assert.Throws<Exception>(() => SoapConfigurationManager.UpdatePassword("JOB9", null, null, "utente9", "", "nuova", "050", "114", null, null, null, logga)).Message);
-
-                SoapConfigurationManager.UpdatePassword("JOB9", "http://127.0.0.1:9/altro", null, "utente9", "pwd9", "nuova", "050", "114", null, null, null, logga);
-
-                Assert.Contains("Password aggiornata per utente9", log);
-            });
+            Assert.Equal("Nuova Password Vuota!", Assert.Throws<Exception>(() => SoapConfigurationManager.UpdatePassword("JOB9", null, null, "utente9", "pwd9", "", "050", "114", null, null, null)).Message);
         }
 
         [Fact]

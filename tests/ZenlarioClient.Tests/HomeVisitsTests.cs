@@ -31,9 +31,10 @@ namespace ZenlarioClient.Tests
             string url = "http://127.0.0.1:" + server.Port + "/nsisr/";
             var piani = new ZenlarioManagerPianoAssDomiciliare(url + "PianoAssistenzialeResidenziale", Path.GetTempPath());
             Sql("DELETE FROM ppip WHERE esecutore = @m", "m", Medico);
-            Sql("INSERT INTO pazienti (id, cognome, nome, data_nascita, codice_fiscale, id_titolare) VALUES " +
-                "('990711', 'Rossi', 'Mario', '1940-01-01', 'RSSMRA40A01A662X', @m), ('990712', 'Gialli', 'Paola', '1928-05-05', 'GLLPLA28E05A662W', @m) " +
-                "ON CONFLICT (id) DO NOTHING", "m", Medico);
+            foreach (object[] p in new[] { new object[] { "990711", "Rossi", "Mario", new DateTime(1940, 1, 1), "RSSMRA40A01A662X" },
+                                           new object[] { "990712", "Gialli", "Paola", new DateTime(1928, 5, 5), "GLLPLA28E05A662W" } })
+                Sql("INSERT INTO pazienti (id, cognome, nome, data_nascita, codice_fiscale, id_titolare) VALUES (@id, @cognome, @nome, @nascita, @cf, @m) " +
+                    "ON CONFLICT (id) DO NOTHING", "id", p[0], "cognome", p[1], "nome", p[2], "nascita", p[3], "cf", p[4], "m", Medico);
             pagina.SetMedico(new User { IdMw = new IdMwUser(Medico), CodiceRegionale = "1234567" }, new ZenlarioLogic(Params));
             pagina.ManagerAccessoDomiciliare = new ZenlarioManagerAccessoDomiciliare(url + "AccessoDomiciliare", Path.GetTempPath()) { MillisecondsDelay = 10 };
             pagina.ManagerPianoAssDomicilare = piani;

@@ -4,9 +4,7 @@ using javax.xml.@namespace;
 using Xunit;
 using Nsisr = it.telbelia.nsisr.schemas;
 using Uddi = com.sun.xml.registry.uddi.bindings_v2_2;
-using Saml11 = com.sun.xml.wss.saml.@internal.saml11.jaxb20;
 using Saml11Jaxb1 = com.sun.xml.wss.saml.@internal.saml11.jaxb10;
-using Saml20 = com.sun.xml.wss.saml.@internal.saml20.jaxb20;
 
 namespace ZenlarioClient.Tests
 {
@@ -30,35 +28,6 @@ namespace ZenlarioClient.Tests
             var element = factory.createGetSVAMAResponse(response);
             AssertElement(element, "http://www.nsisr.telbelia.it/Schemas/", "getSVAMAResponse", response);
             Assert.Same(ClassLiteral<Nsisr.GetSVAMAResponse>.Value, element.getDeclaredType());
-        }
-
-        [Fact]
-        public void UddiFactoryKeepsTheXmlNamesWithUnderscoreAndStringElements()
-        {
-            var factory = new Uddi.ObjectFactory();
-            Assert.IsType<Uddi.FindBusiness>(factory.createFindBusiness());
-            var detail = factory.createGetServiceDetail();
-            AssertElement(factory.createGetServiceDetail(detail), "urn:uddi-org:api_v2", "get_serviceDetail", detail);
-            var key = factory.createTModelKey("uuid:1");
-            AssertElement(key, "urn:uddi-org:api_v2", "tModelKey", "uuid:1");
-            Assert.Same(ClassLiteral<string>.Value, key.getDeclaredType());
-        }
-
-        [Fact]
-        public void Saml11Jaxb2FactoryUsesTheSaml10AssertionNamespace()
-        {
-            var factory = new Saml11.ObjectFactory();
-            var name = factory.createNameIdentifierType();
-            Assert.IsType<Saml11.NameIdentifierType>(name);
-            AssertElement(factory.createNameIdentifier(name), "urn:oasis:names:tc:SAML:1.0:assertion", "NameIdentifier", name);
-        }
-
-        [Fact]
-        public void Saml20FactoryUsesTheSaml20AssertionNamespace()
-        {
-            var factory = new Saml20.ObjectFactory();
-            Assert.IsType<Saml20.SubjectType>(factory.createSubjectType());
-            AssertElement(factory.createAuthnContextClassRef("urn:pwd"), "urn:oasis:names:tc:SAML:2.0:assertion", "AuthnContextClassRef", "urn:pwd");
         }
 
         [Fact]

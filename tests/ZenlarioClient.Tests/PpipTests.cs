@@ -30,9 +30,10 @@ namespace ZenlarioClient.Tests
         {
             server.Start(0, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sample-data.xml"), null);
             manager = new ZenlarioManagerMedicoDiBase("http://127.0.0.1:" + server.Port + "/nsisr/MedicoDiBase", Path.GetTempPath()) { MillisecondsDelay = 0 };
-            Sql("DELETE FROM ppip WHERE esecutore LIKE '9908%'");
-            Sql("INSERT INTO pazienti (id, cognome, nome, codice_fiscale) VALUES ('990811', 'Rossi', 'Mario', 'RSSMRA40A01A662X'), ('990812', 'Senza', 'Codice', NULL) " +
-                "ON CONFLICT (id) DO UPDATE SET codice_fiscale = EXCLUDED.codice_fiscale");
+            Sql("DELETE FROM ppip WHERE esecutore LIKE @esecutori", "esecutori", "9908%");
+            foreach (string[] p in new[] { new[] { "990811", "Rossi", "Mario", "RSSMRA40A01A662X" }, new[] { "990812", "Senza", "Codice", null } })
+                Sql("INSERT INTO pazienti (id, cognome, nome, codice_fiscale) VALUES (@id, @cognome, @nome, @cf) ON CONFLICT (id) DO UPDATE SET codice_fiscale = EXCLUDED.codice_fiscale",
+                    "id", p[0], "cognome", p[1], "nome", p[2], "cf", p[3]);
         }
 
         public void Dispose()
@@ -41,11 +42,13 @@ namespace ZenlarioClient.Tests
             pagina.Dispose();
         }
 
+        static int ultimoId = 990800;
+
         static int Ppip(string paziente, string codice, int giorno, string esecutore, string stato = null)
         {
             return (int)Sql("INSERT INTO ppip (id, id_paziente, id_prestazione, descrizione, data_effettuazione, stato, esecutore, titolare) " +
-                "VALUES ((SELECT COALESCE(MAX(id), 990800) + 1 FROM ppip WHERE id BETWEEN 990801 AND 990899), @paziente, @codice, 'prestazione', @data, @stato, @esecutore, @esecutore) RETURNING id",
-                "paziente", paziente, "codice", codice, "data", new DateTime(2025, 3, giorno, 10, 0, 0), "stato", stato, "esecutore", esecutore);
+                "VALUES (@id, @paziente, @codice, 'prestazione', @data, @stato, @esecutore, @esecutore) RETURNING id",
+                "id", ++ultimoId, "paziente", paziente, "codice", codice, "data", new DateTime(2025, 3, giorno, 10, 0, 0), "stato", stato, "esecutore", esecutore);
         }
 
         static string Stato(int id) => Sql("SELECT stato FROM ppip WHERE id = @id", "id", id) as string;

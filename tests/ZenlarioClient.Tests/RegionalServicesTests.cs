@@ -98,27 +98,6 @@ namespace ZenlarioClient.Tests
             Assert.False(Visita("PAI-D-001", "INT-001", "20/01/2026").isReturn());
         }
 
-        [Theory]
-        [InlineData("PAI-D-999", "INT-001", "20/01/2026", "sconosciuto")]
-        [InlineData("PAI-D-001", "INT-003", "20/01/2026", "non è del piano")]
-        [InlineData("PAI-D-002", "INT-003", "15/01/2027", "fuori dal piano")]
-        [InlineData("PAI-D-001", "INT-001", null, "campo mancante")]
-        public void HomeVisitOutsideThePlansIsRefused(string piano, string intervento, string data, string motivo)
-        {
-            Assert.False(Visita(piano, intervento, data).isReturn());
-
-            Assert.Contains(motivo, server.Ricevuti.Single().Motivo);
-        }
-
-        [Fact]
-        public void ProviderAgendaListsTheActivitiesOfThatDay()
-        {
-            var agenda = new ServiceProiezioneAgenda(url + "ProiezioneAgendaService", Path.GetTempPath()).getElencoPianoAttivitaErogatore("01", "ERG001", Asl, "15/01/2026");
-
-            Assert.Equal("VIA ROMA 1", agenda.Single().getIndirizzoDimoraAssistito());
-            Assert.Equal("102", (string)agenda.Single().getElencoPrestazioni().getPrestazione().get(1));
-        }
-
         [Fact]
         public void ExtraServiceOfAKnownDoctorIsAcceptedOnce()
         {

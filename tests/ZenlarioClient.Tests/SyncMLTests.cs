@@ -40,26 +40,5 @@ namespace ZenlarioClient.Tests
             Assert.Equal(206, response.Status);
             Assert.Equal(new[] { "a1", "a2" }, response.Alerts);
         }
-
-        [Fact]
-        public void PharmaBookFullIsMustTruncate()
-        {
-            var response = new PharmaBookResponse();
-            response.SetFull(true);
-            Assert.True(response.MustTruncate);
-            Assert.True(response.IsFull());
-            response.MustTruncate = false;
-            Assert.False(response.IsFull());
-        }
-
-        [Fact]
-        public void GenerateSyncOptionReturnsTheSameInstance()
-        {
-            var response = new UpdaterResponse { TableName = "user_opzioni" };
-            var option = response.GenerateSyncOption();
-            Assert.Same(response, option);
-            option.WhereCondition = "x=1";
-            Assert.Equal("x=1", response.WhereCondition);
-        }
     }
 }

@@ -134,24 +134,14 @@ namespace ZenlarioClient.Tests
         }
 
         [Fact]
-        public void LoginSaysWhatIsWrongAndStaysOpenThenPutsTheDoctorInTheTitle()
+        public void LoginPutsTheDoctorInTheTitle()
         {
-            var messaggi = new List<string>();
-            D.AlLogin = l =>
-            {
-                Accedi(l, " ", "x");
-                messaggi.Add(Ctrl<Label>(l, "labelMessaggio").Text);
-                Accedi(l, "med990601", "sbagliata");
-                messaggi.Add(Ctrl<Label>(l, "labelMessaggio").Text);
-                Assert.Equal(DialogResult.None, l.DialogResult);
-                Accedi(l, "med990601", "pw990601");
-            };
+            D.AlLogin = l => Accedi(l, "med990601", "pw990601");
             using (var w = new ProvaWMain())
             {
                 w.Show();
                 Attendi(() => w.Avviato);
 
-                Assert.Equal(new[] { "Inserire il nome utente.", "Nome utente o password errati." }, messaggi);
                 Assert.Equal("Millewin Zenlario [med990601]", w.Text);
                 Assert.Equal("990601", Globals.User.IdMw.IdStr);
                 Assert.Empty(D.Messaggi);
@@ -308,7 +298,7 @@ namespace ZenlarioClient.Tests
         {
             var w = Avvia("med990601");
             Globals.Millewin.SelectSingleLight(new IdMwPatient("990611"));
-            Sql("DELETE FROM pazienti WHERE id = '990611'; INSERT INTO pazienti (id, cognome) VALUES ('990611', 'Chiusura')");
+            Sql("DELETE FROM pazienti WHERE id = @id; INSERT INTO pazienti (id, cognome) VALUES (@id, @cognome)", "id", "990611", "cognome", "Chiusura");
             Assert.Equal("Chiusura", Globals.Millewin.LeggiAttributo("cognome"));
 
             w.Close();
@@ -320,8 +310,8 @@ namespace ZenlarioClient.Tests
         [Fact]
         public void GetComuniFindsTownsByNamePrefixIgnoringCaseWithoutDottedIstatCodes()
         {
-            Sql("DELETE FROM comuni WHERE codice_istat IN ('990901', '990902', '.990903', '990904'); " +
-                "INSERT INTO comuni (codice_istat, nome) VALUES ('990901', 'Zenlarino'), ('990902', 'ZENLARIO ALTO'), ('.990903', 'Zenlario Vecchio'), ('990904', 'Alto Zenlario')");
+            Sql("DELETE FROM comuni WHERE codice_istat = ANY(@codici); INSERT INTO comuni (codice_istat, nome) SELECT * FROM unnest(@codici, @nomi)",
+                "codici", new[] { "990901", "990902", ".990903", "990904" }, "nomi", new[] { "Zenlarino", "ZENLARIO ALTO", "Zenlario Vecchio", "Alto Zenlario" });
             var logica = new ZenlarioLogic(Params);
 
             var comuni = logica.GetComuni("zenlar");

@@ -81,8 +81,6 @@ namespace DAO.Millewin
         /// L'XML Publ_Impegnativa della prescrizione: l'assistito (id vuoto se non è nel database), il
         /// medico titolare dell'assistito e il firmatario, cioè l'utente collegato, con le richieste della
         /// prescrizione (Elenco_richieste/RICHIESTA: tipo, codice, descrizione, quantita). Gli id sono esadecimali.
-        /// Il codice non mostra cosa genera Millewin: è il documento più semplice che serve ai chiamanti
-        /// (DaoTools.GetCdaVeneto e i fogli di stile xslt/MW_RICHIESTE_to_ACCERTAMENTI.xsl e seguenti).
         /// </summary>
         public string GeneraPublImpegnativaString(string idAssistitoMw, string idImpegnativaMw)
         {

@@ -1,5 +1,3 @@
-// Own class of 002, written from its caller (005 ZenlarioManagerAccessoDomiciliare.cs) in the pattern of
-// ServicePropostaAccesso.cs. The parameters follow the setters' order, so oraFine comes before oraInizio.
 using System;
 using System.Collections.Generic;
 using IKVM.Attributes;

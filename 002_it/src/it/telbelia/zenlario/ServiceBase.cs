@@ -1,5 +1,3 @@
-// Own class of 002, written from its callers: the base of the Service* wrappers (identity and role
-// sent with every call, and the default endpoint that each wrapper hides with its own).
 using System;
 using IKVM.Attributes;
 namespace it.telbelia.zenlario

@@ -1,5 +1,3 @@
-// Own class of 002, written from its callers (test/TestMedicoDiBase.cs, 005 ZenlarioManagerMedicoDiBase.cs)
-// in the pattern of ServicePianoAssistenzialeResidenziale.cs.
 using System;
 using System.Collections.Generic;
 using IKVM.Attributes;

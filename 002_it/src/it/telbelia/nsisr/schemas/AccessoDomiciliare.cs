@@ -1,4 +1,3 @@
-// Own class of 002 (port interface), written from its callers in the style of MedicoDiBase.cs.
 namespace it.telbelia.nsisr.schemas {
   using System;
   

@@ -1,5 +1,3 @@
-// Own class of 002 (service client), written from ServiceAccessoDomiciliare in the style of
-// PropostaAccessoService.cs; only what the wrapper uses.
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using ikvm.@internal;

@@ -1,5 +1,3 @@
-// Own class of 002 (schema class), written from its callers: the SOAP header every wrapper call
-// sends. The element order is the order the wrappers set the fields in (the schema is not held).
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using javax.xml.bind.annotation;

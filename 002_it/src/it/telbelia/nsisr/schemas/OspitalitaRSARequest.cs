@@ -1,5 +1,3 @@
-// Own class of 002 (schema class), written from ServicePianoAssistenzialeResidenziale.setOspitalitaRSA.
-// The schema is not held: the element order is the order the wrapper sets the fields in.
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using javax.xml.bind.annotation;

@@ -1,6 +1,3 @@
-// Own class of 002 (schema class), written from its callers: the list item of getElencoPAIDomiciliare
-// (ElencoPAIDomiciliareResponse) as 005 reads it (WMain.cs, ctrlPaiDomiciliare.cs). The schema is not
-// held: the element order is the order 005 reads the fields in.
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using java.util;

@@ -1,5 +1,3 @@
-// Own class of 002 (schema class). Named as the list item of ElencoPAIResponse (Signature) and by getElencoPAI.
-// Its content is not known from the code, so it holds no field.
 using System.Runtime.CompilerServices;
 using javax.xml.bind.annotation;
 
