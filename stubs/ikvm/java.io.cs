@@ -27,7 +27,7 @@ namespace java.io
     {
         private readonly System.IO.TextWriter writer;
 
-        internal PrintStream(System.IO.TextWriter writer)
+        public PrintStream(System.IO.TextWriter writer)
         {
             this.writer = writer;
         }
@@ -43,7 +43,7 @@ namespace java.io
     {
         private readonly System.IO.Stream stream;
 
-        internal InputStream(System.IO.Stream stream)
+        public InputStream(System.IO.Stream stream)
         {
             this.stream = stream;
         }

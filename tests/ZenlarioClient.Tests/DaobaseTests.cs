@@ -42,7 +42,8 @@ namespace ZenlarioClient.Tests
         {
             Sql("DELETE FROM users WHERE userid = @id", "id", id);
             Sql("INSERT INTO users (userid, username, password, cognome, nome, codice_fiscale, codice_asl, codice_regionale, codice_regione, tipo, ospite) " +
-                "VALUES (@id, @id, 'pw', 'Medico' || @id, 'Test', @cf, '114', '1234567', '050', @tipo, @ospite)", "id", id, "cf", cf, "tipo", tipo, "ospite", ospite);
+                "VALUES (@id, @id, @pw, @cognome, @nome, @cf, @asl, @regionale, @regione, @tipo, @ospite)", "id", id, "pw", "pw", "cognome", "Medico" + id, "nome", "Test",
+                "cf", cf, "asl", "114", "regionale", "1234567", "regione", "050", "tipo", tipo, "ospite", ospite);
         }
 
         /// <summary>A workstation or project option (opzioni table).</summary>
@@ -710,7 +711,8 @@ namespace ZenlarioClient.Tests
         {
             Sql("DELETE FROM users WHERE userid = @id", "id", "990001");
             Sql("INSERT INTO users (userid, username, password, cognome, nome, codice_fiscale, codice_asl, codice_distretto, codice_regionale, codice_regione, contratto, tipo) " +
-                "VALUES (@id, 'rossi.test', 'pw', 'Rossi', 'Maria', 'RSSMRA70A41A662X', '114', '3', '123456', '160', 'PDP', 'COLLABORATORE')", "id", "990001");
+                "VALUES (@id, @user, @pw, @cognome, @nome, @cf, @asl, @distretto, @regionale, @regione, @contratto, @tipo)", "id", "990001", "user", "rossi.test", "pw", "pw",
+                "cognome", "Rossi", "nome", "Maria", "cf", "RSSMRA70A41A662X", "asl", "114", "distretto", "3", "regionale", "123456", "regione", "160", "contratto", "PDP", "tipo", "COLLABORATORE");
 
             User medico = new DAO.Millewin.Millewin().GetProfessionista(IdMwUser.GetIdMw("00F1B31"));
 

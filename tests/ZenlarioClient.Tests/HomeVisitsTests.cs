@@ -52,7 +52,8 @@ namespace ZenlarioClient.Tests
         static void Visita(int id, string paziente, DateTime data, string stato = null)
         {
             Sql("INSERT INTO ppip (id, id_paziente, id_prestazione, descrizione, data_effettuazione, stato, esecutore, titolare, tipo) " +
-                "VALUES (@id, @paziente, '0000195', 'Accesso ADI', @data, @stato, @m, @m, 'P')", "id", id, "paziente", paziente, "data", data, "stato", stato, "m", Medico);
+                "VALUES (@id, @paziente, @prestazione, @descrizione, @data, @stato, @m, @m, @tipo)", "id", id, "paziente", paziente, "prestazione", "0000195",
+                "descrizione", "Accesso ADI", "data", data, "stato", stato, "m", Medico, "tipo", "P");
         }
 
         static string Stato(int id) => Sql("SELECT stato FROM ppip WHERE id = @id", "id", id) as string;

@@ -47,8 +47,8 @@ namespace ZenlarioClient.Tests
         static int Ppip(string paziente, string codice, int giorno, string esecutore, string stato = null)
         {
             return (int)Sql("INSERT INTO ppip (id, id_paziente, id_prestazione, descrizione, data_effettuazione, stato, esecutore, titolare) " +
-                "VALUES (@id, @paziente, @codice, 'prestazione', @data, @stato, @esecutore, @esecutore) RETURNING id",
-                "id", ++ultimoId, "paziente", paziente, "codice", codice, "data", new DateTime(2025, 3, giorno, 10, 0, 0), "stato", stato, "esecutore", esecutore);
+                "VALUES (@id, @paziente, @codice, @descrizione, @data, @stato, @esecutore, @esecutore) RETURNING id",
+                "id", ++ultimoId, "paziente", paziente, "codice", codice, "descrizione", "prestazione", "data", new DateTime(2025, 3, giorno, 10, 0, 0), "stato", stato, "esecutore", esecutore);
         }
 
         static string Stato(int id) => Sql("SELECT stato FROM ppip WHERE id = @id", "id", id) as string;

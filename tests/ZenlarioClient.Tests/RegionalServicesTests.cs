@@ -56,6 +56,28 @@ namespace ZenlarioClient.Tests
         }
 
         [Fact]
+        public void ConsoleHarnessPrintsHowManyHomePlansItFound()
+        {
+            var uscita = java.lang.System.@out;
+            var ingresso = java.lang.System.@in;
+            var scritto = new StringWriter();
+            java.lang.System.@out = new java.io.PrintStream(scritto);
+            java.lang.System.@in = new java.io.InputStream(new MemoryStream());
+            try
+            {
+                it.telbelia.zenlario.test.TestPianoAssRes.main(new[] { url + "PianoAssistenzialeResidenzialeService", Path.GetTempPath(),
+                    "RSSMRA70A01A662X", "MMG", Asl, "01", "01/09/2025", "01/01/2027" });
+            }
+            finally
+            {
+                java.lang.System.@out = uscita;
+                java.lang.System.@in = ingresso;
+            }
+
+            Assert.Contains("pai trovati: 2", scritto.ToString());
+        }
+
+        [Fact]
         public void HomePlanDetailListsItsInterventionsAndAnUnknownPlanIsAFault()
         {
             var piano = Piani().getPianoAssistenzialeDomiciliare("PAI-D-001");

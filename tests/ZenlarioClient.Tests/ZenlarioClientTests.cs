@@ -67,8 +67,9 @@ namespace ZenlarioClient.Tests
             {
                 Sql("DELETE FROM users WHERE userid = @id; DELETE FROM user_opzioni WHERE userid = @id", "id", m[0]);
                 Sql("INSERT INTO users (userid, username, password, cognome, nome, codice_fiscale, codice_asl, codice_distretto, codice_regionale, contratto) " +
-                    "VALUES (@id, @user, @pw, 'Test', 'Medico', @cf, '114', '1', @reg, 'MG')", "id", m[0], "user", "med" + m[0], "pw", "pw" + m[0], "cf", Cf, "reg", m[1]);
-                Sql("INSERT INTO user_opzioni (userid, opzione, valore) VALUES (@id, 'certZenlario', @path)", "id", m[0], "path", certificati);
+                    "VALUES (@id, @user, @pw, @cognome, @nome, @cf, @asl, @distretto, @reg, @contratto)", "id", m[0], "user", "med" + m[0], "pw", "pw" + m[0],
+                    "cognome", "Test", "nome", "Medico", "cf", Cf, "asl", "114", "distretto", "1", "reg", m[1], "contratto", "MG");
+                Sql("INSERT INTO user_opzioni (userid, opzione, valore) VALUES (@id, @opzione, @path)", "id", m[0], "opzione", "certZenlario", "path", certificati);
             }
         }
 
