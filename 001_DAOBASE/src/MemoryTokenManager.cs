@@ -12,13 +12,14 @@ namespace DAO_BASE
         /// synchronized. Tokens live only in memory for the life of this instance.
         /// </summary>
         private Dictionary<string, Object> tokensMap = new Dictionary<string, Object>();
+        private Dictionary<string, DateTime> tokensExpiry = new Dictionary<string, DateTime>();
         public T GetToken<T>(string tokenName, string cf) 
         {
             var token = default(T);
             // The key is tokenName + "_" + cf, for example "auth" and "X1" give "auth_X1".
             // "a_b"+"c" and "a"+"b_c" map to the same key.
             var tokenRegion = tokenName + "_" + cf;
-            if (tokensMap.ContainsKey(tokenRegion))
+            if (tokensMap.ContainsKey(tokenRegion) && tokensExpiry[tokenRegion].ToUniversalTime() > DateTime.UtcNow)
             {
                 // The cast throws InvalidCastException if the stored token is of another type. A
                 // missing key returns default(T).
@@ -28,7 +29,7 @@ namespace DAO_BASE
         }
 
         /// <summary>
-        /// Expires is not stored or checked, so a token stays until it is replaced or removed.
+        /// Expires is stored with the token and GetToken returns default(T) once it has passed.
         /// </summary>
         public bool PutToken<T>(T token, string tokenName, string cf, DateTime Expires)
         {
@@ -40,6 +41,7 @@ namespace DAO_BASE
                 tokensMap.Remove(tokenKey);
             }
             tokensMap.Add(tokenKey, token);
+            tokensExpiry[tokenKey] = Expires;
 
             return true;
         }
