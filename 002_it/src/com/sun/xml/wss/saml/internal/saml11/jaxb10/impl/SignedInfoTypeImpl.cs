@@ -105,8 +105,9 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					// incoming string is the same interned instance as the literal.
 					if ((object)"CanonicalizationMethod" == (object)___local && (object)"http://www.w3.org/2000/09/xmldsig#" == (object)___uri)
 					{
-						object b = outerInstance;
-						throw new global::java.lang.NoClassDefFoundError("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.SignedInfoTypeImpl");
+						ejg.pushAttributes(__atts, true);
+						base.state = 4;
+						return;
 					}
 					break;
 				case 4:
@@ -124,22 +125,25 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				case 6:
 					if ((object)"SignatureMethod" == (object)___local && (object)"http://www.w3.org/2000/09/xmldsig#" == (object)___uri)
 					{
-						object b = outerInstance;
-						throw new global::java.lang.NoClassDefFoundError("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.SignedInfoTypeImpl");
+						ejg.pushAttributes(__atts, true);
+						base.state = 11;
+						return;
 					}
 					break;
 				case 7:
 					if ((object)"Reference" == (object)___local && (object)"http://www.w3.org/2000/09/xmldsig#" == (object)___uri)
 					{
-						object b = outerInstance;
-						throw new global::java.lang.NoClassDefFoundError("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.SignedInfoTypeImpl");
+						ejg.pushAttributes(__atts, false);
+						base.state = 9;
+						return;
 					}
 					break;
 				case 8:
 					if ((object)"Reference" == (object)___local && (object)"http://www.w3.org/2000/09/xmldsig#" == (object)___uri)
 					{
-						object b = outerInstance;
-						throw new global::java.lang.NoClassDefFoundError("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.SignedInfoTypeImpl");
+						ejg.pushAttributes(__atts, false);
+						base.state = 9;
+						return;
 					}
 					// After a Reference, another Reference stays here. Any other element returns
 					// control to the parent, which receives this event.
