@@ -6,8 +6,8 @@ using javax.xml.bind.annotation;
 
 namespace it.telbelia.nsisr.schemas
 {
-	[XmlAccessorType(XmlAccessType.FIELD)]
-	[XmlTypeAttribute(Name = "schedaSocialeSVAMAGetRequest", PropOrder = new string[] { "idSVAMA" })]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
+	[XmlTypeAttribute(name = "schedaSocialeSVAMAGetRequest", propOrder = new string[] { "idSVAMA" })]
 	public class SchedaSocialeSVAMAGetRequest : global::java.lang.Object
 	{
 
