@@ -82,7 +82,7 @@ namespace javanet.staxutils
         
         public override bool isEntityReference()
         {
-            return true;
+            return false;
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
