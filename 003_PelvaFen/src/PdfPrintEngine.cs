@@ -130,14 +130,14 @@ namespace PelvaFen
                         int StartPage = 1;
 
                         int EndPage = _qp.PageCount();
-                        // The document selected after removal is the one SaveToString serialises,
-                        // so this order decides which bytes get printed.
-                        _qp.RemoveDocument(documentId);
+                        // SaveToString serialises the selected document, so the loaded document
+                        // is removed only after it has been saved.
                         _qp.SetOrigin(1);
 
 
                         //method alternative to retrieve a stream
                         byte[] test = _qp.SaveToString();
+                        _qp.RemoveDocument(documentId);
                         this.Print(printerName, fileName, test, password, paper_size, orientaton, tray_source, StartPage, EndPage, pageScaling, false);
                     }
                     else
@@ -275,8 +275,7 @@ namespace PelvaFen
         }
 
         /// <summary>
-        /// The loaded document is never removed here, so every call adds another document to the
-        /// library instance.
+        /// The loaded document is removed once its page count has been read.
         /// </summary>
         public int getPageCount(byte[] source, string password)
         {
@@ -291,6 +290,7 @@ namespace PelvaFen
                 }
 
                 page_count = _qp.PageCount();
+                _qp.RemoveDocument(documentId);
 
                 return page_count;
 
