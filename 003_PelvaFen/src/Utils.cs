@@ -210,7 +210,12 @@ namespace PelvaFen
 
             byte[] output = new byte[inputStream.Length];
 
-            inputStream.Read(output, 0, output.Length);
+            int total = 0;
+            int read;
+            while (total < output.Length && (read = inputStream.Read(output, total, output.Length - total)) > 0)
+            {
+                total += read;
+            }
 
             return output;
         }
@@ -465,9 +470,12 @@ namespace PelvaFen
             byte[] image = Convert.FromBase64String(Convert.ToString(reader["immagine"]));
             using (var ms = new MemoryStream(image))
             {
-                // GDI+ normally needs the stream kept open for the image's lifetime, yet this
-                // stream is disposed right after loading.
-                firma.immagine = Image.FromStream(ms);
+                // GDI+ normally needs the stream kept open for the image's lifetime, so a copy
+                // that does not depend on the stream is kept instead.
+                using (var loaded = Image.FromStream(ms))
+                {
+                    firma.immagine = new Bitmap(loaded);
+                }
             }
 
             firma.x = Convert.ToInt32(reader["x"]);
