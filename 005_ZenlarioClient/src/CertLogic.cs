@@ -17,6 +17,7 @@ namespace ZenlarioClient
         }
         private string urlZenlarioBase = "https://download.example/files/Integrazione_ZENLARIO/";
         private ILog Logger = LogManager.GetLogger(typeof(CertLogic));
+        private bool estrazioneRiuscita;
         public CertLogic()
         {
             string startupPath = AppDomain.CurrentDomain.BaseDirectory;
@@ -122,11 +123,14 @@ namespace ZenlarioClient
             bool ok = _download_from_uri(certUrl, tempFile);
             if (ok)
             {
-                // Extraction errors are only logged inside ExtractZipFile, so this method goes on
-                // to delete the archive and refresh the expiry file even when nothing was
-                // unpacked.
+                // Extraction errors are only logged inside ExtractZipFile; when extraction fails,
+                // the archive is deleted but the expiry file is left, so the next check tries again.
                 ExtractZipFile(tempFile, null, pathCertificati);
                 File.Delete(tempFile);
+                if (!estrazioneRiuscita)
+                {
+                    return false;
+                }
                 string scadenzaFile = Path.Combine(pathCertificati, "scadenza.txt");
                 // The new expiry file is written only after the archive download succeeded. If the
                 // download failed, the old date stays, and the next check tries again.
@@ -161,6 +165,7 @@ namespace ZenlarioClient
         public void ExtractZipFile(string archiveFilenameIn, string password, string outFolder)
         {
             ZipFile zf = null;
+            estrazioneRiuscita = false;
             try
             {
                 FileStream fs = File.OpenRead(archiveFilenameIn);
@@ -206,6 +211,7 @@ namespace ZenlarioClient
                         ICSharpCode.SharpZipLib.Core.StreamUtils.Copy(zipStream, streamWriter, buffer);
                     }
                 }
+                estrazioneRiuscita = true;
             }
             catch (Exception ex)
             {

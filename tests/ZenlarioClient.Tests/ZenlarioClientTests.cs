@@ -182,6 +182,12 @@ namespace ZenlarioClient.Tests
             File.WriteAllText(scadenza, "01/01/2001");
             Assert.True(logica.CheckAndDownload(Cf));
             Assert.True(File.Exists(unpacked));
+
+            // A damaged archive leaves the old expiry date, so the next check downloads again.
+            File.WriteAllText(scadenza, "01/01/2001");
+            File.WriteAllText(Path.Combine(files, Cf + ".zip"), "not a zip");
+            Assert.False(logica.CheckAndDownload(Cf));
+            Assert.Equal("01/01/2001", File.ReadAllText(scadenza));
         }
 
         [Fact]
