@@ -107,6 +107,10 @@ namespace ZenlarioClient.Utilita
 							{
 								bool riscrivoPaziente = false;
 								ppipCount++;
+								if (TestoMoveUp > (PageSizeHeight - 20))
+								{
+									TestoMoveUp = NuovaPagina(l, PageSizeWidth, PageSizeHeight, TestoMoveLeft, hToken, false);
+								}
 
 								// The patient's ordinal is padded to width 3 and followed by "*",
 								// which keeps numbers up to 999 aligned, for example "  7*".
@@ -123,8 +127,8 @@ namespace ZenlarioClient.Utilita
 
 								int ppip_interno = 0;
 								// A patient with no services still takes one 10-point row. Without
-								// this step the next patient would be drawn over this one. No
-								// page-break check follows that step.
+								// this step the next patient would be drawn over this one. The
+								// page break is checked before the next patient is drawn.
 								if (p.Ppips == null)
 								{
 									TestoMoveUp += 10;
@@ -138,6 +142,25 @@ namespace ZenlarioClient.Utilita
 									foreach (PPIP k in p.Ppips)
 									{
 										ppip_interno++;
+										if (!string.IsNullOrEmpty(k.Stato))
+										{
+											// This changes the outcome text on the PPIP object
+											// itself, so the caller's list keeps the replaced text
+											// after the report is built.
+											if (k.Stato.Contains("KO"))
+												k.Stato = k.Stato.Replace("KO", "Err");
+										}
+										// The outcome text is wrapped at a width of 270 so that
+										// long submission messages stay within the last column.
+										// The measured height of the wrapped text sets the step to
+										// the next row.
+										string toPrint = l.GetWrappedText(270, "\r\n", k.Stato);
+										double perc = l.GetWrappedTextHeight(270, toPrint);
+										if (TestoMoveUp + perc > (PageSizeHeight - 20))
+										{
+											TestoMoveUp = NuovaPagina(l, PageSizeWidth, PageSizeHeight, TestoMoveLeft, hToken, false);
+											riscrivoPaziente = true;
+										}
 										if (riscrivoPaziente)
 										{
 											l.DrawText(13, TestoMoveUp, ppipCount.ToString().PadLeft(3) + "*");
@@ -193,21 +216,7 @@ namespace ZenlarioClient.Utilita
 																
 										}
 										l.DrawText(hToken + 470 + 10, TestoMoveUp, codPpip);
-										if (!string.IsNullOrEmpty(k.Stato))
-										{
-											// This changes the outcome text on the PPIP object
-											// itself, so the caller's list keeps the replaced text
-											// after the report is built.
-											if (k.Stato.Contains("KO"))
-												k.Stato = k.Stato.Replace("KO", "Err");
-										}
 										l.DrawText(hToken + 500 + 10, TestoMoveUp, k.Quantita.ToString());
-										// The outcome text is wrapped at a width of 270 so that
-										// long submission messages stay within the last column.
-										// The measured height of the wrapped text sets the step to
-										// the next row.
-										string toPrint = l.GetWrappedText(270, "\r\n", k.Stato);
-										double perc = l.GetWrappedTextHeight(270, toPrint);
 										l.DrawWrappedText(hToken + 520 + 10, TestoMoveUp, 270, toPrint);
 
 
@@ -218,10 +227,10 @@ namespace ZenlarioClient.Utilita
 										TestoMoveUp += Math.Truncate(perc) < 10 ? 10 : Math.Truncate(perc) + 1;
 
 
-										// The page break is checked only after a service row has
-										// been drawn. A row that begins just above the limit can
-										// therefore run past PageSizeHeight - 20, past the footer
-										// line, before the new page starts.
+										// The page break is also checked after a service row has
+										// been drawn. A row that would not fit above
+										// PageSizeHeight - 20 is moved to a new page before it is
+										// drawn.
 										if (TestoMoveUp > (PageSizeHeight - 20))
 										{
 											// The current page is closed with a footer line and
@@ -235,7 +244,7 @@ namespace ZenlarioClient.Utilita
 											// After the page change the header row is redrawn with
 											// the same x positions used above, so the columns line
 											// up on every page. Any column change has to be made
-											// in both places.
+											// in every place the header is drawn.
 											l.SelectPage(l.NewPage());
 											l.SetOrigin(1);
 											TestoMoveUp = 20;
@@ -369,6 +378,10 @@ namespace ZenlarioClient.Utilita
 						{
 							bool riscrivoPaziente = false;
 							ppipCount++;
+							if (TestoMoveUp > (PageSizeHeight - 20))
+							{
+								TestoMoveUp = NuovaPagina(l, PageSizeWidth, PageSizeHeight, TestoMoveLeft, hToken, true);
+							}
 
 							l.DrawText(13, TestoMoveUp, ppipCount.ToString().PadLeft(3) + "*");
 							l.DrawText(hToken + 15, TestoMoveUp, p.Cognome);
@@ -473,6 +486,45 @@ namespace ZenlarioClient.Utilita
 				Logger.Error(e);
 				throw e;
 			}
+		}
+
+		private double NuovaPagina(PDFLibrary l, double PageSizeWidth, double PageSizeHeight, double TestoMoveLeft, int hToken, bool accessiDom)
+		{
+			l.DrawLine(TestoMoveLeft, PageSizeHeight - 20, PageSizeWidth - TestoMoveLeft * 2, PageSizeHeight - 20);
+			string sstr = "pagina " + l.PageCount().ToString();
+			l.DrawText((PageSizeWidth - l.GetTextWidth(sstr)) / 2, PageSizeHeight - 15, sstr);
+
+			l.SelectPage(l.NewPage());
+			l.SetOrigin(1);
+			double TestoMoveUp = 20;
+
+			l.SetTextSize(8);
+			l.DrawBox(TestoMoveLeft, TestoMoveUp, PageSizeWidth - TestoMoveLeft * 2, 15, 0);
+
+			TestoMoveUp += 8;
+			l.DrawText(hToken + 15, TestoMoveUp, "Cognome");
+			l.DrawText(hToken + 95, TestoMoveUp, "Nome");
+			if (accessiDom)
+			{
+				l.DrawText(hToken + 175, TestoMoveUp, "Data di Nascita");
+				l.DrawText(hToken + 235, TestoMoveUp, "Codice Fiscale");
+				l.DrawText(hToken + 320 + 10, TestoMoveUp, "Data prestaz");
+				l.DrawText(hToken + 375 + 10, TestoMoveUp, "Prestazione");
+				l.DrawText(hToken + 480 + 10, TestoMoveUp, "Data Invio - Esito");
+			}
+			else
+			{
+				l.DrawText(hToken + 175, TestoMoveUp, "Data nascita");
+				l.DrawText(hToken + 225, TestoMoveUp, "Codice Fiscale");
+				l.DrawText(hToken + 310 + 10, TestoMoveUp, "Data prestaz");
+				l.DrawText(hToken + 365 + 10, TestoMoveUp, "Prestazione");
+				l.DrawText(hToken + 470 + 10, TestoMoveUp, "Codice");
+				l.DrawText(hToken + 500 + 10, TestoMoveUp, "Q.ta");
+				l.DrawText(hToken + 520 + 10, TestoMoveUp, "Data Invio - Esito");
+			}
+			TestoMoveUp += 15;
+			l.SetTextSize(7);
+			return TestoMoveUp;
 		}
 	}
 }
