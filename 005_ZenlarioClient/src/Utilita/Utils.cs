@@ -393,7 +393,15 @@ namespace ZenlarioClient.Utilita
             ret.DelayTraChiamate = 1000;
             // The certificate path is resolved before and outside the registry try block. A
             // registry failure below does not affect it, and it is fixed before any override runs.
-            ret.CertificateFile = GetCertificatePath(idMedicoLoggato);
+            try
+            {
+                ret.CertificateFile = GetCertificatePath(idMedicoLoggato);
+            }
+            catch (Exception ce)
+            {
+                Logger.Error(ce);
+                ret.CertificateFile = Path.Combine(Application.StartupPath, "sogei");
+            }
 
             Logger.Info("Certificate File Path:" + ret.CertificateFile);
 
