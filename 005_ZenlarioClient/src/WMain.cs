@@ -196,10 +196,17 @@ namespace ZenlarioClient
                         //impostiamo la posizione del certificato, se specificata
                         if (medicoCorrente != null && medicoCorrente.IdMw != null && !string.IsNullOrWhiteSpace(medicoCorrente.IdMw.IdStr))
                         {
-                            string managerPath = ZenlarioClient.Utilita.Utils.GetCertificatePath(medicoCorrente.IdMw.IdStr);
-                            if (!string.IsNullOrWhiteSpace(managerPath))
+                            try
                             {
-                                logicaCertificati.PathCertificati = managerPath;
+                                string managerPath = ZenlarioClient.Utilita.Utils.GetCertificatePath(medicoCorrente.IdMw.IdStr);
+                                if (!string.IsNullOrWhiteSpace(managerPath))
+                                {
+                                    logicaCertificati.PathCertificati = managerPath;
+                                }
+                            }
+                            catch (Exception exPath)
+                            {
+                                Logger.Error(exPath);
                             }
                         }
                         InizializzaAmbienteZenlario();
