@@ -40,12 +40,12 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl.runtime
 	}
 
 	/// <summary>
-	/// Base of the generated state-machine handlers. The handlers reach the same context under two
-	/// names, ejg and AttributeStack.
+	/// Base of the generated state-machine handlers, which reach the unmarshalling context through
+	/// the context field.
 	/// </summary>
 	public abstract class AbstractUnmarshallingEventHandlerImpl
 	{
-		protected UnmarshallingContext ejg;
+		protected UnmarshallingContext context;
 
 		protected int state;
 
@@ -53,13 +53,8 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl.runtime
 
 		protected AbstractUnmarshallingEventHandlerImpl(UnmarshallingContext context, string stateTextTypes)
 		{
-			this.ejg = context;
+			this.context = context;
 			this.stateTextTypes = stateTextTypes;
-		}
-
-		protected UnmarshallingContext AttributeStack
-		{
-			get { return ejg; }
 		}
 
 		public abstract object owner();
@@ -101,32 +96,32 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl.runtime
 
 		protected void revertToParentFromEnterElement(string uri, string local, string qname, global::org.xml.sax.Attributes atts)
 		{
-			ejg.popContentHandler();
-			ejg.getCurrentHandler().enterElement(uri, local, qname, atts);
+			context.popContentHandler();
+			context.getCurrentHandler().enterElement(uri, local, qname, atts);
 		}
 
 		protected void revertToParentFromLeaveElement(string uri, string local, string qname)
 		{
-			ejg.popContentHandler();
-			ejg.getCurrentHandler().leaveElement(uri, local, qname);
+			context.popContentHandler();
+			context.getCurrentHandler().leaveElement(uri, local, qname);
 		}
 
 		protected void revertToParentFromEnterAttribute(string uri, string local, string qname)
 		{
-			ejg.popContentHandler();
-			ejg.getCurrentHandler().enterAttribute(uri, local, qname);
+			context.popContentHandler();
+			context.getCurrentHandler().enterAttribute(uri, local, qname);
 		}
 
 		protected void revertToParentFromLeaveAttribute(string uri, string local, string qname)
 		{
-			ejg.popContentHandler();
-			ejg.getCurrentHandler().leaveAttribute(uri, local, qname);
+			context.popContentHandler();
+			context.getCurrentHandler().leaveAttribute(uri, local, qname);
 		}
 
 		protected void revertToParentFromText(string text)
 		{
-			ejg.popContentHandler();
-			ejg.getCurrentHandler().text(text);
+			context.popContentHandler();
+			context.getCurrentHandler().text(text);
 		}
 
 		/// <summary>

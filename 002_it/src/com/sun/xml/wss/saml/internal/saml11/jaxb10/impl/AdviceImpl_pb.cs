@@ -72,7 +72,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
                     // can read and consume them. The push is balanced by the pop in leaveElement.
                     if ((object)"Advice" == (object)___local && (object)"urn:oasis:names:tc:SAML:1.0:assertion" == (object)___uri)
                     {
-                        AttributeStack.pushAttributes(__atts, false);
+                        context.pushAttributes(__atts, false);
                         base.state = 1;
                         return;
                     }
@@ -104,7 +104,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
                         // events go to the parent, which must find its own attribute frame on top
                         // of the stack. Every push made for an Advice start tag needs exactly this
                         // one pop.
-                        AttributeStack.popAttributes();
+                        context.popAttributes();
                         base.state = 3;
                         return;
                     }
@@ -466,7 +466,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
                     // the element closes in state 2.
                     if ((object)"AuthenticationStatement" == (object)___local && (object)"urn:oasis:names:tc:SAML:1.0:assertion" == (object)___uri)
                     {
-                        AttributeStack.pushAttributes(__atts, false);
+                        context.pushAttributes(__atts, false);
                         base.state = 1;
                         return;
                     }
@@ -476,13 +476,13 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
                     // In state 1, an AuthenticationInstant attribute that is still unread is
                     // consumed before any child content. getAttribute gives a negative index when
                     // the attribute is absent, and the event then goes to the base handler.
-                    int attributeIndex = AttributeStack.getAttribute("", "AuthenticationInstant");
+                    int attributeIndex = context.getAttribute("", "AuthenticationInstant");
                     if (attributeIndex >= 0)
                     {
-                        AttributeStack.consumeAttribute(attributeIndex);
+                        context.consumeAttribute(attributeIndex);
                         // After consuming, the event is re-sent to whichever handler is current on
                         // the attribute stack, not to this one.
-                        AttributeStack.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
+                        context.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
                         return;
                     }
                     break;
@@ -502,7 +502,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
                     {
                         // The pop comes before the state becomes 3, for the same reason as in the
                         // Advice handler.
-                        AttributeStack.popAttributes();
+                        context.popAttributes();
                         base.state = 3;
                         return;
                     }
@@ -516,11 +516,11 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
                 case 1:
                     // An unread AuthenticationInstant is consumed before the end tag is processed,
                     // so a statement with no children still reads it.
-                    int attributeIndex = AttributeStack.getAttribute("", "AuthenticationInstant");
+                    int attributeIndex = context.getAttribute("", "AuthenticationInstant");
                     if (attributeIndex >= 0)
                     {
-                        AttributeStack.consumeAttribute(attributeIndex);
-                        AttributeStack.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
+                        context.consumeAttribute(attributeIndex);
+                        context.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
                         return;
                     }
                     break;
@@ -560,11 +560,11 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
             {
                 case 1:
                     // The same pending-attribute rule applies to a leaving attribute.
-                    int attributeIndex = AttributeStack.getAttribute("", "AuthenticationInstant");
+                    int attributeIndex = context.getAttribute("", "AuthenticationInstant");
                     if (attributeIndex >= 0)
                     {
-                        AttributeStack.consumeAttribute(attributeIndex);
-                        AttributeStack.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
+                        context.consumeAttribute(attributeIndex);
+                        context.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
                         return;
                     }
                     break;
@@ -593,13 +593,13 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
                         break;
 
                     case 1:
-                        int attributeIndex = AttributeStack.getAttribute("", "AuthenticationInstant");
+                        int attributeIndex = context.getAttribute("", "AuthenticationInstant");
                         // Unlike the other events, text in state 1 with no pending attribute is
                         // dropped here and never reaches the base handler.
                         if (attributeIndex >= 0)
                         {
-                            AttributeStack.consumeAttribute(attributeIndex);
-                            AttributeStack.getCurrentHandler().text(value);
+                            context.consumeAttribute(attributeIndex);
+                            context.getCurrentHandler().text(value);
                         }
                         break;
                 }

@@ -93,7 +93,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 		{
 			while (true)
 			{
-				// Each pass takes one attribute from AttributeStack and advances the state, so
+				// Each pass takes one attribute from context and advances the state, so
 				// AttributeName is always consumed before AttributeNamespace. The loop stops when
 				// the expected attribute is missing or the state is 6.
 				int num = state;
@@ -103,12 +103,12 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				{
 					// A negative index means the attribute is absent. The event then falls through
 					// to the base handler.
-					attribute = AttributeStack.getAttribute("", "AttributeName");
+					attribute = context.getAttribute("", "AttributeName");
 					if (attribute < 0)
 					{
 						break;
 					}
-					text = AttributeStack.eatAttribute(attribute);
+					text = context.eatAttribute(attribute);
 					// The state moves on before the value is handled, so the next pass looks for
 					// AttributeNamespace even if handling the value reported an error.
 					state = 3;
@@ -116,12 +116,12 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				}
 				else if (num == 3)
 				{
-					attribute = AttributeStack.getAttribute("", "AttributeNamespace");
+					attribute = context.getAttribute("", "AttributeNamespace");
 					if (attribute < 0)
 					{
 						break;
 					}
-					text = AttributeStack.eatAttribute(attribute);
+					text = context.eatAttribute(attribute);
 					state = 6;
 					eatText1(text);
 				}
@@ -158,23 +158,23 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				string text;
 				if (num == 0)
 				{
-					attribute = AttributeStack.getAttribute("", "AttributeName");
+					attribute = context.getAttribute("", "AttributeName");
 					if (attribute < 0)
 					{
 						break;
 					}
-					text = AttributeStack.eatAttribute(attribute);
+					text = context.eatAttribute(attribute);
 					state = 3;
 					eatText2(text);
 				}
 				else if (num == 3)
 				{
-					attribute = AttributeStack.getAttribute("", "AttributeNamespace");
+					attribute = context.getAttribute("", "AttributeNamespace");
 					if (attribute < 0)
 					{
 						break;
 					}
-					text = AttributeStack.eatAttribute(attribute);
+					text = context.eatAttribute(attribute);
 					state = 6;
 					eatText1(text);
 				}
@@ -262,24 +262,24 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				// switch then runs again with the new state.
 				case 3:
 				{
-					int attribute = AttributeStack.getAttribute("", "AttributeNamespace");
+					int attribute = context.getAttribute("", "AttributeNamespace");
 					if (attribute < 0)
 					{
 						break;
 					}
-					string text = AttributeStack.eatAttribute(attribute);
+					string text = context.eatAttribute(attribute);
 					state = 6;
 					eatText1(text);
 					continue;
 				}
 				case 0:
 				{
-					int attribute = AttributeStack.getAttribute("", "AttributeName");
+					int attribute = context.getAttribute("", "AttributeName");
 					if (attribute < 0)
 					{
 						break;
 					}
-					string text = AttributeStack.eatAttribute(attribute);
+					string text = context.eatAttribute(attribute);
 					state = 3;
 					eatText2(text);
 					continue;
@@ -315,24 +315,24 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					{
 					case 3:
 					{
-						int attribute = AttributeStack.getAttribute("", "AttributeNamespace");
+						int attribute = context.getAttribute("", "AttributeNamespace");
 						if (attribute < 0)
 						{
 							return;
 						}
-						string text = AttributeStack.eatAttribute(attribute);
+						string text = context.eatAttribute(attribute);
 						state = 6;
 						eatText1(text);
 						continue;
 					}
 					case 0:
 					{
-						int attribute = AttributeStack.getAttribute("", "AttributeName");
+						int attribute = context.getAttribute("", "AttributeName");
 						if (attribute < 0)
 						{
 							return;
 						}
-						string text = AttributeStack.eatAttribute(attribute);
+						string text = context.eatAttribute(attribute);
 						state = 3;
 						eatText2(text);
 						continue;

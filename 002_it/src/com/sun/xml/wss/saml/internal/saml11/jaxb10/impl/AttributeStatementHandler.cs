@@ -56,10 +56,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                     // The same start tag is then re-sent through getCurrentHandler(), so it
                     // reaches whichever handler is current after consumeAttribute. A negative
                     // index means the attribute is absent, and the event goes to the base handler.
-                    int attributeIndex = ejg.getAttribute("", "AttributeName");
+                    int attributeIndex = context.getAttribute("", "AttributeName");
                     if (attributeIndex >= 0) {
-                        ejg.consumeAttribute(attributeIndex);
-                        ejg.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
+                        context.consumeAttribute(attributeIndex);
+                        context.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
                         return;
                     }
                     
@@ -68,7 +68,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                     if ((global::System.Object)"Attribute" == (global::System.Object)___local && (global::System.Object)"urn:oasis:names:tc:SAML:1.0:assertion" == (global::System.Object)___uri) {
                         throw new global::java.lang.NoClassDefFoundError("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.AttributeStatementTypeImpl");
                     } else if ((global::System.Object)"Attribute" == (global::System.Object)___local && (global::System.Object)"urn:oasis:names:tc:SAML:1.0:assertion" == (global::System.Object)___uri) {
-                        ejg.pushAttributes(__atts, false);
+                        context.pushAttributes(__atts, false);
                         base.state = 2;
                         return;
                     }
@@ -80,7 +80,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                     if ((global::System.Object)"Attribute" == (global::System.Object)___local && (global::System.Object)"urn:oasis:names:tc:SAML:1.0:assertion" == (global::System.Object)___uri) {
                         throw new global::java.lang.NoClassDefFoundError("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.AttributeStatementTypeImpl");
                     } else if ((global::System.Object)"Attribute" == (global::System.Object)___local && (global::System.Object)"urn:oasis:names:tc:SAML:1.0:assertion" == (global::System.Object)___uri) {
-                        ejg.pushAttributes(__atts, false);
+                        context.pushAttributes(__atts, false);
                         base.state = 2;
                         return;
                     }
@@ -110,10 +110,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                     throw new global::java.lang.NoClassDefFoundError("java.lang.Object");
                 
                 case 2: 
-                    int attributeIndex = ejg.getAttribute("", "AttributeName");
+                    int attributeIndex = context.getAttribute("", "AttributeName");
                     if (attributeIndex >= 0) {
-                        ejg.consumeAttribute(attributeIndex);
-                        ejg.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
+                        context.consumeAttribute(attributeIndex);
+                        context.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
                         return;
                     }
                     
@@ -128,7 +128,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                     // level with the element nesting. State 4 then allows either another Attribute
                     // or the end of the statement.
                     if ((global::System.Object)"Attribute" == (global::System.Object)___local && (global::System.Object)"urn:oasis:names:tc:SAML:1.0:assertion" == (global::System.Object)___uri) {
-                        ejg.popAttributes();
+                        context.popAttributes();
                         base.state = 4;
                         return;
                     }
@@ -182,10 +182,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                     throw new global::java.lang.NoClassDefFoundError("java.lang.Object");
                 
                 case 2: 
-                    int attributeIndex = ejg.getAttribute("", "AttributeName");
+                    int attributeIndex = context.getAttribute("", "AttributeName");
                     if (attributeIndex >= 0) {
-                        ejg.consumeAttribute(attributeIndex);
-                        ejg.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
+                        context.consumeAttribute(attributeIndex);
+                        context.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
                         return;
                     }
                     
@@ -214,10 +214,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                         throw new global::java.lang.NoClassDefFoundError("java.lang.Object");
                     
                     case 2: 
-                        int attributeIndex = ejg.getAttribute("", "AttributeName");
+                        int attributeIndex = context.getAttribute("", "AttributeName");
                         if (attributeIndex >= 0) {
-                            ejg.consumeAttribute(attributeIndex);
-                            ejg.getCurrentHandler().text(value);
+                            context.consumeAttribute(attributeIndex);
+                            context.getCurrentHandler().text(value);
                         }
                         
                         break;

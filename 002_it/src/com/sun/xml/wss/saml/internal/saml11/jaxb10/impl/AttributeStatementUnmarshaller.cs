@@ -49,7 +49,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                     if (((object)"AttributeStatement" == (object)___local) && ((object)"urn:oasis:names:tc:SAML:1.0:assertion" == (object)___uri)) {
                         // Popped when the statement closes, keeping the attribute stack balanced
                         // for the enclosing handler.
-                        AttributeStack.pushAttributes(__atts, false);
+                        context.pushAttributes(__atts, false);
                         state = 1;
                         return;
                     }
@@ -66,7 +66,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                     if (((object)"AttributeStatement" == (object)___local) && ((object)"urn:oasis:names:tc:SAML:1.0:assertion" == (object)___uri)) {
                         // Only the matching closing tag in the assertion namespace ends the
                         // statement. Other closing tags in state 2 go to the base class.
-                        AttributeStack.popAttributes();
+                        context.popAttributes();
                         state = 3;
                         return;
                     }

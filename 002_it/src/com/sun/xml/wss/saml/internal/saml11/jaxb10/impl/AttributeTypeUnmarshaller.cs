@@ -28,10 +28,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                     // While an AttributeName attribute is still unconsumed, it is consumed and
                     // this event is replayed to the current handler. A negative index means none
                     // is left.
-                    int a = AttributeStack.getAttribute("","AttributeName");
+                    int a = context.getAttribute("","AttributeName");
                     if (a >= 0) {
-                        AttributeStack.consumeAttribute(a);
-                        AttributeStack.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
+                        context.consumeAttribute(a);
+                        context.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
                         return;
                     }
                     break;
@@ -47,7 +47,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                     }
 
                     if (((object)"AttributeValue" == (object)___local) && ((object)"urn:oasis:names:tc:SAML:1.0:assertion" == (object)___uri)) {
-                        AttributeStack.pushAttributes(__atts, true);
+                        context.pushAttributes(__atts, true);
                         state = 2;
                         return;
                     }
@@ -60,7 +60,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                     }
 
                     if (((object)"AttributeValue" == (object)___local) && ((object)"urn:oasis:names:tc:SAML:1.0:assertion" == (object)___uri)) {
-                        AttributeStack.pushAttributes(__atts, true);
+                        context.pushAttributes(__atts, true);
                         state = 2;
                         return;
                     }
@@ -81,10 +81,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                 case 0:
                     // The same consume-and-replay as when an element opens, applied here to the
                     // closing tag.
-                    int a = AttributeStack.getAttribute("","AttributeName");
+                    int a = context.getAttribute("","AttributeName");
                     if (a >= 0) {
-                        AttributeStack.consumeAttribute(a);
-                        AttributeStack.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
+                        context.consumeAttribute(a);
+                        context.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
                         return;
                     }
                     break;
@@ -98,7 +98,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                         // Pops the frame pushed when the value opened, so pushes and pops stay
                         // paired. State 4 then decides between another value and returning to the
                         // parent.
-                        AttributeStack.popAttributes();
+                        context.popAttributes();
                         state = 4;
                         return;
                     }
@@ -140,10 +140,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
         override public void leaveAttribute(string ___uri, string ___local, string ___qname) {
             switch (state) {
                 case 0:
-                    int a = AttributeStack.getAttribute("","AttributeName");
+                    int a = context.getAttribute("","AttributeName");
                     if (a >= 0) {
-                        AttributeStack.consumeAttribute(a);
-                        AttributeStack.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
+                        context.consumeAttribute(a);
+                        context.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
                         return;
                     }
                     break;
@@ -168,10 +168,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                     // Text is also replayed once a pending AttributeName has been consumed. In
                     // states 1 and 3 it matches no case and is ignored.
                     case 0:
-                        int a = AttributeStack.getAttribute("","AttributeName");
+                        int a = context.getAttribute("","AttributeName");
                         if (a >= 0) {
-                            AttributeStack.consumeAttribute(a);
-                            AttributeStack.getCurrentHandler().text(value);
+                            context.consumeAttribute(a);
+                            context.getCurrentHandler().text(value);
                             return;
                         }
                         break;

@@ -36,7 +36,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                     if (((object)"Attribute" == (object)___local) && ((object)"urn:oasis:names:tc:SAML:1.0:assertion" == (object)___uri)) {
                         // Popped again when the element closes, which keeps the attribute stack
                         // balanced across nested handlers.
-                        AttributeStack.pushAttributes(__atts, false);
+                        context.pushAttributes(__atts, false);
                         state = 1;
                         return;
                     }
@@ -46,10 +46,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                     // While an AttributeName attribute is still unconsumed, it is consumed first
                     // and the same event is replayed to the current handler. A negative index
                     // means none is left.
-                    int a = AttributeStack.getAttribute("","AttributeName");
+                    int a = context.getAttribute("","AttributeName");
                     if (a >= 0) {
-                        AttributeStack.consumeAttribute(a);
-                        AttributeStack.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
+                        context.consumeAttribute(a);
+                        context.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
                         return;
                     }
                     break;
@@ -65,7 +65,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                     if (((object)"Attribute" == (object)___local) && ((object)"urn:oasis:names:tc:SAML:1.0:assertion" == (object)___uri)) {
                         // Only the closing Attribute tag in the assertion namespace ends the
                         // element. From state 3 on, everything goes to the parent.
-                        AttributeStack.popAttributes();
+                        context.popAttributes();
                         state = 3;
                         return;
                     }
@@ -76,10 +76,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                     return;
 
                 case 1:
-                    int a = AttributeStack.getAttribute("","AttributeName");
+                    int a = context.getAttribute("","AttributeName");
                     if (a >= 0) {
-                        AttributeStack.consumeAttribute(a);
-                        AttributeStack.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
+                        context.consumeAttribute(a);
+                        context.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
                         return;
                     }
                     break;
@@ -110,10 +110,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
         override public void leaveAttribute(string ___uri, string ___local, string ___qname) {
             switch (state) {
                 case 1:
-                    int a = AttributeStack.getAttribute("","AttributeName");
+                    int a = context.getAttribute("","AttributeName");
                     if (a >= 0) {
-                        AttributeStack.consumeAttribute(a);
-                        AttributeStack.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
+                        context.consumeAttribute(a);
+                        context.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
                         return;
                     }
                     break;
@@ -132,10 +132,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
             try {
                 switch (state) {
                     case 1:
-                        int a = AttributeStack.getAttribute("","AttributeName");
+                        int a = context.getAttribute("","AttributeName");
                         if (a >= 0) {
-                            AttributeStack.consumeAttribute(a);
-                            AttributeStack.getCurrentHandler().text(value);
+                            context.consumeAttribute(a);
+                            context.getCurrentHandler().text(value);
                             return;
                         }
                         break;

@@ -39,7 +39,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                     // 0 falls to the base handler.
                     if ((global::System.Object)"AttributeValue" == (global::System.Object)___local && (global::System.Object)"urn:oasis:names:tc:SAML:1.0:assertion" == (global::System.Object)___uri) {
                         // The attribute frame pushed here must be popped by the matching end tag.
-                        ejg.pushAttributes(__atts, true);
+                        context.pushAttributes(__atts, true);
                         base.state = 1;
                         return;
                     }
@@ -68,7 +68,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                     // Popping only on the matching end tag keeps the attribute stack level with
                     // the element nesting; state 3 then marks the element as done.
                     if ((global::System.Object)"AttributeValue" == (global::System.Object)___local && (global::System.Object)"urn:oasis:names:tc:SAML:1.0:assertion" == (global::System.Object)___uri) {
-                        ejg.popAttributes();
+                        context.popAttributes();
                         base.state = 3;
                         return;
                     }

@@ -62,7 +62,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                 if ((global::System.Object)"Audience" == (global::System.Object)___local && (global::System.Object)"urn:oasis:names:tc:SAML:1.0:assertion" == (global::System.Object)___uri) {
                     // This attribute frame is popped when the closing Audience tag is accepted in
                     // state 2.
-                    ejg.pushAttributes(__atts, true);
+                    context.pushAttributes(__atts, true);
                     base.state = 1;
                     return;
                 }
@@ -85,7 +85,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                     // The end tag is accepted only in state 2, after text has been read. An
                     // Audience with no text reaches here in state 1 and falls to the base handler.
                     if ((global::System.Object)"Audience" == (global::System.Object)___local && (global::System.Object)"urn:oasis:names:tc:SAML:1.0:assertion" == (global::System.Object)___uri) {
-                        ejg.popAttributes();
+                        context.popAttributes();
                         base.state = 3;
                         return;
                     }

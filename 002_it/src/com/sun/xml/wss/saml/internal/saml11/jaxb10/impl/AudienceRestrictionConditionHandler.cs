@@ -45,7 +45,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					// This push is balanced only by the pop at the end tag in state 2. Changing
 					// one without the other leaves the attribute stack unbalanced for the
 					// enclosing handlers.
-					AttributeStack.pushAttributes(__atts, false);
+					context.pushAttributes(__atts, false);
 					state = 1;
 					return;
 				}
@@ -74,7 +74,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 						break;
 					}
 					// Pops exactly what the start tag pushed in state 0.
-					AttributeStack.popAttributes();
+					context.popAttributes();
 					state = 3;
 					return;
 				}

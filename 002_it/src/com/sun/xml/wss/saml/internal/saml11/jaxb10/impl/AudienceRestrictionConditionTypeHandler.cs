@@ -71,7 +71,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					}
 					// This push is paired with the pop at the Audience end tag in state 3. Each
 					// Audience round pushes and pops once.
-					AttributeStack.pushAttributes(__atts, true);
+					context.pushAttributes(__atts, true);
 					state = 2;
 					return;
 				}
@@ -81,7 +81,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					// means the sequence is over, and it is replayed to the parent.
 					if (___local == "Audience" && ___uri == "urn:oasis:names:tc:SAML:1.0:assertion")
 					{
-						AttributeStack.pushAttributes(__atts, true);
+						context.pushAttributes(__atts, true);
 						state = 2;
 						return;
 					}
@@ -109,7 +109,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					{
 						break;
 					}
-					AttributeStack.popAttributes();
+					context.popAttributes();
 					state = 4;
 					return;
 				}

@@ -46,7 +46,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					{
 						// The attributes pushed here are popped again when the closing tag arrives
 						// in state 2, so the two calls must stay paired.
-						AttributeStack.pushAttributes(__atts, false);
+						context.pushAttributes(__atts, false);
 						state = 1;
 						return;
 					}
@@ -55,11 +55,11 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					// Events are forwarded to the current handler only while the Decision
 					// attribute is still unconsumed; otherwise they fall through to the base
 					// handling.
-					int index = AttributeStack.getAttribute("", "Decision");
+					int index = context.getAttribute("", "Decision");
 					if (index >= 0)
 					{
-						AttributeStack.consumeAttribute(index);
-						AttributeStack.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
+						context.consumeAttribute(index);
+						context.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
 						return;
 					}
 					break;
@@ -79,11 +79,11 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 			switch (state)
 			{
 				case 1:
-					int index = AttributeStack.getAttribute("", "Decision");
+					int index = context.getAttribute("", "Decision");
 					if (index >= 0)
 					{
-						AttributeStack.consumeAttribute(index);
-						AttributeStack.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
+						context.consumeAttribute(index);
+						context.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
 						return;
 					}
 					break;
@@ -95,7 +95,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					{
 						// Popping here restores the attribute set that was current before this
 						// element began.
-						AttributeStack.popAttributes();
+						context.popAttributes();
 						state = 3;
 						return;
 					}
@@ -132,11 +132,11 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 			switch (state)
 			{
 				case 1:
-					int index = AttributeStack.getAttribute("", "Decision");
+					int index = context.getAttribute("", "Decision");
 					if (index >= 0)
 					{
-						AttributeStack.consumeAttribute(index);
-						AttributeStack.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
+						context.consumeAttribute(index);
+						context.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
 						return;
 					}
 					break;
@@ -157,11 +157,11 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				switch (state)
 				{
 					case 1:
-						int index = AttributeStack.getAttribute("", "Decision");
+						int index = context.getAttribute("", "Decision");
 						if (index >= 0)
 						{
-							AttributeStack.consumeAttribute(index);
-							AttributeStack.getCurrentHandler().text(value);
+							context.consumeAttribute(index);
+							context.getCurrentHandler().text(value);
 						}
 						break;
 					case 3:

@@ -90,11 +90,11 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				switch (state)
 				{
 					case 8:
-						index = AttributeStack.getAttribute("", "Namespace");
+						index = context.getAttribute("", "Namespace");
 						if (index >= 0)
 						{
-							AttributeStack.consumeAttribute(index);
-							AttributeStack.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
+							context.consumeAttribute(index);
+							context.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
 							return;
 						}
 						break;
@@ -117,13 +117,13 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 						}
 						break;
 					case 3:
-						index = AttributeStack.getAttribute("", "Resource");
+						index = context.getAttribute("", "Resource");
 						// If Resource sits on the attribute stack instead of arriving as attribute
 						// events, it is taken from there and the same event is replayed in the
 						// next state, so both paths end in state 6.
 						if (index >= 0)
 						{
-							text = AttributeStack.eatAttribute(index);
+							text = context.eatAttribute(index);
 							// State moves before the value is converted, so when
 							// handleParseConversionException returns, the replay does not enter
 							// this branch again.
@@ -151,10 +151,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					case 0:
 						// Decision must come before Resource: only state 0 accepts it, and taking
 						// it moves to state 3, where Resource is looked for.
-						index = AttributeStack.getAttribute("", "Decision");
+						index = context.getAttribute("", "Decision");
 						if (index >= 0)
 						{
-							text = AttributeStack.eatAttribute(index);
+							text = context.eatAttribute(index);
 							state = 3;
 							eatText2(text);
 							continue;
@@ -178,11 +178,11 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				switch (state)
 				{
 					case 8:
-						index = AttributeStack.getAttribute("", "Namespace");
+						index = context.getAttribute("", "Namespace");
 						if (index >= 0)
 						{
-							AttributeStack.consumeAttribute(index);
-							AttributeStack.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
+							context.consumeAttribute(index);
+							context.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
 							return;
 						}
 						break;
@@ -193,16 +193,16 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 						{
 							// Closing Evidence pops the attributes pushed for it and finishes the
 							// statement, so no further Action or Evidence is read.
-							AttributeStack.popAttributes();
+							context.popAttributes();
 							state = 13;
 							return;
 						}
 						break;
 					case 3:
-						index = AttributeStack.getAttribute("", "Resource");
+						index = context.getAttribute("", "Resource");
 						if (index >= 0)
 						{
-							text = AttributeStack.eatAttribute(index);
+							text = context.eatAttribute(index);
 							state = 6;
 							eatText1(text);
 							continue;
@@ -213,7 +213,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 						{
 							// Closing an Action returns to state 10, where another Action or an
 							// Evidence may still follow.
-							AttributeStack.popAttributes();
+							context.popAttributes();
 							state = 10;
 							return;
 						}
@@ -227,10 +227,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 						state = 13;
 						continue;
 					case 0:
-						index = AttributeStack.getAttribute("", "Decision");
+						index = context.getAttribute("", "Decision");
 						if (index >= 0)
 						{
-							text = AttributeStack.eatAttribute(index);
+							text = context.eatAttribute(index);
 							state = 3;
 							eatText2(text);
 							continue;
@@ -301,11 +301,11 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				switch (state)
 				{
 					case 8:
-						index = AttributeStack.getAttribute("", "Namespace");
+						index = context.getAttribute("", "Namespace");
 						if (index >= 0)
 						{
-							AttributeStack.consumeAttribute(index);
-							AttributeStack.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
+							context.consumeAttribute(index);
+							context.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
 							return;
 						}
 						break;
@@ -319,10 +319,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 						}
 						break;
 					case 3:
-						index = AttributeStack.getAttribute("", "Resource");
+						index = context.getAttribute("", "Resource");
 						if (index >= 0)
 						{
-							text = AttributeStack.eatAttribute(index);
+							text = context.eatAttribute(index);
 							state = 6;
 							eatText1(text);
 							continue;
@@ -342,10 +342,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 						state = 13;
 						continue;
 					case 0:
-						index = AttributeStack.getAttribute("", "Decision");
+						index = context.getAttribute("", "Decision");
 						if (index >= 0)
 						{
-							text = AttributeStack.eatAttribute(index);
+							text = context.eatAttribute(index);
 							state = 3;
 							eatText2(text);
 							continue;
@@ -371,11 +371,11 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					switch (state)
 					{
 						case 8:
-							index = AttributeStack.getAttribute("", "Namespace");
+							index = context.getAttribute("", "Namespace");
 							if (index >= 0)
 							{
-								AttributeStack.consumeAttribute(index);
-								AttributeStack.getCurrentHandler().text(value);
+								context.consumeAttribute(index);
+								context.getCurrentHandler().text(value);
 								return;
 							}
 							throw new global::java.lang.NoClassDefFoundError("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.AuthorizationDecisionStatementTypeImpl");
@@ -388,10 +388,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 							eatText2(value);
 							return;
 						case 3:
-							index = AttributeStack.getAttribute("", "Resource");
+							index = context.getAttribute("", "Resource");
 							if (index >= 0)
 							{
-								text = AttributeStack.eatAttribute(index);
+								text = context.eatAttribute(index);
 								state = 6;
 								eatText1(text);
 								continue;
@@ -401,10 +401,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 							// error.
 							return;
 						case 0:
-							index = AttributeStack.getAttribute("", "Decision");
+							index = context.getAttribute("", "Decision");
 							if (index >= 0)
 							{
-								text = AttributeStack.eatAttribute(index);
+								text = context.eatAttribute(index);
 								state = 3;
 								eatText2(text);
 								continue;

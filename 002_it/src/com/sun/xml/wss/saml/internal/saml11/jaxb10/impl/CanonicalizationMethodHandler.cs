@@ -50,11 +50,11 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 			case 1:
 				// A still-pending Algorithm attribute is consumed before anything else. The same
 				// event is then replayed to whichever handler is current after that.
-				int attribute = AttributeStack.getAttribute("", "Algorithm");
+				int attribute = context.getAttribute("", "Algorithm");
 				if (attribute >= 0)
 				{
-					AttributeStack.consumeAttribute(attribute);
-					AttributeStack.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
+					context.consumeAttribute(attribute);
+					context.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
 					return;
 				}
 				break;
@@ -69,7 +69,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				{
 					// The attributes are pushed here and popped on the matching end tag in state
 					// 2. Pushes and pops must stay paired.
-					AttributeStack.pushAttributes(__atts, required: true);
+					context.pushAttributes(__atts, required: true);
 					state = 1;
 					return;
 				}
@@ -90,11 +90,11 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 			switch (state)
 			{
 			case 1:
-				int attribute = AttributeStack.getAttribute("", "Algorithm");
+				int attribute = context.getAttribute("", "Algorithm");
 				if (attribute >= 0)
 				{
-					AttributeStack.consumeAttribute(attribute);
-					AttributeStack.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
+					context.consumeAttribute(attribute);
+					context.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
 					return;
 				}
 				break;
@@ -104,7 +104,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 			case 2:
 				if ((object)"CanonicalizationMethod" == ___local && (object)"http://www.w3.org/2000/09/xmldsig#" == ___uri)
 				{
-					AttributeStack.popAttributes();
+					context.popAttributes();
 					state = 3;
 					return;
 				}
@@ -150,11 +150,11 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 			{
 			case 1:
 			{
-				int attribute = AttributeStack.getAttribute("", "Algorithm");
+				int attribute = context.getAttribute("", "Algorithm");
 				if (attribute >= 0)
 				{
-					AttributeStack.consumeAttribute(attribute);
-					AttributeStack.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
+					context.consumeAttribute(attribute);
+					context.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
 				}
 				else
 				{
@@ -188,11 +188,11 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				{
 				case 1:
 				{
-					int attribute = AttributeStack.getAttribute("", "Algorithm");
+					int attribute = context.getAttribute("", "Algorithm");
 					if (attribute >= 0)
 					{
-						AttributeStack.consumeAttribute(attribute);
-						AttributeStack.getCurrentHandler().text(value);
+						context.consumeAttribute(attribute);
+						context.getCurrentHandler().text(value);
 					}
 					break;
 				}

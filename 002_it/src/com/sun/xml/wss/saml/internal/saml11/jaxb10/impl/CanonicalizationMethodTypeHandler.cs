@@ -108,10 +108,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					// it is eaten here. state moves to 3 before the value is handled, so a
 					// reported error cannot bring the loop back to this case. continue then
 					// replays the event in state 3.
-					int attribute = AttributeStack.getAttribute("", "Algorithm");
+					int attribute = context.getAttribute("", "Algorithm");
 					if (attribute >= 0)
 					{
-						string value = AttributeStack.eatAttribute(attribute);
+						string value = context.eatAttribute(attribute);
 						state = 3;
 						eatText1(value);
 						continue;
@@ -148,10 +148,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				switch (state)
 				{
 				case 0:
-					int attribute = AttributeStack.getAttribute("", "Algorithm");
+					int attribute = context.getAttribute("", "Algorithm");
 					if (attribute >= 0)
 					{
-						string value = AttributeStack.eatAttribute(attribute);
+						string value = context.eatAttribute(attribute);
 						state = 3;
 						eatText1(value);
 						continue;
@@ -217,10 +217,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					}
 					break;
 				case 0:
-					int attribute = AttributeStack.getAttribute("", "Algorithm");
+					int attribute = context.getAttribute("", "Algorithm");
 					if (attribute >= 0)
 					{
-						string value = AttributeStack.eatAttribute(attribute);
+						string value = context.eatAttribute(attribute);
 						state = 3;
 						eatText1(value);
 						continue;
@@ -260,10 +260,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 						eatText2(value);
 						return;
 					case 0:
-						int attribute = AttributeStack.getAttribute("", "Algorithm");
+						int attribute = context.getAttribute("", "Algorithm");
 						if (attribute >= 0)
 						{
-							string text = AttributeStack.eatAttribute(attribute);
+							string text = context.eatAttribute(attribute);
 							state = 3;
 							eatText1(text);
 							continue;

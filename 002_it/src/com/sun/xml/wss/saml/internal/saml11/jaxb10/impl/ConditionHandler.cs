@@ -54,7 +54,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				{
 					// The attributes are pushed as not required. They are popped again only on the
 					// end tag in state 2.
-					AttributeStack.pushAttributes(__atts, required: false);
+					context.pushAttributes(__atts, required: false);
 					state = 1;
 					return;
 				}
@@ -83,7 +83,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				if ((object)"Condition" == ___local && (object)"urn:oasis:names:tc:SAML:1.0:assertion" == ___uri)
 				{
 					// Pops the attributes pushed at the start tag.
-					AttributeStack.popAttributes();
+					context.popAttributes();
 					state = 3;
 					return;
 				}

@@ -162,7 +162,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 						// by the runtime.
 						if (object.ReferenceEquals("P", ___local) && object.ReferenceEquals(XmlDsigNamespace, ___uri))
 						{
-							AttributeStack.pushAttributes(__atts, true);
+							context.pushAttributes(__atts, true);
 							state = 1;
 							return;
 						}
@@ -174,7 +174,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					case 3:
 						if (object.ReferenceEquals("Q", ___local) && object.ReferenceEquals(XmlDsigNamespace, ___uri))
 						{
-							AttributeStack.pushAttributes(__atts, true);
+							context.pushAttributes(__atts, true);
 							state = 4;
 							return;
 						}
@@ -184,7 +184,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					case 6:
 						if (object.ReferenceEquals("G", ___local) && object.ReferenceEquals(XmlDsigNamespace, ___uri))
 						{
-							AttributeStack.pushAttributes(__atts, true);
+							context.pushAttributes(__atts, true);
 							state = 7;
 							return;
 						}
@@ -194,7 +194,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					case 9:
 						if (object.ReferenceEquals("Y", ___local) && object.ReferenceEquals(XmlDsigNamespace, ___uri))
 						{
-							AttributeStack.pushAttributes(__atts, true);
+							context.pushAttributes(__atts, true);
 							state = 10;
 							return;
 						}
@@ -205,7 +205,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					case 12:
 						if (object.ReferenceEquals("J", ___local) && object.ReferenceEquals(XmlDsigNamespace, ___uri))
 						{
-							AttributeStack.pushAttributes(__atts, true);
+							context.pushAttributes(__atts, true);
 							state = 13;
 							return;
 						}
@@ -215,7 +215,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					case 15:
 						if (object.ReferenceEquals("Seed", ___local) && object.ReferenceEquals(XmlDsigNamespace, ___uri))
 						{
-							AttributeStack.pushAttributes(__atts, true);
+							context.pushAttributes(__atts, true);
 							state = 16;
 							return;
 						}
@@ -226,7 +226,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					case 18:
 						if (object.ReferenceEquals("PgenCounter", ___local) && object.ReferenceEquals(XmlDsigNamespace, ___uri))
 						{
-							AttributeStack.pushAttributes(__atts, true);
+							context.pushAttributes(__atts, true);
 							state = 19;
 							return;
 						}
@@ -259,7 +259,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 						{
 							// Pops the attributes pushed when this child was entered, keeping the
 							// attribute stack balanced.
-							AttributeStack.popAttributes();
+							context.popAttributes();
 							state = 3;
 							return;
 						}
@@ -268,7 +268,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					case 5:
 						if (object.ReferenceEquals("Q", ___local) && object.ReferenceEquals(XmlDsigNamespace, ___uri))
 						{
-							AttributeStack.popAttributes();
+							context.popAttributes();
 							state = 6;
 							return;
 						}
@@ -281,7 +281,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					case 8:
 						if (object.ReferenceEquals("G", ___local) && object.ReferenceEquals(XmlDsigNamespace, ___uri))
 						{
-							AttributeStack.popAttributes();
+							context.popAttributes();
 							state = 9;
 							return;
 						}
@@ -290,7 +290,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					case 11:
 						if (object.ReferenceEquals("Y", ___local) && object.ReferenceEquals(XmlDsigNamespace, ___uri))
 						{
-							AttributeStack.popAttributes();
+							context.popAttributes();
 							state = 12;
 							return;
 						}
@@ -303,7 +303,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					case 14:
 						if (object.ReferenceEquals("J", ___local) && object.ReferenceEquals(XmlDsigNamespace, ___uri))
 						{
-							AttributeStack.popAttributes();
+							context.popAttributes();
 							state = 15;
 							return;
 						}
@@ -316,7 +316,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					case 17:
 						if (object.ReferenceEquals("Seed", ___local) && object.ReferenceEquals(XmlDsigNamespace, ___uri))
 						{
-							AttributeStack.popAttributes();
+							context.popAttributes();
 							state = 18;
 							return;
 						}
@@ -325,7 +325,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					case 20:
 						if (object.ReferenceEquals("PgenCounter", ___local) && object.ReferenceEquals(XmlDsigNamespace, ___uri))
 						{
-							AttributeStack.popAttributes();
+							context.popAttributes();
 							state = 21;
 							return;
 						}

@@ -54,7 +54,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					{
 						// These attributes stay on the stack until the matching Evidence end tag
 						// pops them.
-						AttributeStack.pushAttributes(__atts, false);
+						context.pushAttributes(__atts, false);
 						state = 1;
 						return;
 					}
@@ -104,7 +104,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				}
 				// Popping here balances the push made at the start tag. Skipping it would leave
 				// stale attributes for later handlers.
-				AttributeStack.popAttributes();
+				context.popAttributes();
 				state = 3;
 				return;
 			default:

@@ -53,7 +53,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				// namespace falls through to the base handler.
 				if (___local == "KeyName" && ___uri == "http://www.w3.org/2000/09/xmldsig#")
 				{
-					this.ejg.pushAttributes(__atts, true);
+					this.context.pushAttributes(__atts, true);
 					this.state = 1;
 					return;
 				}
@@ -72,7 +72,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 			case 2:
 				if (___local == "KeyName" && ___uri == "http://www.w3.org/2000/09/xmldsig#")
 				{
-					this.ejg.popAttributes();
+					this.context.popAttributes();
 					this.state = 3;
 					return;
 				}

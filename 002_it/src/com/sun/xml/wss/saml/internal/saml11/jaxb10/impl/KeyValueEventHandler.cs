@@ -34,7 +34,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				{
 					// Attributes pushed here are popped only when the matching KeyValue end tag
 					// arrives in state 2, so the two calls must stay paired.
-					this.ejg.pushAttributes(__atts, true);
+					this.context.pushAttributes(__atts, true);
 					this.state = 1;
 					return;
 				}
@@ -73,7 +73,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				{
 					break;
 				}
-				this.ejg.popAttributes();
+				this.context.popAttributes();
 				this.state = 3;
 				return;
 			case 3:

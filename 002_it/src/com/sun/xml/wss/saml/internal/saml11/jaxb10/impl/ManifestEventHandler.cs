@@ -29,7 +29,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 			case 0:
 				if (___local == "Manifest" && ___uri == "http://www.w3.org/2000/09/xmldsig#")
 				{
-					this.ejg.pushAttributes(__atts, false);
+					this.context.pushAttributes(__atts, false);
 					this.state = 1;
 					return;
 				}
@@ -39,11 +39,11 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				// A pending unqualified Id is consumed first. The event is then re-sent through
 				// getCurrentHandler rather than handled here, because the active handler after
 				// consumption may differ.
-				int attribute = this.ejg.getAttribute("", "Id");
+				int attribute = this.context.getAttribute("", "Id");
 				if (attribute >= 0)
 				{
-					this.ejg.consumeAttribute(attribute);
-					this.ejg.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
+					this.context.consumeAttribute(attribute);
+					this.context.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
 					return;
 				}
 				if (___local == "Reference" && ___uri == "http://www.w3.org/2000/09/xmldsig#")
@@ -65,13 +65,13 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 			{
 			case 1:
 			{
-				int attribute = this.ejg.getAttribute("", "Id");
+				int attribute = this.context.getAttribute("", "Id");
 				// The same Id check runs before every kind of event in state 1, so the attribute
 				// is consumed whichever event arrives first.
 				if (attribute >= 0)
 				{
-					this.ejg.consumeAttribute(attribute);
-					this.ejg.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
+					this.context.consumeAttribute(attribute);
+					this.context.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
 					return;
 				}
 				break;
@@ -83,7 +83,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				{
 					break;
 				}
-				this.ejg.popAttributes();
+				this.context.popAttributes();
 				this.state = 3;
 				return;
 			case 3:
@@ -119,11 +119,11 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 			{
 			case 1:
 			{
-				int attribute = this.ejg.getAttribute("", "Id");
+				int attribute = this.context.getAttribute("", "Id");
 				if (attribute >= 0)
 				{
-					this.ejg.consumeAttribute(attribute);
-					this.ejg.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
+					this.context.consumeAttribute(attribute);
+					this.context.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
 					return;
 				}
 				break;
@@ -144,11 +144,11 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				{
 				case 1:
 				{
-					int attribute = this.ejg.getAttribute("", "Id");
+					int attribute = this.context.getAttribute("", "Id");
 					if (attribute >= 0)
 					{
-						this.ejg.consumeAttribute(attribute);
-						this.ejg.getCurrentHandler().text(value);
+						this.context.consumeAttribute(attribute);
+						this.context.getCurrentHandler().text(value);
 						return;
 					}
 					// With no pending Id, text inside the Manifest in state 1 is dropped.

@@ -55,7 +55,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				// state 2, so the two calls must stay paired.
 				if ((object)"Reference" == (object)___local && (object)"http://www.w3.org/2000/09/xmldsig#" == (object)___uri)
 				{
-					AttributeStack.pushAttributes(__atts, false);
+					context.pushAttributes(__atts, false);
 					state = 1;
 					return;
 				}
@@ -70,25 +70,25 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				// whichever handler is current. Keep this order identical in every event method,
 				// or the same input is processed in a different order depending on which event
 				// arrives first.
-				int idx = AttributeStack.getAttribute("", "Id");
+				int idx = context.getAttribute("", "Id");
 				if (idx >= 0)
 				{
-					AttributeStack.consumeAttribute(idx);
-					AttributeStack.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
+					context.consumeAttribute(idx);
+					context.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
 					return;
 				}
-				idx = AttributeStack.getAttribute("", "Type");
+				idx = context.getAttribute("", "Type");
 				if (idx >= 0)
 				{
-					AttributeStack.consumeAttribute(idx);
-					AttributeStack.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
+					context.consumeAttribute(idx);
+					context.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
 					return;
 				}
-				idx = AttributeStack.getAttribute("", "URI");
+				idx = context.getAttribute("", "URI");
 				if (idx >= 0)
 				{
-					AttributeStack.consumeAttribute(idx);
-					AttributeStack.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
+					context.consumeAttribute(idx);
+					context.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
 					return;
 				}
 				if ((object)"Transforms" == (object)___local && (object)"http://www.w3.org/2000/09/xmldsig#" == (object)___uri)
@@ -128,7 +128,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 			case 2:
 				if ((object)"Reference" == (object)___local && (object)"http://www.w3.org/2000/09/xmldsig#" == (object)___uri)
 				{
-					AttributeStack.popAttributes();
+					context.popAttributes();
 					state = 3;
 					return;
 				}
@@ -138,25 +138,25 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				// Closing an element in state 1 drains pending attributes first. This way, a
 				// Reference with no children still has Id, Type and URI handled before its own end
 				// tag is matched.
-				int idx = AttributeStack.getAttribute("", "Id");
+				int idx = context.getAttribute("", "Id");
 				if (idx >= 0)
 				{
-					AttributeStack.consumeAttribute(idx);
-					AttributeStack.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
+					context.consumeAttribute(idx);
+					context.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
 					return;
 				}
-				idx = AttributeStack.getAttribute("", "Type");
+				idx = context.getAttribute("", "Type");
 				if (idx >= 0)
 				{
-					AttributeStack.consumeAttribute(idx);
-					AttributeStack.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
+					context.consumeAttribute(idx);
+					context.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
 					return;
 				}
-				idx = AttributeStack.getAttribute("", "URI");
+				idx = context.getAttribute("", "URI");
 				if (idx >= 0)
 				{
-					AttributeStack.consumeAttribute(idx);
-					AttributeStack.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
+					context.consumeAttribute(idx);
+					context.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
 					return;
 				}
 				break;
@@ -219,25 +219,25 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 			{
 				// Pending attributes are drained here too, so attribute events cannot overtake an
 				// Id, Type or URI still waiting on the stack.
-				int idx = AttributeStack.getAttribute("", "Id");
+				int idx = context.getAttribute("", "Id");
 				if (idx >= 0)
 				{
-					AttributeStack.consumeAttribute(idx);
-					AttributeStack.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
+					context.consumeAttribute(idx);
+					context.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
 					return;
 				}
-				idx = AttributeStack.getAttribute("", "Type");
+				idx = context.getAttribute("", "Type");
 				if (idx >= 0)
 				{
-					AttributeStack.consumeAttribute(idx);
-					AttributeStack.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
+					context.consumeAttribute(idx);
+					context.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
 					return;
 				}
-				idx = AttributeStack.getAttribute("", "URI");
+				idx = context.getAttribute("", "URI");
 				if (idx >= 0)
 				{
-					AttributeStack.consumeAttribute(idx);
-					AttributeStack.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
+					context.consumeAttribute(idx);
+					context.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
 					return;
 				}
 				break;
@@ -270,25 +270,25 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				{
 					// Text in state 1 is held back the same way until no Id, Type or URI attribute
 					// remains unconsumed.
-					int idx = AttributeStack.getAttribute("", "Id");
+					int idx = context.getAttribute("", "Id");
 					if (idx >= 0)
 					{
-						AttributeStack.consumeAttribute(idx);
-						AttributeStack.getCurrentHandler().text(value);
+						context.consumeAttribute(idx);
+						context.getCurrentHandler().text(value);
 						return;
 					}
-					idx = AttributeStack.getAttribute("", "Type");
+					idx = context.getAttribute("", "Type");
 					if (idx >= 0)
 					{
-						AttributeStack.consumeAttribute(idx);
-						AttributeStack.getCurrentHandler().text(value);
+						context.consumeAttribute(idx);
+						context.getCurrentHandler().text(value);
 						return;
 					}
-					idx = AttributeStack.getAttribute("", "URI");
+					idx = context.getAttribute("", "URI");
 					if (idx >= 0)
 					{
-						AttributeStack.consumeAttribute(idx);
-						AttributeStack.getCurrentHandler().text(value);
+						context.consumeAttribute(idx);
+						context.getCurrentHandler().text(value);
 						return;
 					}
 					break;

@@ -45,16 +45,16 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                     // and the same event is replayed to the handler now current. This way
                     // attributes are dealt with before any child content. Type is always tried
                     // before URI.
-                    int idx = this.AttributeStack.getAttribute("", "Type");
+                    int idx = this.context.getAttribute("", "Type");
                     if (idx >= 0) {
-                        this.AttributeStack.consumeAttribute(idx);
-                        this.AttributeStack.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
+                        this.context.consumeAttribute(idx);
+                        this.context.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
                         return;
                     }
-                    idx = this.AttributeStack.getAttribute("", "URI");
+                    idx = this.context.getAttribute("", "URI");
                     if (idx >= 0) {
-                        this.AttributeStack.consumeAttribute(idx);
-                        this.AttributeStack.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
+                        this.context.consumeAttribute(idx);
+                        this.context.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
                         return;
                     }
                     if ((object)"Transforms" == (object)___local && (object)"http://www.w3.org/2000/09/xmldsig#" == (object)___uri) {
@@ -74,7 +74,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                     if ((object)"RetrievalMethod" == (object)___local && (object)"http://www.w3.org/2000/09/xmldsig#" == (object)___uri) {
                         // Attributes pushed here stay on the stack until the end tag is seen in
                         // state 2, where they are popped.
-                        this.AttributeStack.pushAttributes(__atts, false);
+                        this.context.pushAttributes(__atts, false);
                         this.state = 1;
                         return;
                     }
@@ -104,16 +104,16 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                 {
                     // Same attribute replay as in enterElement, so an end tag cannot skip past an
                     // attribute still waiting on the stack.
-                    int idx = this.AttributeStack.getAttribute("", "Type");
+                    int idx = this.context.getAttribute("", "Type");
                     if (idx >= 0) {
-                        this.AttributeStack.consumeAttribute(idx);
-                        this.AttributeStack.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
+                        this.context.consumeAttribute(idx);
+                        this.context.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
                         return;
                     }
-                    idx = this.AttributeStack.getAttribute("", "URI");
+                    idx = this.context.getAttribute("", "URI");
                     if (idx >= 0) {
-                        this.AttributeStack.consumeAttribute(idx);
-                        this.AttributeStack.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
+                        this.context.consumeAttribute(idx);
+                        this.context.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
                         return;
                     }
                     throw new java.lang.NoClassDefFoundError("java.lang.Object");
@@ -124,7 +124,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                     if ((object)"RetrievalMethod" == (object)___local && (object)"http://www.w3.org/2000/09/xmldsig#" == (object)___uri) {
                         // Pops before moving to state 3, matching the push made when the start tag
                         // was read.
-                        this.AttributeStack.popAttributes();
+                        this.context.popAttributes();
                         this.state = 3;
                         return;
                     }
@@ -177,16 +177,16 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
             switch (this.state) {
                 case 1: 
                 {
-                    int idx = this.AttributeStack.getAttribute("", "Type");
+                    int idx = this.context.getAttribute("", "Type");
                     if (idx >= 0) {
-                        this.AttributeStack.consumeAttribute(idx);
-                        this.AttributeStack.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
+                        this.context.consumeAttribute(idx);
+                        this.context.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
                         return;
                     }
-                    idx = this.AttributeStack.getAttribute("", "URI");
+                    idx = this.context.getAttribute("", "URI");
                     if (idx >= 0) {
-                        this.AttributeStack.consumeAttribute(idx);
-                        this.AttributeStack.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
+                        this.context.consumeAttribute(idx);
+                        this.context.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
                         return;
                     }
                     throw new java.lang.NoClassDefFoundError("java.lang.Object");
@@ -212,16 +212,16 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                 switch (this.state) {
                     case 1: 
                     {
-                        int idx = this.AttributeStack.getAttribute("", "Type");
+                        int idx = this.context.getAttribute("", "Type");
                         if (idx >= 0) {
-                            this.AttributeStack.consumeAttribute(idx);
-                            this.AttributeStack.getCurrentHandler().text(value);
+                            this.context.consumeAttribute(idx);
+                            this.context.getCurrentHandler().text(value);
                             return;
                         }
-                        idx = this.AttributeStack.getAttribute("", "URI");
+                        idx = this.context.getAttribute("", "URI");
                         if (idx >= 0) {
-                            this.AttributeStack.consumeAttribute(idx);
-                            this.AttributeStack.getCurrentHandler().text(value);
+                            this.context.consumeAttribute(idx);
+                            this.context.getCurrentHandler().text(value);
                             return;
                         }
                         throw new java.lang.NoClassDefFoundError("java.lang.Object");

@@ -113,9 +113,9 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
 
                     case 3: 
                     {
-                        int idx = this.AttributeStack.getAttribute("", "URI");
+                        int idx = this.context.getAttribute("", "URI");
                         if (idx >= 0) {
-                            string text = this.AttributeStack.eatAttribute(idx);
+                            string text = this.context.eatAttribute(idx);
                             // The state is set before conversion, so the loop goes on from state 6
                             // even when a conversion error is reported instead of thrown.
                             this.state = 6;
@@ -130,9 +130,9 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                     {
                         // Type is checked before URI. An absent attribute is skipped by moving on
                         // without consuming anything.
-                        int idx = this.AttributeStack.getAttribute("", "Type");
+                        int idx = this.context.getAttribute("", "Type");
                         if (idx >= 0) {
-                            string text = this.AttributeStack.eatAttribute(idx);
+                            string text = this.context.eatAttribute(idx);
                             this.state = 3;
                             this.eatText2(text);
                             continue;
@@ -147,7 +147,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                             throw new java.lang.NoClassDefFoundError("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.RetrievalMethodTypeImpl");
                         }
                         if ((object)"Transforms" == (object)___local && (object)"http://www.w3.org/2000/09/xmldsig#" == (object)___uri) {
-                            this.AttributeStack.pushAttributes(__atts, false);
+                            this.context.pushAttributes(__atts, false);
                             this.state = 8;
                             return;
                         }
@@ -177,7 +177,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                         if ((object)"Transforms" == (object)___local && (object)"http://www.w3.org/2000/09/xmldsig#" == (object)___uri) {
                             // Pops the attributes pushed on entering Transforms before moving to
                             // state 7.
-                            this.AttributeStack.popAttributes();
+                            this.context.popAttributes();
                             this.state = 7;
                             return;
                         }
@@ -192,9 +192,9 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
 
                     case 3: 
                     {
-                        int idx = this.AttributeStack.getAttribute("", "URI");
+                        int idx = this.context.getAttribute("", "URI");
                         if (idx >= 0) {
-                            string text = this.AttributeStack.eatAttribute(idx);
+                            string text = this.context.eatAttribute(idx);
                             this.state = 6;
                             this.eatText1(text);
                             continue;
@@ -205,9 +205,9 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
 
                     case 0: 
                     {
-                        int idx = this.AttributeStack.getAttribute("", "Type");
+                        int idx = this.context.getAttribute("", "Type");
                         if (idx >= 0) {
-                            string text = this.AttributeStack.eatAttribute(idx);
+                            string text = this.context.eatAttribute(idx);
                             this.state = 3;
                             this.eatText2(text);
                             continue;
@@ -316,9 +316,9 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
 
                     case 3: 
                     {
-                        int idx = this.AttributeStack.getAttribute("", "URI");
+                        int idx = this.context.getAttribute("", "URI");
                         if (idx >= 0) {
-                            string text = this.AttributeStack.eatAttribute(idx);
+                            string text = this.context.eatAttribute(idx);
                             this.state = 6;
                             this.eatText1(text);
                             continue;
@@ -329,9 +329,9 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
 
                     case 0: 
                     {
-                        int idx = this.AttributeStack.getAttribute("", "Type");
+                        int idx = this.context.getAttribute("", "Type");
                         if (idx >= 0) {
-                            string text = this.AttributeStack.eatAttribute(idx);
+                            string text = this.context.eatAttribute(idx);
                             this.state = 3;
                             this.eatText2(text);
                             continue;
@@ -380,9 +380,9 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
 
                         case 3: 
                         {
-                            int idx = this.AttributeStack.getAttribute("", "URI");
+                            int idx = this.context.getAttribute("", "URI");
                             if (idx >= 0) {
-                                string text = this.AttributeStack.eatAttribute(idx);
+                                string text = this.context.eatAttribute(idx);
                                 this.state = 6;
                                 this.eatText1(text);
                                 continue;
@@ -393,9 +393,9 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
 
                         case 0: 
                         {
-                            int idx = this.AttributeStack.getAttribute("", "Type");
+                            int idx = this.context.getAttribute("", "Type");
                             if (idx >= 0) {
-                                string text = this.AttributeStack.eatAttribute(idx);
+                                string text = this.context.eatAttribute(idx);
                                 this.state = 3;
                                 this.eatText2(text);
                             }

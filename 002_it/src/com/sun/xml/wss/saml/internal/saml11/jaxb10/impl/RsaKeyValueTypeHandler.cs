@@ -111,7 +111,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				// equal but non-interned name falls through to the base handler.
 				if ((object)"Modulus" == (object)___local && (object)"http://www.w3.org/2000/09/xmldsig#" == (object)___uri)
 				{
-					AttributeStack.pushAttributes(__atts, true);
+					context.pushAttributes(__atts, true);
 					state = 1;
 					return;
 				}
@@ -119,7 +119,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 			case 3:
 				if ((object)"Exponent" == (object)___local && (object)"http://www.w3.org/2000/09/xmldsig#" == (object)___uri)
 				{
-					AttributeStack.pushAttributes(__atts, true);
+					context.pushAttributes(__atts, true);
 					state = 4;
 					return;
 				}
@@ -152,7 +152,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 			case 2:
 				if ((object)"Modulus" == (object)___local && (object)"http://www.w3.org/2000/09/xmldsig#" == (object)___uri)
 				{
-					AttributeStack.popAttributes();
+					context.popAttributes();
 					state = 3;
 					return;
 				}
@@ -163,7 +163,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 			case 5:
 				if ((object)"Exponent" == (object)___local && (object)"http://www.w3.org/2000/09/xmldsig#" == (object)___uri)
 				{
-					AttributeStack.popAttributes();
+					context.popAttributes();
 					state = 6;
 					return;
 				}

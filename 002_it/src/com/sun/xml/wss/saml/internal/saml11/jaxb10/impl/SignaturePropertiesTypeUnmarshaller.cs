@@ -26,7 +26,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 			global::java.lang.Exception exception;
 			try
 			{
-				this.ejg.addToIdTable(global::com.sun.xml.bind.WhiteSpaceProcessor.collapse(value));
+				this.context.addToIdTable(global::com.sun.xml.bind.WhiteSpaceProcessor.collapse(value));
 				throw new global::java.lang.NoClassDefFoundError("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.SignaturePropertiesTypeImpl");
 			}
 			catch (global::System.Exception ex)
@@ -60,10 +60,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					{
 						// An Id that arrives with the start tag is taken here instead of through
 						// enterAttribute.
-						attribute = this.ejg.getAttribute("", "Id");
+						attribute = this.context.getAttribute("", "Id");
 						if (attribute >= 0)
 						{
-							string text = this.ejg.eatAttribute(attribute);
+							string text = this.context.eatAttribute(attribute);
 							// State is set before eatText1 so that, if conversion fails and is
 							// reported, the re-dispatch runs in state 3 rather than reading Id
 							// again.
@@ -99,18 +99,18 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					{
 						// Id is checked before Target, and each event consumes at most one of them
 						// before being forwarded to the current handler.
-						attribute = this.ejg.getAttribute("", "Id");
+						attribute = this.context.getAttribute("", "Id");
 						if (attribute >= 0)
 						{
-							this.ejg.consumeAttribute(attribute);
-							this.ejg.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
+							this.context.consumeAttribute(attribute);
+							this.context.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
 							return;
 						}
-						attribute = this.ejg.getAttribute("", "Target");
+						attribute = this.context.getAttribute("", "Target");
 						if (attribute >= 0)
 						{
-							this.ejg.consumeAttribute(attribute);
-							this.ejg.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
+							this.context.consumeAttribute(attribute);
+							this.context.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
 							return;
 						}
 						break;
@@ -130,10 +130,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				{
 					case 0:
 					{
-						attribute = this.ejg.getAttribute("", "Id");
+						attribute = this.context.getAttribute("", "Id");
 						if (attribute >= 0)
 						{
-							string text = this.ejg.eatAttribute(attribute);
+							string text = this.context.eatAttribute(attribute);
 							this.state = 3;
 							this.eatText1(text);
 						}
@@ -150,18 +150,18 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					}
 					case 5:
 					{
-						attribute = this.ejg.getAttribute("", "Id");
+						attribute = this.context.getAttribute("", "Id");
 						if (attribute >= 0)
 						{
-							this.ejg.consumeAttribute(attribute);
-							this.ejg.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
+							this.context.consumeAttribute(attribute);
+							this.context.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
 							return;
 						}
-						attribute = this.ejg.getAttribute("", "Target");
+						attribute = this.context.getAttribute("", "Target");
 						if (attribute >= 0)
 						{
-							this.ejg.consumeAttribute(attribute);
-							this.ejg.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
+							this.context.consumeAttribute(attribute);
+							this.context.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
 							return;
 						}
 						break;
@@ -173,7 +173,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 						// to the parent.
 						if ("SignatureProperty" == ___local && "http://www.w3.org/2000/09/xmldsig#" == ___uri)
 						{
-							this.ejg.popAttributes();
+							this.context.popAttributes();
 							this.state = 4;
 							return;
 						}
@@ -235,10 +235,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				{
 					case 0:
 					{
-						attribute = this.ejg.getAttribute("", "Id");
+						attribute = this.context.getAttribute("", "Id");
 						if (attribute >= 0)
 						{
-							string text = this.ejg.eatAttribute(attribute);
+							string text = this.context.eatAttribute(attribute);
 							this.state = 3;
 							this.eatText1(text);
 						}
@@ -266,18 +266,18 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					}
 					case 5:
 					{
-						attribute = this.ejg.getAttribute("", "Id");
+						attribute = this.context.getAttribute("", "Id");
 						if (attribute >= 0)
 						{
-							this.ejg.consumeAttribute(attribute);
-							this.ejg.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
+							this.context.consumeAttribute(attribute);
+							this.context.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
 							return;
 						}
-						attribute = this.ejg.getAttribute("", "Target");
+						attribute = this.context.getAttribute("", "Target");
 						if (attribute >= 0)
 						{
-							this.ejg.consumeAttribute(attribute);
-							this.ejg.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
+							this.context.consumeAttribute(attribute);
+							this.context.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
 							return;
 						}
 						break;
@@ -300,10 +300,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					{
 						case 0:
 						{
-							attribute = this.ejg.getAttribute("", "Id");
+							attribute = this.context.getAttribute("", "Id");
 							if (attribute >= 0)
 							{
-								string text = this.ejg.eatAttribute(attribute);
+								string text = this.context.eatAttribute(attribute);
 								this.state = 3;
 								this.eatText1(text);
 							}
@@ -328,18 +328,18 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 						}
 						case 5:
 						{
-							attribute = this.ejg.getAttribute("", "Id");
+							attribute = this.context.getAttribute("", "Id");
 							if (attribute >= 0)
 							{
-								this.ejg.consumeAttribute(attribute);
-								this.ejg.getCurrentHandler().text(value);
+								this.context.consumeAttribute(attribute);
+								this.context.getCurrentHandler().text(value);
 								return;
 							}
-							attribute = this.ejg.getAttribute("", "Target");
+							attribute = this.context.getAttribute("", "Target");
 							if (attribute >= 0)
 							{
-								this.ejg.consumeAttribute(attribute);
-								this.ejg.getCurrentHandler().text(value);
+								this.context.consumeAttribute(attribute);
+								this.context.getCurrentHandler().text(value);
 							}
 							// Text in state 5 with neither Id nor Target pending is dropped.
 							return;

@@ -48,7 +48,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 			{
 				// The collapsed Id is recorded in the ID table so that references elsewhere in the
 				// document can resolve to it.
-				AttributeStack.addToIdTable(com.sun.xml.bind.WhiteSpaceProcessor.collapse(a));
+				context.addToIdTable(com.sun.xml.bind.WhiteSpaceProcessor.collapse(a));
 				throw new global::java.lang.NoClassDefFoundError("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.SignaturePropertyTypeImpl");
 			}
 			catch (global::java.lang.Exception e)
@@ -91,10 +91,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				{
 					// Id is looked up directly on the attribute stack. If it is absent, the state
 					// still moves to 3.
-					int attribute2 = AttributeStack.getAttribute("", "Id");
+					int attribute2 = context.getAttribute("", "Id");
 					if (attribute2 >= 0)
 					{
-						string value2 = AttributeStack.eatAttribute(attribute2);
+						string value2 = context.eatAttribute(attribute2);
 						// State is advanced before the value is eaten, so a conversion error
 						// reported inside eatText2 still leaves the handler past Id.
 						state = 3;
@@ -108,13 +108,13 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				}
 				if (num == 3)
 				{
-					int attribute = AttributeStack.getAttribute("", "Target");
+					int attribute = context.getAttribute("", "Target");
 					if (attribute < 0)
 					{
 						// Without Target the event falls through to the base handler.
 						break;
 					}
-					string value = AttributeStack.eatAttribute(attribute);
+					string value = context.eatAttribute(attribute);
 					state = 6;
 					eatText1(value);
 					continue;
@@ -154,10 +154,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				int num = state;
 				if (num == 0)
 				{
-					int attribute2 = AttributeStack.getAttribute("", "Id");
+					int attribute2 = context.getAttribute("", "Id");
 					if (attribute2 >= 0)
 					{
-						string value2 = AttributeStack.eatAttribute(attribute2);
+						string value2 = context.eatAttribute(attribute2);
 						state = 3;
 						eatText2(value2);
 					}
@@ -169,12 +169,12 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				}
 				if (num == 3)
 				{
-					int attribute = AttributeStack.getAttribute("", "Target");
+					int attribute = context.getAttribute("", "Target");
 					if (attribute < 0)
 					{
 						break;
 					}
-					string value = AttributeStack.eatAttribute(attribute);
+					string value = context.eatAttribute(attribute);
 					state = 6;
 					eatText1(value);
 					continue;
@@ -264,10 +264,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					break;
 				case 3:
 				{
-					int attribute = AttributeStack.getAttribute("", "Target");
+					int attribute = context.getAttribute("", "Target");
 					if (attribute >= 0)
 					{
-						string value = AttributeStack.eatAttribute(attribute);
+						string value = context.eatAttribute(attribute);
 						state = 6;
 						eatText1(value);
 						continue;
@@ -276,10 +276,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				}
 				case 0:
 				{
-					int attribute2 = AttributeStack.getAttribute("", "Id");
+					int attribute2 = context.getAttribute("", "Id");
 					if (attribute2 >= 0)
 					{
-						string value2 = AttributeStack.eatAttribute(attribute2);
+						string value2 = context.eatAttribute(attribute2);
 						state = 3;
 						eatText2(value2);
 					}
@@ -319,10 +319,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 						return;
 					case 3:
 					{
-						int attribute = AttributeStack.getAttribute("", "Target");
+						int attribute = context.getAttribute("", "Target");
 						if (attribute >= 0)
 						{
-							string value2 = AttributeStack.eatAttribute(attribute);
+							string value2 = context.eatAttribute(attribute);
 							state = 6;
 							eatText1(value2);
 							continue;
@@ -331,10 +331,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					}
 					case 0:
 					{
-						int attribute2 = AttributeStack.getAttribute("", "Id");
+						int attribute2 = context.getAttribute("", "Id");
 						if (attribute2 >= 0)
 						{
-							string value3 = AttributeStack.eatAttribute(attribute2);
+							string value3 = context.eatAttribute(attribute2);
 							state = 3;
 							eatText2(value3);
 						}

@@ -38,7 +38,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					{
 						// The start tag's attributes are pushed so Id and Target stay readable in
 						// state 1; they are popped on the matching end tag.
-						this.ejg.pushAttributes(__atts, true);
+						this.context.pushAttributes(__atts, true);
 						this.state = 1;
 						return;
 					}
@@ -48,18 +48,18 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				{
 					// Id is looked up before Target; an event consumes at most one of them and is
 					// then forwarded to the current handler.
-					int attribute = this.ejg.getAttribute("", "Id");
+					int attribute = this.context.getAttribute("", "Id");
 					if (attribute >= 0)
 					{
-						this.ejg.consumeAttribute(attribute);
-						this.ejg.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
+						this.context.consumeAttribute(attribute);
+						this.context.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
 						return;
 					}
-					attribute = this.ejg.getAttribute("", "Target");
+					attribute = this.context.getAttribute("", "Target");
 					if (attribute >= 0)
 					{
-						this.ejg.consumeAttribute(attribute);
-						this.ejg.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
+						this.context.consumeAttribute(attribute);
+						this.context.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
 						return;
 					}
 					break;
@@ -79,18 +79,18 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				}
 				case 1:
 				{
-					int attribute = this.ejg.getAttribute("", "Id");
+					int attribute = this.context.getAttribute("", "Id");
 					if (attribute >= 0)
 					{
-						this.ejg.consumeAttribute(attribute);
-						this.ejg.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
+						this.context.consumeAttribute(attribute);
+						this.context.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
 						return;
 					}
-					attribute = this.ejg.getAttribute("", "Target");
+					attribute = this.context.getAttribute("", "Target");
 					if (attribute >= 0)
 					{
-						this.ejg.consumeAttribute(attribute);
-						this.ejg.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
+						this.context.consumeAttribute(attribute);
+						this.context.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
 						return;
 					}
 					break;
@@ -99,7 +99,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				{
 					if ("SignatureProperty" == ___local && "http://www.w3.org/2000/09/xmldsig#" == ___uri)
 					{
-						this.ejg.popAttributes();
+						this.context.popAttributes();
 						this.state = 3;
 						return;
 					}
@@ -148,18 +148,18 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 			}
 			else
 			{
-				int attribute = this.ejg.getAttribute("", "Id");
+				int attribute = this.context.getAttribute("", "Id");
 				if (attribute >= 0)
 				{
-					this.ejg.consumeAttribute(attribute);
-					this.ejg.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
+					this.context.consumeAttribute(attribute);
+					this.context.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
 					return;
 				}
-				attribute = this.ejg.getAttribute("", "Target");
+				attribute = this.context.getAttribute("", "Target");
 				if (attribute >= 0)
 				{
-					this.ejg.consumeAttribute(attribute);
-					this.ejg.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
+					this.context.consumeAttribute(attribute);
+					this.context.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
 					return;
 				}
 			}
@@ -182,18 +182,18 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					}
 					return;
 				}
-				attribute = this.ejg.getAttribute("", "Id");
+				attribute = this.context.getAttribute("", "Id");
 				if (attribute >= 0)
 				{
-					this.ejg.consumeAttribute(attribute);
-					this.ejg.getCurrentHandler().text(value);
+					this.context.consumeAttribute(attribute);
+					this.context.getCurrentHandler().text(value);
 					return;
 				}
-				attribute = this.ejg.getAttribute("", "Target");
+				attribute = this.context.getAttribute("", "Target");
 				if (attribute >= 0)
 				{
-					this.ejg.consumeAttribute(attribute);
-					this.ejg.getCurrentHandler().text(value);
+					this.context.consumeAttribute(attribute);
+					this.context.getCurrentHandler().text(value);
 				}
 				// Text with neither Id nor Target pending is dropped.
 				return;

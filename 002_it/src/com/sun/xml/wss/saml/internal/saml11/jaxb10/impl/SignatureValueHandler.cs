@@ -38,7 +38,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				{
 					// Attributes are pushed so that Id can be taken from the stack later.
 					// popAttributes on the end tag must balance this push.
-					AttributeStack.pushAttributes(__atts, true);
+					context.pushAttributes(__atts, true);
 					state = 1;
 					return;
 				}
@@ -49,11 +49,11 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 			case 1:
 				// A pending Id is consumed first, and then the event is forwarded to whatever
 				// handler is current.
-				int attribute = AttributeStack.getAttribute("", "Id");
+				int attribute = context.getAttribute("", "Id");
 				if (attribute >= 0)
 				{
-					AttributeStack.consumeAttribute(attribute);
-					AttributeStack.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
+					context.consumeAttribute(attribute);
+					context.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
 					return;
 				}
 				break;
@@ -73,7 +73,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				{
 					// This pop matches the push made on the start tag. Skipping it would leave
 					// this element's attributes on the stack for the parent.
-					AttributeStack.popAttributes();
+					context.popAttributes();
 					state = 3;
 					return;
 				}
@@ -83,11 +83,11 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				revertToParentFromLeaveElement(___uri, ___local, ___qname);
 				return;
 			case 1:
-				int attribute = AttributeStack.getAttribute("", "Id");
+				int attribute = context.getAttribute("", "Id");
 				if (attribute >= 0)
 				{
-					AttributeStack.consumeAttribute(attribute);
-					AttributeStack.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
+					context.consumeAttribute(attribute);
+					context.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
 					return;
 				}
 				break;
@@ -127,13 +127,13 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				return;
 			case 1:
 			{
-				int attribute = AttributeStack.getAttribute("", "Id");
+				int attribute = context.getAttribute("", "Id");
 				// As on element events, a pending Id is consumed before the current handler
 				// receives the event.
 				if (attribute >= 0)
 				{
-					AttributeStack.consumeAttribute(attribute);
-					AttributeStack.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
+					context.consumeAttribute(attribute);
+					context.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
 					return;
 				}
 				break;
@@ -153,12 +153,12 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				{
 				case 1:
 				{
-					int attribute = AttributeStack.getAttribute("", "Id");
+					int attribute = context.getAttribute("", "Id");
 					if (attribute >= 0)
 					{
-						AttributeStack.consumeAttribute(attribute);
+						context.consumeAttribute(attribute);
 						// Text goes to the current handler only after the pending Id is consumed.
-						AttributeStack.getCurrentHandler().text(value);
+						context.getCurrentHandler().text(value);
 						return;
 					}
 					throw new global::java.lang.NoClassDefFoundError("java.lang.Object");

@@ -36,7 +36,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				object b = outerInstance;
 				// Collapsing runs of whitespace and trimming the ends means "  a   b " is recorded
 				// as "a b".
-				ejg.addToIdTable(global::com.sun.xml.bind.WhiteSpaceProcessor.collapse(a));
+				context.addToIdTable(global::com.sun.xml.bind.WhiteSpaceProcessor.collapse(a));
 				throw new global::java.lang.NoClassDefFoundError("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.SignedInfoTypeImpl");
 			}
 			catch (global::System.Exception ex)
@@ -88,10 +88,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					// In state 0 the optional Id is taken from the current attribute set,
 					// whichever event comes first. The value is recorded once before any child is
 					// matched.
-					num = ejg.getAttribute("", "Id");
+					num = context.getAttribute("", "Id");
 					if (num >= 0)
 					{
-						string b = ejg.eatAttribute(num);
+						string b = context.eatAttribute(num);
 						base.state = 3;
 						eatText1(b);
 					}
@@ -105,27 +105,27 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					// incoming string is the same interned instance as the literal.
 					if ((object)"CanonicalizationMethod" == (object)___local && (object)"http://www.w3.org/2000/09/xmldsig#" == (object)___uri)
 					{
-						ejg.pushAttributes(__atts, true);
+						context.pushAttributes(__atts, true);
 						base.state = 4;
 						return;
 					}
 					break;
 				case 4:
-					num = ejg.getAttribute("", "Algorithm");
+					num = context.getAttribute("", "Algorithm");
 					if (num >= 0)
 					{
-						ejg.consumeAttribute(num);
+						context.consumeAttribute(num);
 						// In states 4, 9 and 11, a present attribute is consumed and the same
 						// event is forwarded to the current handler. This handler's state does not
 						// change.
-						ejg.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
+						context.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
 						return;
 					}
 					break;
 				case 6:
 					if ((object)"SignatureMethod" == (object)___local && (object)"http://www.w3.org/2000/09/xmldsig#" == (object)___uri)
 					{
-						ejg.pushAttributes(__atts, true);
+						context.pushAttributes(__atts, true);
 						base.state = 11;
 						return;
 					}
@@ -133,7 +133,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				case 7:
 					if ((object)"Reference" == (object)___local && (object)"http://www.w3.org/2000/09/xmldsig#" == (object)___uri)
 					{
-						ejg.pushAttributes(__atts, false);
+						context.pushAttributes(__atts, false);
 						base.state = 9;
 						return;
 					}
@@ -141,7 +141,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				case 8:
 					if ((object)"Reference" == (object)___local && (object)"http://www.w3.org/2000/09/xmldsig#" == (object)___uri)
 					{
-						ejg.pushAttributes(__atts, false);
+						context.pushAttributes(__atts, false);
 						base.state = 9;
 						return;
 					}
@@ -152,25 +152,25 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				case 9:
 					// Id, Type and URI are checked in that order. Only the first one found is
 					// consumed per event.
-					num = ejg.getAttribute("", "Id");
+					num = context.getAttribute("", "Id");
 					if (num >= 0)
 					{
-						ejg.consumeAttribute(num);
-						ejg.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
+						context.consumeAttribute(num);
+						context.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
 						return;
 					}
-					num = ejg.getAttribute("", "Type");
+					num = context.getAttribute("", "Type");
 					if (num >= 0)
 					{
-						ejg.consumeAttribute(num);
-						ejg.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
+						context.consumeAttribute(num);
+						context.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
 						return;
 					}
-					num = ejg.getAttribute("", "URI");
+					num = context.getAttribute("", "URI");
 					if (num >= 0)
 					{
-						ejg.consumeAttribute(num);
-						ejg.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
+						context.consumeAttribute(num);
+						context.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
 						return;
 					}
 					if ((object)"Transforms" == (object)___local && (object)"http://www.w3.org/2000/09/xmldsig#" == (object)___uri)
@@ -185,11 +185,11 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					}
 					break;
 				case 11:
-					num = ejg.getAttribute("", "Algorithm");
+					num = context.getAttribute("", "Algorithm");
 					if (num >= 0)
 					{
-						ejg.consumeAttribute(num);
-						ejg.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
+						context.consumeAttribute(num);
+						context.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
 						return;
 					}
 					break;
@@ -219,10 +219,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				switch (base.state)
 				{
 				case 0:
-					num = ejg.getAttribute("", "Id");
+					num = context.getAttribute("", "Id");
 					if (num >= 0)
 					{
-						string b = ejg.eatAttribute(num);
+						string b = context.eatAttribute(num);
 						base.state = 3;
 						eatText1(b);
 					}
@@ -232,11 +232,11 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					}
 					continue;
 				case 4:
-					num = ejg.getAttribute("", "Algorithm");
+					num = context.getAttribute("", "Algorithm");
 					if (num >= 0)
 					{
-						ejg.consumeAttribute(num);
-						ejg.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
+						context.consumeAttribute(num);
+						context.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
 						return;
 					}
 					break;
@@ -245,7 +245,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					// the next element accepted.
 					if ((object)"CanonicalizationMethod" == (object)___local && (object)"http://www.w3.org/2000/09/xmldsig#" == (object)___uri)
 					{
-						ejg.popAttributes();
+						context.popAttributes();
 						base.state = 6;
 						return;
 					}
@@ -256,25 +256,25 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					revertToParentFromLeaveElement(___uri, ___local, ___qname);
 					return;
 				case 9:
-					num = ejg.getAttribute("", "Id");
+					num = context.getAttribute("", "Id");
 					if (num >= 0)
 					{
-						ejg.consumeAttribute(num);
-						ejg.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
+						context.consumeAttribute(num);
+						context.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
 						return;
 					}
-					num = ejg.getAttribute("", "Type");
+					num = context.getAttribute("", "Type");
 					if (num >= 0)
 					{
-						ejg.consumeAttribute(num);
-						ejg.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
+						context.consumeAttribute(num);
+						context.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
 						return;
 					}
-					num = ejg.getAttribute("", "URI");
+					num = context.getAttribute("", "URI");
 					if (num >= 0)
 					{
-						ejg.consumeAttribute(num);
-						ejg.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
+						context.consumeAttribute(num);
+						context.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
 						return;
 					}
 					break;
@@ -283,17 +283,17 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					// parent's content may follow.
 					if ((object)"Reference" == (object)___local && (object)"http://www.w3.org/2000/09/xmldsig#" == (object)___uri)
 					{
-						ejg.popAttributes();
+						context.popAttributes();
 						base.state = 8;
 						return;
 					}
 					break;
 				case 11:
-					num = ejg.getAttribute("", "Algorithm");
+					num = context.getAttribute("", "Algorithm");
 					if (num >= 0)
 					{
-						ejg.consumeAttribute(num);
-						ejg.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
+						context.consumeAttribute(num);
+						context.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
 						return;
 					}
 					break;
@@ -302,7 +302,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					// Reference.
 					if ((object)"SignatureMethod" == (object)___local && (object)"http://www.w3.org/2000/09/xmldsig#" == (object)___uri)
 					{
-						ejg.popAttributes();
+						context.popAttributes();
 						base.state = 7;
 						return;
 					}
@@ -396,10 +396,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				switch (base.state)
 				{
 				case 0:
-					num = ejg.getAttribute("", "Id");
+					num = context.getAttribute("", "Id");
 					if (num >= 0)
 					{
-						string b = ejg.eatAttribute(num);
+						string b = context.eatAttribute(num);
 						base.state = 3;
 						eatText1(b);
 					}
@@ -417,11 +417,11 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					}
 					break;
 				case 4:
-					num = ejg.getAttribute("", "Algorithm");
+					num = context.getAttribute("", "Algorithm");
 					if (num >= 0)
 					{
-						ejg.consumeAttribute(num);
-						ejg.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
+						context.consumeAttribute(num);
+						context.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
 						return;
 					}
 					break;
@@ -430,34 +430,34 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					revertToParentFromLeaveAttribute(___uri, ___local, ___qname);
 					return;
 				case 9:
-					num = ejg.getAttribute("", "Id");
+					num = context.getAttribute("", "Id");
 					if (num >= 0)
 					{
-						ejg.consumeAttribute(num);
-						ejg.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
+						context.consumeAttribute(num);
+						context.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
 						return;
 					}
-					num = ejg.getAttribute("", "Type");
+					num = context.getAttribute("", "Type");
 					if (num >= 0)
 					{
-						ejg.consumeAttribute(num);
-						ejg.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
+						context.consumeAttribute(num);
+						context.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
 						return;
 					}
-					num = ejg.getAttribute("", "URI");
+					num = context.getAttribute("", "URI");
 					if (num >= 0)
 					{
-						ejg.consumeAttribute(num);
-						ejg.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
+						context.consumeAttribute(num);
+						context.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
 						return;
 					}
 					break;
 				case 11:
-					num = ejg.getAttribute("", "Algorithm");
+					num = context.getAttribute("", "Algorithm");
 					if (num >= 0)
 					{
-						ejg.consumeAttribute(num);
-						ejg.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
+						context.consumeAttribute(num);
+						context.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
 						return;
 					}
 					break;
@@ -489,10 +489,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					{
 					case 0:
 					{
-						int num = ejg.getAttribute("", "Id");
+						int num = context.getAttribute("", "Id");
 						if (num >= 0)
 						{
-							string a = ejg.eatAttribute(num);
+							string a = context.eatAttribute(num);
 							base.state = 3;
 							eatText1(a);
 						}
@@ -512,11 +512,11 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					{
 						// In states 4, 9 and 11, text is forwarded only when the matching
 						// attribute is present. Otherwise it is dropped.
-						int num = ejg.getAttribute("", "Algorithm");
+						int num = context.getAttribute("", "Algorithm");
 						if (num >= 0)
 						{
-							ejg.consumeAttribute(num);
-							ejg.getCurrentHandler().text(value);
+							context.consumeAttribute(num);
+							context.getCurrentHandler().text(value);
 						}
 						return;
 					}
@@ -525,29 +525,29 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 						return;
 					case 9:
 					{
-						int num = ejg.getAttribute("", "Id");
+						int num = context.getAttribute("", "Id");
 						// Only the first attribute present among Id, Type and URI receives the
 						// text.
 						if (num >= 0)
 						{
-							ejg.consumeAttribute(num);
-							ejg.getCurrentHandler().text(value);
+							context.consumeAttribute(num);
+							context.getCurrentHandler().text(value);
 						}
 						else
 						{
-							num = ejg.getAttribute("", "Type");
+							num = context.getAttribute("", "Type");
 							if (num >= 0)
 							{
-								ejg.consumeAttribute(num);
-								ejg.getCurrentHandler().text(value);
+								context.consumeAttribute(num);
+								context.getCurrentHandler().text(value);
 							}
 							else
 							{
-								num = ejg.getAttribute("", "URI");
+								num = context.getAttribute("", "URI");
 								if (num >= 0)
 								{
-									ejg.consumeAttribute(num);
-									ejg.getCurrentHandler().text(value);
+									context.consumeAttribute(num);
+									context.getCurrentHandler().text(value);
 								}
 							}
 						}
@@ -555,11 +555,11 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					}
 					case 11:
 					{
-						int num = ejg.getAttribute("", "Algorithm");
+						int num = context.getAttribute("", "Algorithm");
 						if (num >= 0)
 						{
-							ejg.consumeAttribute(num);
-							ejg.getCurrentHandler().text(value);
+							context.consumeAttribute(num);
+							context.getCurrentHandler().text(value);
 						}
 						return;
 					}

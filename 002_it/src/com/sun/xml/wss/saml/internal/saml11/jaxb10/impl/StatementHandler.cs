@@ -48,7 +48,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
                     {
                         // Pushed here and popped only at the matching end tag in state 2, so the
                         // attribute stack stays balanced per element.
-                        AttributeStack.pushAttributes(__atts, false);
+                        context.pushAttributes(__atts, false);
                         this.state = 1;
                         return;
                     }
@@ -78,7 +78,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
                     // reference, to close this element.
                     if (object.ReferenceEquals("Statement", ___local) && object.ReferenceEquals("urn:oasis:names:tc:SAML:1.0:assertion", ___uri))
                     {
-                        AttributeStack.popAttributes();
+                        context.popAttributes();
                         this.state = 3;
                         return;
                     }

@@ -47,7 +47,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
                     {
                         // Unlike the Statement and SubjectStatement handlers, this pushes with
                         // true. The matching pop happens in leaveElement.
-                        AttributeStack.pushAttributes(__atts, true);
+                        context.pushAttributes(__atts, true);
                         this.state = 1;
                         return;
                     }
@@ -76,7 +76,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
                     // other end tag in state 2 goes to the base handler.
                     if (object.ReferenceEquals("SubjectConfirmationData", ___local) && object.ReferenceEquals("urn:oasis:names:tc:SAML:1.0:assertion", ___uri))
                     {
-                        AttributeStack.popAttributes();
+                        context.popAttributes();
                         this.state = 3;
                         return;
                     }

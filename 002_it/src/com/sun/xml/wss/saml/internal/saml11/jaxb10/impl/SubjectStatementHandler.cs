@@ -58,7 +58,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
                     {
                         // The pushed attributes stay on the stack until the matching end tag pops
                         // them in state 2.
-                        AttributeStack.pushAttributes(__atts, false);
+                        context.pushAttributes(__atts, false);
                         this.state = 1;
                         return;
                     }
@@ -85,7 +85,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
                     // falls through to the base handler.
                     if (object.ReferenceEquals("SubjectStatement", ___local) && object.ReferenceEquals("urn:oasis:names:tc:SAML:1.0:assertion", ___uri))
                     {
-                        AttributeStack.popAttributes();
+                        context.popAttributes();
                         this.state = 3;
                         return;
                     }

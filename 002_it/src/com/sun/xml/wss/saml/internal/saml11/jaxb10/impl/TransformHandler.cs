@@ -42,15 +42,15 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
                 case 1:
                     // Algorithm is an unqualified attribute, so it is looked up with an empty
                     // namespace. A negative index means it is absent.
-                    int attributeIndex = AttributeStack.getAttribute("", "Algorithm");
+                    int attributeIndex = context.getAttribute("", "Algorithm");
                     if (attributeIndex >= 0)
                     {
                         // The attribute is consumed before the event is re-dispatched, so the
                         // lookup does not find the same attribute again for this event.
-                        AttributeStack.consumeAttribute(attributeIndex);
+                        context.consumeAttribute(attributeIndex);
                         // The same start tag is replayed to whichever handler is current once the
                         // attribute is consumed.
-                        AttributeStack.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
+                        context.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
                         return;
                     }
                     // Without Algorithm, the start tag goes to the base handler.
@@ -66,7 +66,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
                     {
                         // Pushed with true. It is popped only when the Transform end tag arrives
                         // in state 2.
-                        AttributeStack.pushAttributes(__atts, true);
+                        context.pushAttributes(__atts, true);
                         this.state = 1;
                         return;
                     }
@@ -83,11 +83,11 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
                 case 1:
                     // The end tag is handled like the start tag: Algorithm is consumed first, then
                     // the same event is replayed to the current handler.
-                    int attributeIndex = AttributeStack.getAttribute("", "Algorithm");
+                    int attributeIndex = context.getAttribute("", "Algorithm");
                     if (attributeIndex >= 0)
                     {
-                        AttributeStack.consumeAttribute(attributeIndex);
-                        AttributeStack.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
+                        context.consumeAttribute(attributeIndex);
+                        context.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
                         return;
                     }
                     break;
@@ -101,7 +101,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
                     {
                         // Closing the element pops the attributes pushed at its start and moves to
                         // state 3.
-                        AttributeStack.popAttributes();
+                        context.popAttributes();
                         this.state = 3;
                         return;
                     }
@@ -137,11 +137,11 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
                 case 1:
                     // An attribute end in state 1 is replayed the same way once Algorithm has been
                     // consumed.
-                    int attributeIndex = AttributeStack.getAttribute("", "Algorithm");
+                    int attributeIndex = context.getAttribute("", "Algorithm");
                     if (attributeIndex >= 0)
                     {
-                        AttributeStack.consumeAttribute(attributeIndex);
-                        AttributeStack.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
+                        context.consumeAttribute(attributeIndex);
+                        context.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
                         return;
                     }
                     break;
@@ -163,11 +163,11 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
                     case 1:
                         // If Algorithm is absent, text in state 1 is dropped rather than passed to
                         // the base handler.
-                        int attributeIndex = AttributeStack.getAttribute("", "Algorithm");
+                        int attributeIndex = context.getAttribute("", "Algorithm");
                         if (attributeIndex >= 0)
                         {
-                            AttributeStack.consumeAttribute(attributeIndex);
-                            AttributeStack.getCurrentHandler().text(value);
+                            context.consumeAttribute(attributeIndex);
+                            context.getCurrentHandler().text(value);
                         }
                         return;
 

@@ -50,10 +50,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                     // same event is resent to the handler that is current afterwards. That way the
                     // attribute is processed before any child content. Without an Algorithm
                     // attribute the event falls to the base handler.
-                    int attributeIndex = AttributeStack.getAttribute("", "Algorithm");
+                    int attributeIndex = context.getAttribute("", "Algorithm");
                     if (attributeIndex >= 0) {
-                        AttributeStack.consumeAttribute(attributeIndex);
-                        AttributeStack.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
+                        context.consumeAttribute(attributeIndex);
+                        context.getCurrentHandler().enterElement(___uri, ___local, ___qname, __atts);
                         return;
                     }
                     break;
@@ -71,7 +71,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                         // Releases the closing Transform's attribute frame before moving to state
                         // 3. Skipping this would leave the frame on the shared stack for the outer
                         // handlers.
-                        AttributeStack.popAttributes();
+                        context.popAttributes();
                         state = 3;
                         return;
                     }
@@ -82,10 +82,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                     return;
                 case 1:
                     // This follows the same Algorithm-first rule as enterElement.
-                    int attributeIndex = AttributeStack.getAttribute("", "Algorithm");
+                    int attributeIndex = context.getAttribute("", "Algorithm");
                     if (attributeIndex >= 0) {
-                        AttributeStack.consumeAttribute(attributeIndex);
-                        AttributeStack.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
+                        context.consumeAttribute(attributeIndex);
+                        context.getCurrentHandler().leaveElement(___uri, ___local, ___qname);
                         return;
                     }
                     break;
@@ -119,10 +119,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
         public override void leaveAttribute(string ___uri, string ___local, string ___qname) {
             switch (state) {
                 case 1:
-                    int attributeIndex = AttributeStack.getAttribute("", "Algorithm");
+                    int attributeIndex = context.getAttribute("", "Algorithm");
                     if (attributeIndex >= 0) {
-                        AttributeStack.consumeAttribute(attributeIndex);
-                        AttributeStack.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
+                        context.consumeAttribute(attributeIndex);
+                        context.getCurrentHandler().leaveAttribute(___uri, ___local, ___qname);
                         return;
                     }
                     break;
@@ -143,10 +143,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
             try {
                 switch (state) {
                     case 1:
-                        int attributeIndex = AttributeStack.getAttribute("", "Algorithm");
+                        int attributeIndex = context.getAttribute("", "Algorithm");
                         if (attributeIndex >= 0) {
-                            AttributeStack.consumeAttribute(attributeIndex);
-                            AttributeStack.getCurrentHandler().text(value);
+                            context.consumeAttribute(attributeIndex);
+                            context.getCurrentHandler().text(value);
                         }
                         break;
                     case 3:

@@ -81,7 +81,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 						// These attributes are popped in leaveElement. Push and pop must stay
 						// paired, or the attribute stack is left unbalanced for the handlers that
 						// run after this one.
-						this.AttributeStack.pushAttributes(__atts, true);
+						this.context.pushAttributes(__atts, true);
 						state = 1;
 						return;
 					}
@@ -107,7 +107,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				{
 					if ("X509CRL" == ___local && "http://www.w3.org/2000/09/xmldsig#" == ___uri)
 					{
-						this.AttributeStack.popAttributes();
+						this.context.popAttributes();
 						state = 3;
 						return;
 					}
@@ -271,7 +271,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					if ("X509Certificate" == ___local && "http://www.w3.org/2000/09/xmldsig#" == ___uri)
 					{
 						// Popped again in leaveElement; the pair must stay balanced.
-						this.AttributeStack.pushAttributes(__atts, true);
+						this.context.pushAttributes(__atts, true);
 						state = 1;
 						return;
 					}
@@ -296,7 +296,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				{
 					if ("X509Certificate" == ___local && "http://www.w3.org/2000/09/xmldsig#" == ___uri)
 					{
-						this.AttributeStack.popAttributes();
+						this.context.popAttributes();
 						state = 3;
 						return;
 					}
@@ -430,7 +430,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					{
 						// Passes false where the text-only handlers pass true. The attributes are
 						// popped in leaveElement, and the pair must stay balanced.
-						this.AttributeStack.pushAttributes(__atts, false);
+						this.context.pushAttributes(__atts, false);
 						state = 1;
 						return;
 					}
@@ -463,7 +463,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				{
 					if ("X509IssuerSerial" == ___local && "http://www.w3.org/2000/09/xmldsig#" == ___uri)
 					{
-						this.AttributeStack.popAttributes();
+						this.context.popAttributes();
 						state = 3;
 						return;
 					}
@@ -614,7 +614,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 					if ("X509SKI" == ___local && "http://www.w3.org/2000/09/xmldsig#" == ___uri)
 					{
 						// Popped again in leaveElement; the pair must stay balanced.
-						this.AttributeStack.pushAttributes(__atts, true);
+						this.context.pushAttributes(__atts, true);
 						state = 1;
 						return;
 					}
@@ -639,7 +639,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 				{
 					if ("X509SKI" == ___local && "http://www.w3.org/2000/09/xmldsig#" == ___uri)
 					{
-						this.AttributeStack.popAttributes();
+						this.context.popAttributes();
 						state = 3;
 						return;
 					}

@@ -66,7 +66,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                     // the stack for the whole element. Both calls must stay, or outer handlers
                     // read the wrong attributes.
                     if ((object) "X509Data" == (object) ___local && (object) "http://www.w3.org/2000/09/xmldsig#" == (object) ___uri) {
-                        AttributeStack.pushAttributes(__atts, false);
+                        context.pushAttributes(__atts, false);
                         state = 1;
                         return;
                     }
@@ -84,7 +84,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                     if ((object) "X509Data" == (object) ___local && (object) "http://www.w3.org/2000/09/xmldsig#" == (object) ___uri) {
                         // Popping before moving to state 3 means the parent sees its own attribute
                         // frame again.
-                        AttributeStack.popAttributes();
+                        context.popAttributes();
                         state = 3;
                         return;
                     }

@@ -76,7 +76,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                     if ((object)"X509IssuerName" == (object)___local && (object)"http://www.w3.org/2000/09/xmldsig#" == (object)___uri) {
                         // Each push on entering an element must pair with the pop on leaving it,
                         // or the attribute stack is left unbalanced.
-                        this.AttributeStack.pushAttributes(__atts, true);
+                        this.context.pushAttributes(__atts, true);
                         this.state = 1;
                         return;
                     }
@@ -86,7 +86,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                     // The serial number is accepted only after the issuer name has closed. If it
                     // arrives first, it falls through to the base handler.
                     if ((object)"X509SerialNumber" == (object)___local && (object)"http://www.w3.org/2000/09/xmldsig#" == (object)___uri) {
-                        this.AttributeStack.pushAttributes(__atts, true);
+                        this.context.pushAttributes(__atts, true);
                         this.state = 4;
                         return;
                     }
@@ -114,7 +114,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                     // An element with no text never reaches states 2 or 5, so its end tag falls
                     // through to the base handler.
                     if ((object)"X509IssuerName" == (object)___local && (object)"http://www.w3.org/2000/09/xmldsig#" == (object)___uri) {
-                        this.AttributeStack.popAttributes();
+                        this.context.popAttributes();
                         this.state = 3;
                         return;
                     }
@@ -122,7 +122,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                 }
                 case 5: {
                     if ((object)"X509SerialNumber" == (object)___local && (object)"http://www.w3.org/2000/09/xmldsig#" == (object)___uri) {
-                        this.AttributeStack.popAttributes();
+                        this.context.popAttributes();
                         this.state = 6;
                         return;
                     }

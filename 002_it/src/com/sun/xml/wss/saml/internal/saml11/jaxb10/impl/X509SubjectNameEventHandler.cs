@@ -53,7 +53,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                     if ((object)"X509SubjectName" == (object)___local && (object)"http://www.w3.org/2000/09/xmldsig#" == (object)___uri) {
                         // This push must pair with the pop in leaveElement, or the attribute stack
                         // is left unbalanced.
-                        this.AttributeStack.pushAttributes(__atts, true);
+                        this.context.pushAttributes(__atts, true);
                         this.state = 1;
                         return;
                     }
@@ -81,7 +81,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
                     // State 2 is reached only after text arrives. An element with no text stays in
                     // state 1, so its end tag falls through to the base handler.
                     if ((object)"X509SubjectName" == (object)___local && (object)"http://www.w3.org/2000/09/xmldsig#" == (object)___uri) {
-                        this.AttributeStack.popAttributes();
+                        this.context.popAttributes();
                         this.state = 3;
                         return;
                     }
