@@ -18,14 +18,14 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 
         
         [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
-        private object ekq;
+        private object ownerObject;
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 112, 177, 103, 110 })]
         public AdviceUnmarshaller(object ai, global::com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl.runtime.UnmarshallingContext context) : base(context, "----")
         {
             global::IKVM.Runtime.ByteCodeHelper.DynamicCast(ai, typeof(global::com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl.AdviceUnmarshaller).TypeHandle, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.AdviceImpl");
-            this.ekq = ai;
+            this.ownerObject = ai;
         }
 
         /// <summary>
@@ -33,7 +33,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
         /// </summary>
         public override object owner()
         {
-            return (object)ekq;
+            return ownerObject;
         }
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -219,19 +219,19 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 
         
         [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
-        private object ekr;
+        private object ownerObject;
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 105, 113, 103, 110 })]
         public AdviceTypeUnmarshaller(object ati, global::com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl.runtime.UnmarshallingContext context) : base(context, "--")
         {
             global::IKVM.Runtime.ByteCodeHelper.DynamicCast(ati, typeof(global::com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl.AdviceTypeUnmarshaller).TypeHandle, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.AdviceTypeImpl");
-            this.ekr = ati;
+            this.ownerObject = ati;
         }
 
         public override object owner()
         {
-            return (object)ekr;
+            return ownerObject;
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -435,19 +435,19 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 
         
         [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
-        private object eks;
+        private object ownerObject;
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 108, 177, 103, 110 })]
         public AuthenticationStatementUnmarshaller(object asi, global::com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl.runtime.UnmarshallingContext context) : base(context, "----")
         {
             global::IKVM.Runtime.ByteCodeHelper.DynamicCast(asi, typeof(global::com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl.AuthenticationStatementUnmarshaller).TypeHandle, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.AuthenticationStatementImpl");
-            this.eks = asi;
+            this.ownerObject = asi;
         }
 
         public override object owner()
         {
-            return (object)eks;
+            return ownerObject;
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

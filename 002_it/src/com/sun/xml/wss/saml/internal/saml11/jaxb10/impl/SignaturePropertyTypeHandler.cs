@@ -13,11 +13,11 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 		{
 			global::IKVM.Runtime.ByteCodeHelper.DynamicCast(spti, typeof(global::com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl.SignaturePropertyTypeHandler).TypeHandle, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.SignaturePropertyTypeImpl");
 			// Kept only so that owner() can return it.
-			emy = spti;
+			ownerObject = spti;
 		}
 		
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
-		private object emy;
+		private object ownerObject;
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{ 160, 160, 127, 9, 97, 135 })]
@@ -74,7 +74,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 		
 		public override object owner()
 		{
-			return emy;
+			return ownerObject;
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

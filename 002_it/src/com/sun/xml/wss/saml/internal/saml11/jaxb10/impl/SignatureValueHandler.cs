@@ -13,16 +13,16 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
 		{
 			// The cast result is discarded; only the original reference is kept for owner().
 			global::IKVM.Runtime.ByteCodeHelper.DynamicCast(svi, typeof(global::com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl.SignatureValueHandler).TypeHandle, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.SignatureValueImpl");
-			emz = svi;
+			ownerObject = svi;
 		}
 		
 		public override object owner()
 		{
-			return emz;
+			return ownerObject;
 		}
 		
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
-		private object emz;
+		private object ownerObject;
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{ 85, 159, 1, 112, 110, 103, 193, 109, 129, 118, 100, 108, 119, 193, 173 })]
