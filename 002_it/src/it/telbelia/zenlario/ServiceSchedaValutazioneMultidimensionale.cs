@@ -10,7 +10,7 @@ using java.net;
 using java.util;
 using javax.xml.ws;
 using javax.xml.@namespace;
-using Console = java.lang.System;
+using JavaSystem = java.lang.System;
 
 namespace it.telbelia.zenlario
 {
@@ -44,7 +44,7 @@ namespace it.telbelia.zenlario
             // This is a process-wide system property, so the last instance constructed decides the
             // value. It is set before the service object is created, so anything read during
             // creation already sees it.
-            Console.setProperty("WSIT_HOME", wsithome);
+            JavaSystem.setProperty("WSIT_HOME", wsithome);
             // The service name and namespace come from the generated class's annotation, so the
             // QName always matches that class without repeating the strings here.
             WebServiceClient annotation = (WebServiceClient) ClassLiteral<SchedaValutazioneMultidimensionaleService>.Value

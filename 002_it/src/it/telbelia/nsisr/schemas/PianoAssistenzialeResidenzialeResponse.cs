@@ -4,7 +4,7 @@ using Inner = IKVM.Attributes.InnerClassAttribute;
 using List = java.util.List;
 using Modifiers = IKVM.Attributes.Modifiers;
 using ns = it.telbelia.nsisr.schemas;
-using Var = IKVM.Attributes.SignatureAttribute;
+using Signature = IKVM.Attributes.SignatureAttribute;
 using XmlAccessorType = javax.xml.bind.annotation.XmlAccessorTypeAttribute;
 using XmlElement = javax.xml.bind.annotation.XmlElementAttribute;
 using XmlType = javax.xml.bind.annotation.XmlTypeAttribute;
@@ -343,10 +343,10 @@ namespace it.telbelia.nsisr.schemas
 				"required",
 				true
 			})]
-			[Var("Ljava/util/List<Lit/telbelia/nsisr/schemas/DettaglioPAIResponse;>;")]
+			[Signature("Ljava/util/List<Lit/telbelia/nsisr/schemas/DettaglioPAIResponse;>;")]
 			protected internal List dettagliopai;
 
-			[Var("()Ljava/util/List<Lit/telbelia/nsisr/schemas/DettaglioPAIResponse;>;")]
+			[Signature("()Ljava/util/List<Lit/telbelia/nsisr/schemas/DettaglioPAIResponse;>;")]
 			virtual public List getDettagliopai()
 			{
 				if (this.dettagliopai == null)
@@ -393,10 +393,10 @@ namespace it.telbelia.nsisr.schemas
 				"required",
 				true
 			})]
-			[Var("Ljava/util/List<Lit/telbelia/nsisr/schemas/MaterialeAusilioPAIResponse;>;")]
+			[Signature("Ljava/util/List<Lit/telbelia/nsisr/schemas/MaterialeAusilioPAIResponse;>;")]
 			protected internal List materialepai;
 
-			[Var("()Ljava/util/List<Lit/telbelia/nsisr/schemas/MaterialeAusilioPAIResponse;>;")]
+			[Signature("()Ljava/util/List<Lit/telbelia/nsisr/schemas/MaterialeAusilioPAIResponse;>;")]
 			virtual public List getMaterialepai()
 			{
 				if (this.materialepai == null)
@@ -443,10 +443,10 @@ namespace it.telbelia.nsisr.schemas
 				"required",
 				true
 			})]
-			[Var("Ljava/util/List<Lit/telbelia/nsisr/schemas/ResponsabileResponse;>;")]
+			[Signature("Ljava/util/List<Lit/telbelia/nsisr/schemas/ResponsabileResponse;>;")]
 			protected internal List responsabilePAI;
 
-			[Var("()Ljava/util/List<Lit/telbelia/nsisr/schemas/ResponsabileResponse;>;")]
+			[Signature("()Ljava/util/List<Lit/telbelia/nsisr/schemas/ResponsabileResponse;>;")]
 			virtual public List getResponsabilePAI()
 			{
 				if (this.responsabilePAI == null)
@@ -493,10 +493,10 @@ namespace it.telbelia.nsisr.schemas
 				"required",
 				true
 			})]
-			[Var("Ljava/util/List<Lit/telbelia/nsisr/schemas/UlterioreInterventoPAIResponse;>;")]
+			[Signature("Ljava/util/List<Lit/telbelia/nsisr/schemas/UlterioreInterventoPAIResponse;>;")]
 			protected internal List ulterioreintervento;
 
-			[Var("()Ljava/util/List<Lit/telbelia/nsisr/schemas/UlterioreInterventoPAIResponse;>;")]
+			[Signature("()Ljava/util/List<Lit/telbelia/nsisr/schemas/UlterioreInterventoPAIResponse;>;")]
 			virtual public List getUlterioreintervento()
 			{
 				if (this.ulterioreintervento == null)
@@ -543,10 +543,10 @@ namespace it.telbelia.nsisr.schemas
 				"required",
 				true
 			})]
-			[Var("Ljava/util/List<Lit/telbelia/nsisr/schemas/ValiditaPAIResponse;>;")]
+			[Signature("Ljava/util/List<Lit/telbelia/nsisr/schemas/ValiditaPAIResponse;>;")]
 			protected internal List validita;
 
-			[Var("()Ljava/util/List<Lit/telbelia/nsisr/schemas/ValiditaPAIResponse;>;")]
+			[Signature("()Ljava/util/List<Lit/telbelia/nsisr/schemas/ValiditaPAIResponse;>;")]
 			virtual public List getValidita()
 			{
 				if (this.validita == null)

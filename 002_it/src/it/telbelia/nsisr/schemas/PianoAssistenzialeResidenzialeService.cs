@@ -1,8 +1,7 @@
 using java.net;
 using javax.xml.ws;
-using Bmodifiers = IKVM.Attributes.ModifiersAttribute;
+using ModifiersAttribute = IKVM.Attributes.ModifiersAttribute;
 using Modifiers = IKVM.Attributes.Modifiers;
-using Namespace = javax.xml.@namespace.QName;
 
 namespace it.telbelia.nsisr.schemas
 {
@@ -19,13 +18,13 @@ namespace it.telbelia.nsisr.schemas
 	})]
 	public class PianoAssistenzialeResidenzialeService : javax.xml.ws.Service
 	{
-		[Bmodifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
+		[ModifiersAttribute(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
 		private static URL PIANOASSISTENZIALERESIDENZIALESERVICE_WSDL_LOCATION;
 
-		[Bmodifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
+		[ModifiersAttribute(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
 		private static WebServiceException PIANOASSISTENZIALERESIDENZIALESERVICE_EXCEPTION;
 
-		[Bmodifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
+		[ModifiersAttribute(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
 		private static global::javax.xml.@namespace.QName PIANOASSISTENZIALERESIDENZIALESERVICE_QNAME;
 
 		public PianoAssistenzialeResidenzialeService(URL wsdlLocation, global::javax.xml.@namespace.QName serviceName) : base(wsdlLocation, serviceName)
@@ -42,7 +41,7 @@ namespace it.telbelia.nsisr.schemas
 		})]
 		virtual public PianoAssistenzialeResidenziale getPianoAssistenzialeResidenzialePort()
 		{
-			return (PianoAssistenzialeResidenziale)base.getPort((Namespace)new javax.xml.@namespace.QName("http://www.nsisr.telbelia.it/Schemas/", "PianoAssistenzialeResidenzialePort"), ikvm.runtime.Util.getClassFromTypeHandle(typeof(PianoAssistenzialeResidenziale).TypeHandle));
+			return (PianoAssistenzialeResidenziale)base.getPort(new javax.xml.@namespace.QName("http://www.nsisr.telbelia.it/Schemas/", "PianoAssistenzialeResidenzialePort"), ikvm.runtime.Util.getClassFromTypeHandle(typeof(PianoAssistenzialeResidenziale).TypeHandle));
 		}
 
 		private static URL __getWsdlLocation()
@@ -88,7 +87,7 @@ namespace it.telbelia.nsisr.schemas
 		})]
 		virtual public PianoAssistenzialeResidenziale getPianoAssistenzialeResidenzialePort(params WebServiceFeature[] features)
 		{
-			return (PianoAssistenzialeResidenziale)base.getPort((Namespace)new javax.xml.@namespace.QName("http://www.nsisr.telbelia.it/Schemas/", "PianoAssistenzialeResidenzialePort"), ikvm.runtime.Util.getClassFromTypeHandle(typeof(PianoAssistenzialeResidenziale).TypeHandle), features);
+			return (PianoAssistenzialeResidenziale)base.getPort(new javax.xml.@namespace.QName("http://www.nsisr.telbelia.it/Schemas/", "PianoAssistenzialeResidenzialePort"), ikvm.runtime.Util.getClassFromTypeHandle(typeof(PianoAssistenzialeResidenziale).TypeHandle), features);
 		}
 
 		static PianoAssistenzialeResidenzialeService()

@@ -6,7 +6,7 @@ using java.io;
 using java.lang;
 using java.util;
 using it.telbelia.nsisr.schemas;
-using Console = java.lang.System;
+using JavaSystem = java.lang.System;
 
 namespace it.telbelia.zenlario.test
 {
@@ -80,17 +80,17 @@ namespace it.telbelia.zenlario.test
             // never checked here.
             string dataErogazionePrestazione = "19/04/2017";
             string dimensione = "1";
-            Console.@out.println(new StringBuilder().append("url: ").append(url).toString());
-            Console.@out.println(new StringBuilder().append("WSIT_HOME: ").append(wsitHome).toString());
-            Console.@out.println(new StringBuilder().append("IDENTIFICATIVO_UTENTE: ").append(identificativoUtente)
+            JavaSystem.@out.println(new StringBuilder().append("url: ").append(url).toString());
+            JavaSystem.@out.println(new StringBuilder().append("WSIT_HOME: ").append(wsitHome).toString());
+            JavaSystem.@out.println(new StringBuilder().append("IDENTIFICATIVO_UTENTE: ").append(identificativoUtente)
                 .toString());
-            Console.@out.println(new StringBuilder().append("RUOLO_ISTITUZIONALE: ").append(ruoloIstituzionale)
+            JavaSystem.@out.println(new StringBuilder().append("RUOLO_ISTITUZIONALE: ").append(ruoloIstituzionale)
                 .toString());
-            Console.@out.println(new StringBuilder().append("codice Fiscale Assistito: ").append(codiceFiscale)
+            JavaSystem.@out.println(new StringBuilder().append("codice Fiscale Assistito: ").append(codiceFiscale)
                 .toString());
-            Console.@out.println(new StringBuilder().append("codPrestazione: ").append(codPrestazione).toString());
-            Console.@out.println(new StringBuilder().append("codRegionale: ").append(codRegionale).toString());
-            Console.@out.println(new StringBuilder().append("dateErogazionePrestazione: ")
+            JavaSystem.@out.println(new StringBuilder().append("codPrestazione: ").append(codPrestazione).toString());
+            JavaSystem.@out.println(new StringBuilder().append("codRegionale: ").append(codRegionale).toString());
+            JavaSystem.@out.println(new StringBuilder().append("dateErogazionePrestazione: ")
                 .append(dataErogazionePrestazione)
                 .toString());
             try
@@ -107,7 +107,7 @@ namespace it.telbelia.zenlario.test
                     dimensione);
                 // getReturn() is dereferenced directly, so a response without a payload fails here
                 // and lands in the catch.
-                Console.@out.println(new StringBuilder().append("Response: ")
+                JavaSystem.@out.println(new StringBuilder().append("Response: ")
                     .append(aggiuntivaMedicoBaseResponse.getReturn().isEsitoInserimento()).toString());
             }
             catch (System.Exception ex)
@@ -121,14 +121,14 @@ namespace it.telbelia.zenlario.test
                 }
 
                 var ex3 = ex2;
-                Console.@out.println(new StringBuilder().append("Exception: ").append(Throwable.instancehelper_getMessage(ex3)).toString());
+                JavaSystem.@out.println(new StringBuilder().append("Exception: ").append(Throwable.instancehelper_getMessage(ex3)).toString());
             }
 
             try
             {
                 // Waits for a key press so a console window stays open. A read failure is ignored
                 // because the program ends anyway.
-                Console.@in.read();
+                JavaSystem.@in.read();
             }
             catch (IOException)
             {

@@ -6,7 +6,7 @@ using java.io;
 using java.lang;
 using java.util;
 using it.telbelia.nsisr.schemas;
-using Console = java.lang.System;
+using JavaSystem = java.lang.System;
 
 namespace it.telbelia.zenlario.test
 {
@@ -76,17 +76,17 @@ namespace it.telbelia.zenlario.test
             var npi = args[5];
             var disturbiComportamentali = args[6];
             var motivoAccoglienza = args[7];
-            Console.@out.println(new StringBuilder().append("url: ").append(entityId).toString());
-            Console.@out.println(new StringBuilder().append("WSIT_HOME: ").append(wsitHome).toString());
-            Console.@out.println(new StringBuilder().append("IDENTIFICATIVO_UTENTE: ").append(relayState).toString());
-            Console.@out.println(new StringBuilder().append("RUOLO_ISTITUZIONALE: ").append(dataValutazioneString)
+            JavaSystem.@out.println(new StringBuilder().append("url: ").append(entityId).toString());
+            JavaSystem.@out.println(new StringBuilder().append("WSIT_HOME: ").append(wsitHome).toString());
+            JavaSystem.@out.println(new StringBuilder().append("IDENTIFICATIVO_UTENTE: ").append(relayState).toString());
+            JavaSystem.@out.println(new StringBuilder().append("RUOLO_ISTITUZIONALE: ").append(dataValutazioneString)
                 .toString());
-            Console.@out.println(new StringBuilder().append("codice nazionale: ").append(dataEffettuazioneString)
+            JavaSystem.@out.println(new StringBuilder().append("codice nazionale: ").append(dataEffettuazioneString)
                 .toString());
-            Console.@out.println(new StringBuilder().append("distretto: ").append(npi).toString());
-            Console.@out.println(new StringBuilder().append("data inizio riferimento: ").append(disturbiComportamentali)
+            JavaSystem.@out.println(new StringBuilder().append("distretto: ").append(npi).toString());
+            JavaSystem.@out.println(new StringBuilder().append("data inizio riferimento: ").append(disturbiComportamentali)
                 .toString());
-            Console.@out.println(new StringBuilder().append("data fine riferimento: ").append(motivoAccoglienza)
+            JavaSystem.@out.println(new StringBuilder().append("data fine riferimento: ").append(motivoAccoglienza)
                 .toString());
             try
             {
@@ -100,7 +100,7 @@ namespace it.telbelia.zenlario.test
                 var paiResponse = servicePianoAssistenzialeResidenziale
                     .getElencoPAIDomiciliare(dataEffettuazioneString, npi, 0, disturbiComportamentali,
                         motivoAccoglienza);
-                Console.@out
+                JavaSystem.@out
                     .println(new StringBuilder().append("pai trovati: ").append(paiResponse.size()).toString());
             }
             catch (System.Exception ex)
@@ -114,13 +114,13 @@ namespace it.telbelia.zenlario.test
                 }
 
                 var ex3 = ex2;
-                Console.@out.println(new StringBuilder().append("Exception: ").append(Throwable.instancehelper_getMessage(ex3)).toString());
+                JavaSystem.@out.println(new StringBuilder().append("Exception: ").append(Throwable.instancehelper_getMessage(ex3)).toString());
             }
 
             try
             {
                 // Keeps the console open until a key is pressed. An IOException is ignored.
-                Console.@in.read();
+                JavaSystem.@in.read();
             }
             catch (IOException)
             {

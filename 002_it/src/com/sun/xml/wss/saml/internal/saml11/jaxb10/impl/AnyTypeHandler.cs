@@ -1,4 +1,4 @@
-using wrap1 = com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl.runtime;
+using runtime = com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl.runtime;
 namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
     /// <summary>
     /// Handler for content of any type. It has a single state, 0: start tags are offered to
@@ -6,7 +6,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
     /// </summary>
     [global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Public)]
     [global::IKVM.Attributes.SourceFile("AnyTypeImpl.java")]
-    public class AnyTypeHandler:wrap1.AbstractUnmarshallingEventHandlerImpl {
+    public class AnyTypeHandler:runtime.AbstractUnmarshallingEventHandlerImpl {
         /// <summary>
         /// Holds the object given to the constructor; owner() returns it.
         /// </summary>

@@ -1,4 +1,4 @@
-using wrap1 = com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl.runtime;
+using runtime = com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl.runtime;
 namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
     /// <summary>
     /// Handler for an attribute statement. States: 1 and 4 accept an Attribute start tag, 2 is
@@ -7,7 +7,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
     /// </summary>
     [global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Public)]
     [global::IKVM.Attributes.SourceFile("AttributeStatementTypeImpl.java")]
-    public class AttributeStatementHandler:wrap1.AbstractUnmarshallingEventHandlerImpl {
+    public class AttributeStatementHandler:runtime.AbstractUnmarshallingEventHandlerImpl {
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
         private object attributeStatement;
         

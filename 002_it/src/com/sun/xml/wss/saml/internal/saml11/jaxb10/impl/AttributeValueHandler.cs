@@ -1,4 +1,4 @@
-using wrap1 = com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl.runtime;
+using runtime = com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl.runtime;
 namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
     /// <summary>
     /// Handler for one AttributeValue element. States: 0 waits for the start tag, 1 is inside it, 2
@@ -7,7 +7,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
     /// </summary>
     [global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Public)]
     [global::IKVM.Attributes.SourceFile("AttributeValueImpl.java")]
-    public class AttributeValueHandler:wrap1.AbstractUnmarshallingEventHandlerImpl {
+    public class AttributeValueHandler:runtime.AbstractUnmarshallingEventHandlerImpl {
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
         private object attributeValue;
         

@@ -1,4 +1,4 @@
-using wrap1 = com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl.runtime;
+using runtime = com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl.runtime;
 namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
     /// <summary>
     /// Handler for one Audience element with text content. States: 0 is before the start tag, 1 is
@@ -7,7 +7,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
     /// </summary>
     [global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Public)]
     [global::IKVM.Attributes.SourceFile("AudienceImpl.java")]
-    public class AudienceHandler:wrap1.AbstractUnmarshallingEventHandlerImpl {
+    public class AudienceHandler:runtime.AbstractUnmarshallingEventHandlerImpl {
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
         private object audience;
         
