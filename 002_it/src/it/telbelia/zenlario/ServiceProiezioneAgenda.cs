@@ -64,9 +64,7 @@ namespace it.telbelia.zenlario
 			global::it.telbelia.nsisr.schemas.GetElencoPianoAttivitaErogatoreResponse elencoPianoAttivitaErogatore = pa.getElencoPianoAttivitaErogatore(getElencoPianoAttivitaErogatore, value);
 			global::java.util.List pianoAttivitaErogatore = elencoPianoAttivitaErogatore.getReturn().getElencoAttivita().getPianoAttivitaErogatore();
 			// The array is sized to the list, so toArray fills it instead of allocating another.
-			// The cast through object is needed because toArray is typed as returning Object[].
-			global::it.telbelia.nsisr.schemas.PianoAttivitaErogatoreResponse[] result = (global::it.telbelia.nsisr.schemas.PianoAttivitaErogatoreResponse[])(object)pianoAttivitaErogatore.toArray(new global::it.telbelia.nsisr.schemas.PianoAttivitaErogatoreResponse[pianoAttivitaErogatore.size()]);
-			return result;
+			return (global::it.telbelia.nsisr.schemas.PianoAttivitaErogatoreResponse[])pianoAttivitaErogatore.toArray(new global::it.telbelia.nsisr.schemas.PianoAttivitaErogatoreResponse[pianoAttivitaErogatore.size()]);
 		}
 
 		static ServiceProiezioneAgenda()

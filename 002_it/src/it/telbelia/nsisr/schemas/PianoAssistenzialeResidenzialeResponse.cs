@@ -351,7 +351,7 @@ namespace it.telbelia.nsisr.schemas
 			{
 				if (this.dettagliopai == null)
 				{
-					this.dettagliopai = (List)new global::java.util.ArrayList();
+					this.dettagliopai = new global::java.util.ArrayList();
 				}
 				return this.dettagliopai;
 			}
@@ -401,7 +401,7 @@ namespace it.telbelia.nsisr.schemas
 			{
 				if (this.materialepai == null)
 				{
-					this.materialepai = (List)new global::java.util.ArrayList();
+					this.materialepai = new global::java.util.ArrayList();
 				}
 				return this.materialepai;
 			}
@@ -451,7 +451,7 @@ namespace it.telbelia.nsisr.schemas
 			{
 				if (this.responsabilePAI == null)
 				{
-					this.responsabilePAI = (List)new global::java.util.ArrayList();
+					this.responsabilePAI = new global::java.util.ArrayList();
 				}
 				return this.responsabilePAI;
 			}
@@ -501,7 +501,7 @@ namespace it.telbelia.nsisr.schemas
 			{
 				if (this.ulterioreintervento == null)
 				{
-					this.ulterioreintervento = (List)new global::java.util.ArrayList();
+					this.ulterioreintervento = new global::java.util.ArrayList();
 				}
 				return this.ulterioreintervento;
 			}
@@ -551,7 +551,7 @@ namespace it.telbelia.nsisr.schemas
 			{
 				if (this.validita == null)
 				{
-					this.validita = (List)new global::java.util.ArrayList();
+					this.validita = new global::java.util.ArrayList();
 				}
 				return this.validita;
 			}

@@ -26,7 +26,7 @@ public class DiscoveryURLs : java.lang.Object
   {
     if (this.discoveryURL == null)
     {
-      this.discoveryURL = (global::java.util.List) new global::java.util.ArrayList();
+      this.discoveryURL = new global::java.util.ArrayList();
     }
     return this.discoveryURL;
   }

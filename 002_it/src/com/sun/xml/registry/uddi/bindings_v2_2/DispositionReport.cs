@@ -50,7 +50,7 @@ public class DispositionReport : java.lang.Object
   {
     if (this.result == null)
     {
-      this.result = (global::java.util.List) new global::java.util.ArrayList();
+      this.result = new global::java.util.ArrayList();
     }
     return this.result;
   }

@@ -58,7 +58,7 @@ public class FindBusiness : java.lang.Object
   {
     if (this.name == null)
     {
-      this.name = (global::java.util.List) new global::java.util.ArrayList();
+      this.name = new global::java.util.ArrayList();
     }
     return this.name;
   }

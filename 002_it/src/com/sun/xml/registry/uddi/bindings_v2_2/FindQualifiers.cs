@@ -24,7 +24,7 @@ public class FindQualifiers : java.lang.Object
   {
     if (this.findQualifier == null)
     {
-      this.findQualifier = (global::java.util.List) new global::java.util.ArrayList();
+      this.findQualifier = new global::java.util.ArrayList();
     }
     return this.findQualifier;
   }

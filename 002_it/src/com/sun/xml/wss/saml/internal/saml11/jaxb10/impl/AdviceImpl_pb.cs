@@ -182,12 +182,12 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
             {
                 // mapped is null when ex does not map to a RuntimeException. In that case the
                 // original exception is rethrown as is.
-                var mapped = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex, 0);
+                var mapped = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
                 if (mapped != null)
                 {
                     global::java.lang.RuntimeException e = mapped;
 #pragma warning disable 162, 1522
-                    handleUnexpectedTextException(value, (global::java.lang.RuntimeException)e);
+                    handleUnexpectedTextException(value, e);
 #pragma warning restore 162, 1522
                 }
                 else
@@ -398,12 +398,12 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
                 }
                 catch (global::System.Exception ex)
                 {
-                    var mapped = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex, 0);
+                    var mapped = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
                     if (mapped != null)
                     {
                         global::java.lang.RuntimeException e = mapped;
 #pragma warning disable 162, 1522
-                        handleUnexpectedTextException(value, (global::java.lang.RuntimeException)e);
+                        handleUnexpectedTextException(value, e);
 #pragma warning restore 162, 1522
                     }
                     else
@@ -607,12 +607,12 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl
             }
             catch (global::System.Exception ex)
             {
-                var mapped = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex, 0);
+                var mapped = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
                 if (mapped != null)
                 {
                     global::java.lang.RuntimeException e = mapped;
 #pragma warning disable 162, 1522
-                    handleUnexpectedTextException(value, (global::java.lang.RuntimeException)e);
+                    handleUnexpectedTextException(value, e);
 #pragma warning restore 162, 1522
                 }
                 else

@@ -17,7 +17,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl {
         }
 
         public override object owner() {
-            return (object) ownerImpl;
+            return ownerImpl;
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
