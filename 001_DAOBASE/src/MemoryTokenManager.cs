@@ -18,12 +18,12 @@ namespace DAO_BASE
             var token = default(T);
             // The key is tokenName + "_" + cf, for example "auth" and "X1" give "auth_X1".
             // "a_b"+"c" and "a"+"b_c" map to the same key.
-            var tokenRegion = tokenName + "_" + cf;
-            if (tokensMap.ContainsKey(tokenRegion) && tokensExpiry[tokenRegion].ToUniversalTime() > DateTime.UtcNow)
+            var tokenKey = tokenName + "_" + cf;
+            if (tokensMap.ContainsKey(tokenKey) && tokensExpiry[tokenKey].ToUniversalTime() > DateTime.UtcNow)
             {
                 // The cast throws InvalidCastException if the stored token is of another type. A
                 // missing key returns default(T).
-                token = (T)tokensMap[tokenRegion];
+                token = (T)tokensMap[tokenKey];
             }
              return token;
         }

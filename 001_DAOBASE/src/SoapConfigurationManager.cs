@@ -562,8 +562,7 @@ namespace DAO_BASE
         {
             string output = null;
 
-            var v = ManagerProxy.getInstance().PropertiesManager.getResourceForRegion(@"mw_gate\" + projectId, "ntp_url", codiceRegione);
-            string value = (string)v;
+            string value = (string)ManagerProxy.getInstance().PropertiesManager.getResourceForRegion(@"mw_gate\" + projectId, "ntp_url", codiceRegione);
             if (!string.IsNullOrEmpty(value))
             {
                 output = value;

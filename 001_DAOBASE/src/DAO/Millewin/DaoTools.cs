@@ -26,10 +26,10 @@ namespace DAO.Millewin
     {
         public enum DocumentTypes { CDA, XML_ANNULLAMENTO_DEMAT, XML_ANNULLAMENTO_DPCM }
 
-        //MW-56800 - INTESTATARIO viene riportato in modo errato anche se la prescrizione è stata emessa con la data utente in precedenza
+        //INTESTATARIO viene riportato in modo errato anche se la prescrizione è stata emessa con la data utente in precedenza
         //per cui ho introdotto il tipo INTESTATARIO_SCADENZA_TIMBRO_MEDICO_TITOLARE che di fatto corrisponde a medico titolare
         //
-        //MW-57376 - In prescrizioni NRE l'indicazione del medico intestatario lotti NRE ref. DM 106/2014 è errata
+        //In prescrizioni NRE l'indicazione del medico intestatario lotti NRE ref. DM 106/2014 è errata
         //per cui ho elimintato il tipo INTESTATARIO_SCADENZA_TIMBRO_MEDICO_TITOLARE che di fatto corrisponde a medico titolare
         public enum IntestatarioTypes { UNDEFINED = 0, INTESTATARIO_FIRMA, INTESTATARIO_GATE, INTESTATARIO_MEF, INTESTATARIO_INVIO_FROM_PDS, INTESTATARIO_CREDENZIALI_EFFETTIVO, INTESTATARIO_CREDENZIALI_POTENZIALE }
         
@@ -93,7 +93,7 @@ namespace DAO.Millewin
                 filtropdf = parametri.GetParameter("Progetto").ToUpper();
             else filtropdf = idProgetto;
 
-            #region MW-57527 - Sezione da aggiungere a tutti i metodi di generazione dell' xml del veneto
+            #region Sezione da aggiungere a tutti i metodi di generazione dell' xml del veneto
 
             string parametro = parametri.GetParameter("Servizio");
             string idimpegmw = parametri.GetParameter("IdImpegnativaMw");
@@ -124,8 +124,8 @@ namespace DAO.Millewin
             }
 
             //Medico inviante
-            var idseguniatarioMw = IdMwUser.GetIdMw(MilleUtils.GetValue(prescrizioneXd, prescrizioneRootName + "/Elenco_impegnative/IMPEGNATIVA/id_medico_titolare_mw"));
-            User medicoInviante = millewin.GetProfessionista(idseguniatarioMw);
+            var idMedicoTitolareMw = IdMwUser.GetIdMw(MilleUtils.GetValue(prescrizioneXd, prescrizioneRootName + "/Elenco_impegnative/IMPEGNATIVA/id_medico_titolare_mw"));
+            User medicoInviante = millewin.GetProfessionista(idMedicoTitolareMw);
 
             //Medico firmatario
             IdMwUser idFirmatario = IdMwUser.GetIdMw(MilleUtils.GetValue(prescrizioneXd, prescrizioneRootName + "/Elenco_impegnative/IMPEGNATIVA/id_medico_firmatario_impegnativa_mw"));
@@ -142,7 +142,7 @@ namespace DAO.Millewin
             // resolvable titolare.
             prescrizioneXd = MilleUtils.GetMwPrescriptionPost(filtropdf, publXml, parametri.EncodeParameters().DecodeParamsXml(), string.Empty, medicoInviante.GetUserDemat(), firmatario.GetUserDemat(), intestatarioVeneto.GetUserDemat());
 
-            //MW-57203 - eIDAS
+            //eIDAS
             string nreVeneto = parametri.GetParameter("Nre");
             if (string.IsNullOrEmpty(nreVeneto))
                 nreVeneto = parametri.GetParameter("IupPreassegnato");
@@ -337,11 +337,11 @@ namespace DAO.Millewin
             string codiceregioneString;
             string codicestrutturaString;
             string codicearuString;
-            string anno;
+            string idUnivoco;
             string idnumerico;
             string classCode = string.Empty, classDispayName = string.Empty, classSlot = string.Empty;
             string contentTypeCode, codingSchemePrefix, contentTypeSlot = string.Empty;
-            string xdsRelFileName;
+            string codiceDocumento;
             string eventCode = string.Empty, eventDisplayName = string.Empty, eventSlot = string.Empty;
             string confidentialityCode = string.Empty, confidentialityDisplayName = string.Empty;
 
@@ -366,7 +366,7 @@ namespace DAO.Millewin
                 // Aggiunge il progetto
                 MilleUtils.SetValue(doc, MilleUtils.DocumentElement(doc) + @"/Intestazione/SOFTWARE_INVIANTE/id_progetto", idProgetto);
 
-                // MW-53823: le nuove sezioni del veneto vengono convertite a CDA con uno script comune
+                // le nuove sezioni del veneto vengono convertite a CDA con uno script comune
                 xslt = ManagerProxy.getInstance().XsltManager.getResource("TODO_X1V1_MW_to_SATCPR.xsl");
                 anagrafica = MilleUtils.TransformXml(doc.OuterXml, xslt, ManagerProxy.getInstance().XmlResolver);
                 doc = new XmlDocument();
@@ -457,9 +457,9 @@ namespace DAO.Millewin
                 }
                 MilleUtils.SetValue(doc, ns, rootName + @"/rim:Association/@targetObject", uuidValue2);
 
-                anno = Tools.GetNumericalId(15);
+                idUnivoco = Tools.GetNumericalId(15);
                 idnumerico = "2";
-                /* modificato uid  MW-53370*/
+                /* modificato uid */
                 string uniqueId = string.Empty;
                 if (idProgetto.Equals("AOSTA_FSE"))
                 {
@@ -490,7 +490,7 @@ namespace DAO.Millewin
                 {
                     // Default id: "2.16.840.1.113883.2.9.<region>.4.21.<asl>.2.<regional
                     // code>.<15-digit number>".
-                    uniqueId = "2.16.840.1.113883.2.9." + codiceregioneString + ".4.21." + codicestrutturaString + "." + idnumerico + "." + codicearuString + "." + anno;
+                    uniqueId = "2.16.840.1.113883.2.9." + codiceregioneString + ".4.21." + codicestrutturaString + "." + idnumerico + "." + codicearuString + "." + idUnivoco;
                 }
 
                 /* fine modifica uid */
@@ -520,7 +520,7 @@ namespace DAO.Millewin
                     nscda.AddNamespace("dns", "urn:hl7-org:v3");
                     nscda.AddNamespace("xsi", "http://www.w3.org/2001/XMLSchema" + "instance");
                     string expTypeLocalCode = "dns:" + cdaDoc.DocumentElement.Name;
-                    xdsRelFileName = MilleUtils.GetValue(cdaDoc, nscda, expTypeLocalCode + "/dns:code/@code");
+                    codiceDocumento = MilleUtils.GetValue(cdaDoc, nscda, expTypeLocalCode + "/dns:code/@code");
                     string uniqueIdPrefix = MilleUtils.GetValue(cdaDoc, nscda, expTypeLocalCode + "/dns:id/@root");  // questo è OID specifico del software del medico
                     string uniqueIdSuffix = MilleUtils.GetValue(cdaDoc, nscda, expTypeLocalCode + "/dns:id/@extension");
                     // ABRUZZO uses only the id extension; other projects use "root^extension", or
@@ -551,7 +551,7 @@ namespace DAO.Millewin
                 else
                 {
                     idnumerico = "TODO";
-                    xdsRelFileName = "TODO";
+                    codiceDocumento = "TODO";
                 }
             }
             catch (Exception e)
@@ -589,8 +589,8 @@ namespace DAO.Millewin
                     }
                     else if (servizio == "SATPE")
                     {
-                        eventCode = xdsRelFileName;
-                        if (xdsRelFileName == "57833-6")
+                        eventCode = codiceDocumento;
+                        if (codiceDocumento == "57833-6")
                         {
                             eventDisplayName = "Prescrizione Farmaceutica";
                             eventSlot = "LOINC";
@@ -598,7 +598,7 @@ namespace DAO.Millewin
                             confidentialityCode = contentTypeCode + "_ctc003";
                             contentTypeSlot = codingSchemePrefix + " contentTypeCodes";
                         }
-                        else if (xdsRelFileName == "57832-8")
+                        else if (codiceDocumento == "57832-8")
                         {
                             eventDisplayName = "Prescrizione Specialistica";
                             eventSlot = "LOINC";
@@ -606,7 +606,7 @@ namespace DAO.Millewin
                             confidentialityCode = contentTypeCode + "_ctc004";
                             contentTypeSlot = codingSchemePrefix + " contentTypeCodes";
                         }
-                        else if (xdsRelFileName == "57831-0")
+                        else if (codiceDocumento == "57831-0")
                         {
                             eventDisplayName = "Prescrizione Riabilitativa";
                             eventSlot = "LOINC";
@@ -614,7 +614,7 @@ namespace DAO.Millewin
                             confidentialityCode = contentTypeCode + "_ctc005";
                             contentTypeSlot = codingSchemePrefix + " contentTypeCodes";
                         }
-                        else if (xdsRelFileName == "57830-2")
+                        else if (codiceDocumento == "57830-2")
                         {
                             eventDisplayName = "Prescrizione di Ricovero";
                             eventSlot = "LOINC";
@@ -622,7 +622,7 @@ namespace DAO.Millewin
                             confidentialityCode = contentTypeCode + "_ctc006";
                             contentTypeSlot = codingSchemePrefix + " contentTypeCodes";
                         }
-                        else if (xdsRelFileName == "57829-4")
+                        else if (codiceDocumento == "57829-4")
                         {
                             eventDisplayName = "Presidi e Ausili";
                             eventSlot = "LOINC";
@@ -630,7 +630,7 @@ namespace DAO.Millewin
                             confidentialityCode = contentTypeCode + "_ctc007";
                             contentTypeSlot = codingSchemePrefix + " contentTypeCodes";
                         }
-                        else if (xdsRelFileName == "57834-4")
+                        else if (codiceDocumento == "57834-4")
                         {
                             eventDisplayName = "Richiesta Trasporto";
                             eventSlot = "LOINC";
@@ -665,7 +665,7 @@ namespace DAO.Millewin
                         confidentialityDisplayName = "Prescrizione Elettronica";
                         confidentialityCode = "doge_ctc003";
                         contentTypeSlot = "DOGE contentTypeCodes";
-                        if (xdsRelFileName == "57833-6")
+                        if (codiceDocumento == "57833-6")
                         {
                             eventDisplayName = "Prescrizione Farmaceutica";
                             eventCode = "doge_tc004";
@@ -674,7 +674,7 @@ namespace DAO.Millewin
                             classCode = "doge_cc003";
                             classSlot = "DOGE classCodes";
                         }
-                        else if (xdsRelFileName == "57832-8")
+                        else if (codiceDocumento == "57832-8")
                         {
                             eventDisplayName = "Prescrizione Specialistica";
                             eventCode = "doge_tc003";
@@ -683,7 +683,7 @@ namespace DAO.Millewin
                             classCode = "doge_cc002";
                             classSlot = "DOGE classCodes";
                         }
-                        else if (xdsRelFileName == "57831-0")
+                        else if (codiceDocumento == "57831-0")
                         {
                             eventDisplayName = "Prescrizione Riabilitativa";
                             eventCode = "doge_tc007";
@@ -692,7 +692,7 @@ namespace DAO.Millewin
                             classCode = "doge_cc007";
                             classSlot = "DOGE classCodes";
                         }
-                        else if (xdsRelFileName == "57830-2")
+                        else if (codiceDocumento == "57830-2")
                         {
                             eventDisplayName = "Prescrizione di Ricovero";
                             eventCode = "doge_tc008";
@@ -701,7 +701,7 @@ namespace DAO.Millewin
                             classCode = "doge_cc008";
                             classSlot = "DOGE classCodes";
                         }
-                        else if (xdsRelFileName == "57829-4")
+                        else if (codiceDocumento == "57829-4")
                         {
                             eventDisplayName = "Prescrizione Presidi Ausili";
                             eventCode = "doge_tc009";
@@ -710,7 +710,7 @@ namespace DAO.Millewin
                             classCode = "doge_cc009";
                             classSlot = "DOGE classCodes";
                         }
-                        else if (xdsRelFileName == "57834-4")
+                        else if (codiceDocumento == "57834-4")
                         {
                             eventDisplayName = "Richiesta di Trasporto";
                             eventCode = "doge_tc010";
@@ -787,13 +787,13 @@ namespace DAO.Millewin
                         classDispayName = "Prescrizione";
                         classCode = contentTypeCode + "_cc_2001";
                         classSlot = codingSchemePrefix + " classCodes v1";
-                        eventCode = xdsRelFileName;
+                        eventCode = codiceDocumento;
                         if (idProgetto == "AOSTA_FSE")
                         {
                             MilleUtils.SetValue(doc, ns, rootName + @"/rim:ExtrinsicObject/rim:Classification[@classificationScheme=""urn:uuid:a09d5840-386c-46f2-b5ad-9c3699a4309d""]/@nodeRepresentation", "PDF");
                             MilleUtils.SetValue(doc, ns, rootName + @"/rim:ExtrinsicObject/rim:Classification[@classificationScheme=""urn:uuid:a09d5840-386c-46f2-b5ad-9c3699a4309d""]/rim:Name/rim:LocalizedString/@value", "PDF");
                             MilleUtils.SetValue(doc, ns, rootName + @"/rim:ExtrinsicObject/rim:Classification[@classificationScheme=""urn:uuid:a09d5840-386c-46f2-b5ad-9c3699a4309d""]/rim:Slot[@name=""codingScheme""]/rim:ValueList/rim:Value", "2.16.840.1.113883.2.9.3.3.6.1.6");
-                            if (xdsRelFileName == "57833-6")
+                            if (codiceDocumento == "57833-6")
                             {
                                 eventDisplayName = "Promemoria Prescrizione Farmaceutica";
                                 eventCode = "x1v1_tc_700000";
@@ -808,27 +808,27 @@ namespace DAO.Millewin
                         else
                         {
                             eventSlot = "2.16.840.1.113883.6.1";
-                            if (xdsRelFileName == "57833-6")
+                            if (codiceDocumento == "57833-6")
                             {
                                 eventDisplayName = "Prescrizione farmaceutica";
                             }
-                            else if (xdsRelFileName == "57832-8")
+                            else if (codiceDocumento == "57832-8")
                             {
                                 eventDisplayName = "Prescrizione specialistica";
                             }
-                            else if (xdsRelFileName == "57831-0")
+                            else if (codiceDocumento == "57831-0")
                             {
                                 eventDisplayName = "Prescrizione riabilitativa";
                             }
-                            else if (xdsRelFileName == "57830-2")
+                            else if (codiceDocumento == "57830-2")
                             {
                                 eventDisplayName = "Prescrizione ricovero";
                             }
-                            else if (xdsRelFileName == "57829-4")
+                            else if (codiceDocumento == "57829-4")
                             {
                                 eventDisplayName = "Prescrizione presidi/ausili";
                             }
-                            else if (xdsRelFileName == "57834-4")
+                            else if (codiceDocumento == "57834-4")
                             {
                                 eventDisplayName = "Prescrizione di trasporto";
                             }
@@ -1056,15 +1056,15 @@ namespace DAO.Millewin
             bool is_intestatario_not_user = !string.IsNullOrWhiteSpace(codiceFiscaleIntestatario) && !codiceFiscaleIntestatario.Equals(millewin.User.CodiceFiscale);
             // For another holder, the workstation keys carry the holder's fiscal code as a prefix.
             // For example, project "X" gives "<cf>_X_uid" instead of "X_uid".
-            string prefings = is_intestatario_not_user ? codiceFiscaleIntestatario + "_" : string.Empty;
-            string dataKey = prefings + projectId;
+            string keyPrefix = is_intestatario_not_user ? codiceFiscaleIntestatario + "_" : string.Empty;
+            string dataKey = keyPrefix + projectId;
             // Credentials stored for the associate are used only if extension is enabled for the
             // project, the holder is someone other than the current user, that holder enables
             // "estendi_cred_<project>", and this workstation hasn't opted out with
             // "<cf>_no_<project>".
             if (enable_extension_cred_for_project & is_intestatario_not_user
                 && millewin.GetOpzionePerAssociante(codiceFiscaleIntestatario, "estendi_cred_" + projectId).Equals("true")
-                && !millewin.GetOpzione(TipoOpzione.WORKSTATION, prefings + "no_" + projectId).Equals("true"))
+                && !millewin.GetOpzione(TipoOpzione.WORKSTATION, keyPrefix + "no_" + projectId).Equals("true"))
             {
                 credenziali.Username = millewin.GetOpzionePerAssociante(codiceFiscaleIntestatario, projectId + "_uid");
                 credenziali.Password = millewin.GetOpzionePerAssociante(codiceFiscaleIntestatario, projectId + "_pwd");
@@ -1247,7 +1247,7 @@ namespace DAO.Millewin
 
             string intro = (!String.IsNullOrWhiteSpace(patient?.fullName)) ? " relativa all'assistito " + patient?.fullName + ":" : ":";
 
-            var selected = GetContactAddress(
+            return GetContactAddress(
                                              "Selezionare l'indirizzo e-mail per l'invio della notifica" + intro,
                                              "Inserire l'indirizzo e-mail per l'invio della notifica" + intro,
                                              "E-MAIL",
@@ -1258,7 +1258,6 @@ namespace DAO.Millewin
                                              "Invia e-mail",
                                              "Non inviare e-mail",
                                              defaultEmailAddress);
-            return selected;
         }
 
         public static bool GetSmsNumber(string xmlPublImpegnativa, Silent silent, bool askToSave, out string selectedAddress, string defaultSmsNumber = "")
@@ -1268,7 +1267,7 @@ namespace DAO.Millewin
 
             string intro = !String.IsNullOrWhiteSpace(patient?.fullName) ? " relativa all'assistito " + patient?.fullName + ":" : ":";
 
-            var selected = GetContactAddress(
+            return GetContactAddress(
                                              "Selezionare il numero di cellulare per l'invio dell'SMS" + intro,
                                              "Inserire il numero di cellulare per l'invio dell'SMS" + intro,
                                              "SMS",
@@ -1279,7 +1278,6 @@ namespace DAO.Millewin
                                              "Invia SMS",
                                              "Non inviare SMS",
                                              defaultSmsNumber);
-            return selected;
         }
 
         public static bool GetContactAddress(
@@ -1569,12 +1567,12 @@ namespace DAO.Millewin
                     var assistito = xDoc.Descendants("Elenco_pazienti")?.Descendants("PAZIENTE")?.FirstOrDefault();
                     var birthDate = assistito?.Descendants("PERSONA")?.Descendants("NASCITA")?.Descendants("data_evento")?.FirstOrDefault()?.Value.Trim();
                     var email = assistito?.Descendants("PERSONA")?.Descendants("e-mail")?.FirstOrDefault()?.Value.Trim() ?? string.Empty;
-                    var email_ass = assistito?.Descendants("PERSONA")?.Descendants("telefono_cellulare")?.FirstOrDefault()?.Value.Trim() ?? string.Empty;
-                    var email_fisso = assistito?.Descendants("PERSONA")?.Descendants("numero_telefono")?.FirstOrDefault()?.Value.Trim() ?? string.Empty;
+                    var cellulare = assistito?.Descendants("PERSONA")?.Descendants("telefono_cellulare")?.FirstOrDefault()?.Value.Trim() ?? string.Empty;
+                    var telefonoFisso = assistito?.Descendants("PERSONA")?.Descendants("numero_telefono")?.FirstOrDefault()?.Value.Trim() ?? string.Empty;
 
                     var contactAddresses = new Dictionary<Tools.ContactAddressType, String>{ { Tools.ContactAddressType.EMAIL, email },
-                                                                                             { Tools.ContactAddressType.TELEFONO_CELLULARE, email_ass },
-                                                                                             { Tools.ContactAddressType.NUMERO_TELEFONO, email_fisso } };               
+                                                                                             { Tools.ContactAddressType.TELEFONO_CELLULARE, cellulare },
+                                                                                             { Tools.ContactAddressType.NUMERO_TELEFONO, telefonoFisso } };               
                     riferimenti.Add(new Contact
                     {
                         fullName = MilleUtils.CapitalizeWords(assistito?.Descendants("PERSONA")?.Descendants("nome_persona")?.FirstOrDefault()?.Value.Trim(), false)
@@ -1595,12 +1593,12 @@ namespace DAO.Millewin
                         {
                             // Recapiti riferimenti
                             var emailRif = item?.Descendants("PERSONA")?.Descendants("e-mail")?.FirstOrDefault()?.Value.Trim() ?? string.Empty;
-                            var email_refCell = item?.Descendants("PERSONA")?.Descendants("telefono_cellulare")?.FirstOrDefault()?.Value.Trim() ?? string.Empty;
-                            var email_refFisso = item?.Descendants("PERSONA")?.Descendants("numero_telefono")?.FirstOrDefault()?.Value.Trim() ?? string.Empty;
+                            var cellulareRiferimento = item?.Descendants("PERSONA")?.Descendants("telefono_cellulare")?.FirstOrDefault()?.Value.Trim() ?? string.Empty;
+                            var telefonoFissoRiferimento = item?.Descendants("PERSONA")?.Descendants("numero_telefono")?.FirstOrDefault()?.Value.Trim() ?? string.Empty;
 
                             var contactAddressesRif = new Dictionary<Tools.ContactAddressType, String>{ { Tools.ContactAddressType.EMAIL, emailRif },
-                                                                                                     { Tools.ContactAddressType.TELEFONO_CELLULARE, email_refCell },
-                                                                                                     { Tools.ContactAddressType.NUMERO_TELEFONO, email_refFisso } };
+                                                                                                     { Tools.ContactAddressType.TELEFONO_CELLULARE, cellulareRiferimento },
+                                                                                                     { Tools.ContactAddressType.NUMERO_TELEFONO, telefonoFissoRiferimento } };
                             riferimenti.Add(new Contact
                             {
                                 fullName = MilleUtils.CapitalizeWords(item?.Descendants("PERSONA").Descendants("nome_persona").FirstOrDefault()?.Value?.Trim(), false)
