@@ -136,9 +136,9 @@ namespace PelvaFen
 
 
                         //method alternative to retrieve a stream
-                        byte[] test = _qp.SaveToString();
+                        byte[] pdfBytes = _qp.SaveToString();
                         _qp.RemoveDocument(documentId);
-                        this.Print(printerName, fileName, test, password, paper_size, orientaton, tray_source, StartPage, EndPage, pageScaling, false);
+                        this.Print(printerName, fileName, pdfBytes, password, paper_size, orientaton, tray_source, StartPage, EndPage, pageScaling, false);
                     }
                     else
                     {
@@ -231,7 +231,6 @@ namespace PelvaFen
 
                     int count = 0;
 
-                    string jobName = title;
                     //instead of a file, we are just retrieving the contents of a BLOB
                     //this should be a single pdf
 
@@ -260,7 +259,7 @@ namespace PelvaFen
                     }
 
                     // count is always 0 here.
-                    int printOptions = _qp.PrintOptions(pageScaling, count, jobName);
+                    int printOptions = _qp.PrintOptions(pageScaling, count, title);
                     _qp.PrintDocument(printer, StartPage, EndPage, printOptions);
                     // Skipped when PrintDocument throws, so a failed print leaves the loaded
                     // document in the library.

@@ -223,11 +223,11 @@ namespace PelvaFen
         /// <summary>
         /// Returns the PDF rewound to position 0, ready to read.
         /// </summary>
-        public static System.IO.Stream RtfToPdfStream(string plain_tetx)
+        public static System.IO.Stream RtfToPdfStream(string rtfText)
         {
             System.IO.MemoryStream fileStream = new MemoryStream();
             Spire.Doc.Document document = new Spire.Doc.Document();
-            document.LoadRtf(StringToStream(plain_tetx));
+            document.LoadRtf(StringToStream(rtfText));
 
             document.SaveToStream(fileStream, Spire.Doc.FileFormat.PDF);
 
@@ -417,7 +417,6 @@ namespace PelvaFen
            
             using (var storage = new MilleBridge.MilleDbStorage(connectionParams))
             {
-                    user_firma _pdf_user_firma;
                     using (DbConnection connection = CreateConnection(((MilleBridge.BaseDao)storage).ProviderFactory, connectionParams))
                     {
                         using (DbCommand command = connection.CreateCommand())
@@ -447,8 +446,7 @@ namespace PelvaFen
                                     // Only the first row is used, even when several share userid
                                     // and modello.
                                     reader.Read();
-                                    _pdf_user_firma = DecodeUserFirma(reader);
-                                    _firma = _pdf_user_firma;
+                                    _firma = DecodeUserFirma(reader);
                                 }
                             }
                         }
