@@ -28,10 +28,10 @@ namespace ZenlarioClient
                 // failure, leaving the default base URL in place.
                 using (var localKey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Millennium-Dedalus\mw_gate\ZENLARIO"))
                 {
-                    var key = (string)localKey.GetValue("urlMilewin");
-                    if (!string.IsNullOrEmpty(key))
+                    var url = (string)localKey.GetValue("urlMilewin");
+                    if (!string.IsNullOrEmpty(url))
                     {
-                        urlZenlarioBase = key;
+                        urlZenlarioBase = url;
                     }
                 }
             }
@@ -145,13 +145,12 @@ namespace ZenlarioClient
             try
             {
                 Uri myUri = new Uri(sUrlToReadFileFrom);
-                string sFilePathToWriteFileTo = local_file;
                 using (WebClient client = new WebClient())
                 {
                     // The whole response is held in memory before being written. Any network or
                     // write error ends up as a false return value instead of an exception.
                     byte[] fileBytes = client.DownloadData(myUri);
-                    File.WriteAllBytes(sFilePathToWriteFileTo, fileBytes);
+                    File.WriteAllBytes(local_file, fileBytes);
                     OK = true;
                 }
             }

@@ -198,10 +198,10 @@ namespace ZenlarioClient
                         {
                             try
                             {
-                                string managerPath = ZenlarioClient.Utilita.Utils.GetCertificatePath(medicoCorrente.IdMw.IdStr);
-                                if (!string.IsNullOrWhiteSpace(managerPath))
+                                string certificatePath = ZenlarioClient.Utilita.Utils.GetCertificatePath(medicoCorrente.IdMw.IdStr);
+                                if (!string.IsNullOrWhiteSpace(certificatePath))
                                 {
-                                    logicaCertificati.PathCertificati = managerPath;
+                                    logicaCertificati.PathCertificati = certificatePath;
                                 }
                             }
                             catch (Exception exPath)
@@ -257,14 +257,14 @@ namespace ZenlarioClient
                 if (utilsAsl.GetAsl(medicoCorrente).HasValue)
                 {
                     //se è stato recuperato un valore di ASl per l'utente corrente, allora andiamo ad inizializzare l'ambiente Zenlario
-                    string cf = null;
+                    string idMedico = null;
                     if (medicoCorrente != null && medicoCorrente.IdMw != null)
                     {
-                        cf = medicoCorrente.IdMw.IdStr;
+                        idMedico = medicoCorrente.IdMw.IdStr;
                     }
                     // Any of the three managers returned by the splash may be null; RicercaPai and
                     // InizializzaPPIP check them before use.
-                    using (Splash s = new Splash(cf))
+                    using (Splash s = new Splash(idMedico))
                     {
                         s.ShowDialog();
                         mpas = s.PianiAccessoDomiciliare;

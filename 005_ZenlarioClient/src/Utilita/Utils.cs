@@ -598,11 +598,11 @@ namespace ZenlarioClient.Utilita
             // "use_test_values" value, throws to the caller.
             using (RegistryKey zenlario_keys = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Millennium-Dedalus\mw_gate\ZENLARIO"))
             {
-                string aType = null;
+                string useTestValues = null;
                 if (zenlario_keys != null)
                 {
-                    aType = (string) zenlario_keys.GetValue("use_test_values");
-                    if (!string.IsNullOrEmpty(aType) && aType.Trim() == "1")
+                    useTestValues = (string) zenlario_keys.GetValue("use_test_values");
+                    if (!string.IsNullOrEmpty(useTestValues) && useTestValues.Trim() == "1")
                     {
                         ret = true;
                     }
