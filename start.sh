@@ -12,7 +12,7 @@ PORT=${ZENLARIO_PORT:-18088}
 export PGPORT=${PGPORT:-5432} DB_NAME=${DB_NAME:-millewin} DB_USER=${DB_USER:-millewin} DB_PASS=${DB_PASS:-millewin}
 [ -n "${DISPLAY:-}" ] || { echo "DISPLAY is not set (try: xvfb-run -a ./start.sh)" >&2; exit 1; }
 
-dotnet build 005_ZenlarioClient/ZenlarioClient.csproj -v q -nologo
+dotnet build ZenlarioClient/ZenlarioClient.csproj -v q -nologo
 dotnet build stubs/zenlario-server/zenlario-server.csproj -v q -nologo
 
 # Database: the stand-in schema and the sample (idempotent).
@@ -64,4 +64,4 @@ reg software/millennium-dedalus/mw_gate/zenlario asl=BA force_url=1 delay=200 \
 reg software/odbc/odbc.ini/milleps Servername=127.0.0.1 "Port=$PGPORT" "Database=$DB_NAME" "Username=$DB_USER" "Password=$DB_PASS"
 
 echo "Millewin Zenlario: log in as verdi / verdi (or bianchi / bianchi: no regional code)"
-mono 005_ZenlarioClient/bin/Debug/net48/ZenlarioClient.exe
+mono ZenlarioClient/bin/Debug/net48/ZenlarioClient.exe
