@@ -1,7 +1,7 @@
 // Stand-in for the licensed Debenu Quick PDF Library 10.14 .NET wrapper (DebenuPDFLibraryDLL1014.PDFLibrary).
 // No licence can be had, so this library is ALWAYS locked: LibraryLoaded() is true, UnlockKey accepts no key
-// (returns 0) and Unlocked() is 0. The members behind the lock exist only so that 003's PdfPrintEngine and
-// 005's PdfReportPrinter compile; calling one without an unlock throws InvalidOperationException.
+// (returns 0) and Unlocked() is 0. The members behind the lock exist only so that PelvaFen's PdfPrintEngine and
+// ZenlarioClient's PdfReportPrinter compile; calling one without an unlock throws InvalidOperationException.
 using System;
 
 namespace DebenuPDFLibraryDLL1014

@@ -1,6 +1,6 @@
 // Stand-in for the IKVM runtime: the metadata attributes IKVM writes on compiled Java code
 // (IKVM.Attributes), the bytecode helpers (IKVM.Runtime) and the ikvm.internal / ikvm.runtime
-// classes that 002_it and 005 call.
+// classes that the it project and ZenlarioClient call.
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 // Stand-in for the java.io, java.net and java.math parts of the Java class library that
-// 002_it and 005 call.
+// the it project and ZenlarioClient call.
 namespace java.io
 {
     [global::System.Serializable]

@@ -1,5 +1,5 @@
-// Stand-in for the java.lang part of the Java class library (IKVM's OpenJDK build) that 002_it
-// and 005 call: Object helpers, Class over System.Type, System, String, StringBuilder, the boxed
+// Stand-in for the java.lang part of the Java class library (IKVM's OpenJDK build) that the it project
+// and ZenlarioClient call: Object helpers, Class over System.Type, System, String, StringBuilder, the boxed
 // Integer and Boolean, Enum and the Throwable family (which derives from System.Exception).
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Stand-in for the java.util part of the Java class library that 002_it and 005 call:
+// Stand-in for the java.util part of the Java class library that the it project and ZenlarioClient call:
 // the raw (non-generic) List and Map interfaces, ArrayList and HashMap.
 using System.Collections.Generic;
 

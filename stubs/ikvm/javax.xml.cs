@@ -1,5 +1,5 @@
 // Stand-in for javax.xml.namespace, javax.xml.datatype, javax.xml.stream(.events), org.xml.sax
-// and com.sun.xml.bind of the Java class library, as far as 002_it calls them.
+// and com.sun.xml.bind of the Java class library, as far as the it project calls them.
 using System;
 using System.Text.RegularExpressions;
 

@@ -1,6 +1,6 @@
 // Stand-in for JAX-WS (javax.xml.ws, javax.jws) of the Java class library: the client Service, the
 // BindingProvider with its request context, the exceptions and the annotations (attribute classes)
-// the port interfaces and service classes of 002_it carry.
+// the port interfaces and service classes of the it project carry.
 using System;
 using ikvm.@internal;
 

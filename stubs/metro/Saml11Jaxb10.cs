@@ -1,5 +1,5 @@
 // Stand-in for the vendored Metro library: the SAML 1.1 / XML-DSig content interfaces of the JAXB-1
-// binding (com.sun.xml.wss.saml.internal.saml11.jaxb10). 002 only names them as creator return types
+// binding (com.sun.xml.wss.saml.internal.saml11.jaxb10). The it project only names them as creator return types
 // and by binary name in its ObjectFactory, so they are empty.
 namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 {

@@ -1,7 +1,7 @@
-// Stand-in for the vendored Metro library: the JAXB-1 reference runtime that the SAML 1.1 binding of 002
+// Stand-in for the vendored Metro library: the JAXB-1 reference runtime that the SAML 1.1 binding of the it project
 // was generated against (com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.runtime), holding only the
 // members the generated handlers and ObjectFactory call. The implementation classes (*Impl) were never
-// compiled into 002, so nothing here builds content objects.
+// compiled into the it project, so nothing here builds content objects.
 namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10.impl.runtime
 {
 	/// <summary>

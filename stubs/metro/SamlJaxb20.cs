@@ -1,5 +1,5 @@
 // Stand-in for the vendored Metro library: the SAML 1.1 and SAML 2.0 assertion classes of the JAXB-2
-// bindings. 002 only creates them from its two ObjectFactories, so they are empty.
+// bindings. The it project only creates them from its two ObjectFactories, so they are empty.
 namespace com.sun.xml.wss.saml.@internal.saml20.jaxb20
 {
 	public class ActionType { }

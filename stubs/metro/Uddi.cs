@@ -1,4 +1,4 @@
-// Stand-in for the vendored Metro library: the UDDI v2 binding classes that 002's UDDI ObjectFactory
+// Stand-in for the vendored Metro library: the UDDI v2 binding classes that the it project's UDDI ObjectFactory
 // and beans name but do not hold. No member of them is used, so they are empty.
 namespace com.sun.xml.registry.uddi.bindings_v2_2
 {

@@ -1,5 +1,5 @@
 -- Stand-in for Millewin's PostgreSQL database: the plainest tables that the callers imply
--- (MilleBridge adapters, 001's DAO.Millewin.Millewin, 003's PelvaFen.Utils.GetUserFirma).
+-- (MilleBridge adapters, DAOBASE's DAO.Millewin.Millewin, PelvaFen's PelvaFen.Utils.GetUserFirma).
 -- Loaded by start-pg.sh; every statement can run again.
 
 -- Users (doctors). userid is Millewin's id (IdMw.IdStr); password is checked by the Login stand-in.
@@ -49,7 +49,7 @@ CREATE TABLE IF NOT EXISTS pazienti (
     id_titolare_riferimento text    -- for a guest patient, the doctor of reference
 );
 
--- Requests of a prescription (impegnativa, Millewin's id), read by 001's Millewin.GeneraPublImpegnativaString:
+-- Requests of a prescription (impegnativa, Millewin's id), read by DAOBASE's Millewin.GeneraPublImpegnativaString:
 -- tipo 'accertamento' (a test) or 'farmaco' (a drug); a request with no codice is free text.
 CREATE TABLE IF NOT EXISTS richieste (
     id_impegnativa text NOT NULL,

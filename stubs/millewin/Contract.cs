@@ -1,5 +1,5 @@
 // Stand-in for Millewin's host contract (Millennium.Millewin.Contract): the IMillewin interface that
-// 001's DAO.Millewin.Millewin implements, the manager interfaces that 001's managers implement,
+// DAOBASE's DAO.Millewin.Millewin implements, the manager interfaces that DAOBASE's managers implement,
 // Globals and Utils.Init.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Stand-in for the commercial Spire.Doc library (e-iceblue): only what 003_PelvaFen's Utils.RtfToPdfStream calls.
+// Stand-in for the commercial Spire.Doc library (e-iceblue): only what PelvaFen's Utils.RtfToPdfStream calls.
 // Plain RTF to PDF: LoadRtf keeps the RTF's text (control words and destination groups stripped) and
 // SaveToStream writes that text as paragraphs of a PDF through iTextSharp.LGPLv2.Core.
 using System.IO;

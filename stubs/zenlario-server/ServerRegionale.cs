@@ -1,7 +1,7 @@
 // Stand-in for the regional web services' HTTP front: SOAP 1.1 on /nsisr/<Service> for the port
-// interfaces of 002_it, dispatched through their own annotations (ikvm.soap.SoapOperation) and
+// interfaces of the it project, dispatched through their own annotations (ikvm.soap.SoapOperation) and
 // marshalled with the stubs/ikvm marshaller; and GET /files/<name> from a folder (the certificate
-// downloads of 005's CertLogic).
+// downloads of ZenlarioClient's CertLogic).
 using System;
 using System.Collections.Generic;
 using System.IO;

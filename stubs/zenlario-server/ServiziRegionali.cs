@@ -1,5 +1,5 @@
 // Stand-in for the regional web services' operations: one method for each port operation that a
-// 002_it wrapper calls, same name and signature as on the port interface. Reads answer from the
+// wrapper of the it project calls, same name and signature as on the port interface. Reads answer from the
 // data; set* requests are checked against it, kept, and refused with a false outcome (or a fault
 // where the response has no outcome).
 using System;

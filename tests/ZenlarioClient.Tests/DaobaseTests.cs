@@ -25,7 +25,7 @@ using static ZenlarioClient.Tests.TestDb;
 namespace ZenlarioClient.Tests
 {
     /// <summary>
-    /// 001_DAOBASE over the Millewin database started by stubs/millebridge/start-pg.sh (PGPORT, DB_NAME,
+    /// DAOBASE over the Millewin database started by stubs/millebridge/start-pg.sh (PGPORT, DB_NAME,
     /// DB_USER, DB_PASS, DB_HOST as there). The MillePS data source goes into the registry under
     /// MONO_REGISTRY_PATH, which test.sh sets before mono starts.
     /// </summary>
@@ -125,7 +125,7 @@ namespace ZenlarioClient.Tests
             File.WriteAllBytes(path, CertificatoTest.Export(X509ContentType.Cert));
         }
 
-        /// <summary>Calls a set method of the registry properties manager that ManagerProxy holds (the class is internal to 001).</summary>
+        /// <summary>Calls a set method of the registry properties manager that ManagerProxy holds (the class is internal to DAOBASE).</summary>
         static bool SetProperty(string method, params object[] args)
         {
             object manager = ManagerProxy.getInstance().PropertiesManager;

@@ -8,7 +8,7 @@ using ZenlarioServer;
 
 namespace ZenlarioClient.Tests
 {
-    /// <summary>The 002 service clients, called as 005 calls them, against the in-process regional services stand-in.</summary>
+    /// <summary>The it project's service clients, called as ZenlarioClient calls them, against the in-process regional services stand-in.</summary>
     public class RegionalServicesTests : IDisposable
     {
         const string Asl = "160114";

@@ -19,7 +19,7 @@ using static ZenlarioClient.Tests.TestDb;
 namespace ZenlarioClient.Tests
 {
     /// <summary>
-    /// 005's start-up jobs through WMain and the classes it joins, against the database of
+    /// ZenlarioClient's start-up jobs through WMain and the classes it joins, against the database of
     /// stubs/millebridge/start-pg.sh, the in-process regional services stand-in (sample-data.xml) and
     /// the registry under MONO_REGISTRY_PATH (set by test.sh). Dialogs are answered by a timer.
     /// </summary>
