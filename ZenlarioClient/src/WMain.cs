@@ -196,17 +196,10 @@ namespace ZenlarioClient
                         //impostiamo la posizione del certificato, se specificata
                         if (medicoCorrente != null && medicoCorrente.IdMw != null && !string.IsNullOrWhiteSpace(medicoCorrente.IdMw.IdStr))
                         {
-                            try
+                            string certificatePath = ZenlarioClient.Utilita.Utils.GetCertificatePath(medicoCorrente.IdMw.IdStr);
+                            if (!string.IsNullOrWhiteSpace(certificatePath))
                             {
-                                string certificatePath = ZenlarioClient.Utilita.Utils.GetCertificatePath(medicoCorrente.IdMw.IdStr);
-                                if (!string.IsNullOrWhiteSpace(certificatePath))
-                                {
-                                    logicaCertificati.PathCertificati = certificatePath;
-                                }
-                            }
-                            catch (Exception exPath)
-                            {
-                                Logger.Error(exPath);
+                                logicaCertificati.PathCertificati = certificatePath;
                             }
                         }
                         InizializzaAmbienteZenlario();

@@ -393,15 +393,7 @@ namespace ZenlarioClient.Utilita
             ret.DelayTraChiamate = 1000;
             // The certificate path is resolved before and outside the registry try block. A
             // registry failure below does not affect it, and it is fixed before any override runs.
-            try
-            {
-                ret.CertificateFile = GetCertificatePath(idMedicoLoggato);
-            }
-            catch (Exception ce)
-            {
-                Logger.Error(ce);
-                ret.CertificateFile = Path.Combine(Application.StartupPath, "sogei");
-            }
+            ret.CertificateFile = GetCertificatePath(idMedicoLoggato);
 
             Logger.Info("Certificate File Path:" + ret.CertificateFile);
 
@@ -621,45 +613,54 @@ namespace ZenlarioClient.Utilita
             // certificato sogei, il predefinito
             string ret = Path.Combine(Application.StartupPath, "sogei");
 
-            // è un test, allora il certificato sta nel registry
-            if (IsTest())
+            // A registry error, or a non-string "use_test_values" or "CertificateFile", keeps the
+            // default.
+            try
             {
-                // The key is opened again because IsTest has already disposed its own handle.
-                using (RegistryKey zenlario_keys = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Millennium-Dedalus\mw_gate\ZENLARIO"))
+                // è un test, allora il certificato sta nel registry
+                if (IsTest())
                 {
-                    // A missing or whitespace-only "CertificateFile" keeps the default path under
-                    // the startup folder.
-                    string k = (string)zenlario_keys.GetValue("CertificateFile");
-                    if (!string.IsNullOrWhiteSpace(k))
+                    // The key is opened again because IsTest has already disposed its own handle.
+                    using (RegistryKey zenlario_keys = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Millennium-Dedalus\mw_gate\ZENLARIO"))
                     {
-                        ret = k;
-                    }
-                }
-            } else if (!string.IsNullOrWhiteSpace(userId)) // non è un test, prendo il path dalle opzioni utente
-            {
-                // A null, empty or whitespace userId never reaches here and keeps the default.
-                // Database errors are logged and also keep the default.
-                try
-                {
-                    using (var MilleDb = new MilleDbStorage(
-                        GenericUtils.GetParamsFromMillePs_dsn(GenericUtils.MilleDbCnnString())))
-                    {
-                        // The filter picks the option named certZenlario for this user only.
-                        List<user_opzioni> opzioni = MilleDb.GetGenericUserOpzioni(userId, "opzione = 'certZenlario'");
-                        // Exactly one row is required. Zero rows or duplicate rows both leave the
-                        // default, so duplicates never pick one row at random.
-                        if (opzioni != null && opzioni.Count == 1)
+                        // A missing or whitespace-only "CertificateFile" keeps the default path under
+                        // the startup folder.
+                        string k = (string)zenlario_keys.GetValue("CertificateFile");
+                        if (!string.IsNullOrWhiteSpace(k))
                         {
-                            // The stored value is used as it is, with no whitespace or existence
-                            // check on the path.
-                            ret = opzioni[0].valore;
+                            ret = k;
                         }
                     }
-                }
-                catch (Exception e)
+                } else if (!string.IsNullOrWhiteSpace(userId)) // non è un test, prendo il path dalle opzioni utente
                 {
-                    Logger.Error(e);
+                    // A null, empty or whitespace userId never reaches here and keeps the default.
+                    // Database errors are logged and also keep the default.
+                    try
+                    {
+                        using (var MilleDb = new MilleDbStorage(
+                            GenericUtils.GetParamsFromMillePs_dsn(GenericUtils.MilleDbCnnString())))
+                        {
+                            // The filter picks the option named certZenlario for this user only.
+                            List<user_opzioni> opzioni = MilleDb.GetGenericUserOpzioni(userId, "opzione = 'certZenlario'");
+                            // Exactly one row is required. Zero rows or duplicate rows both leave the
+                            // default, so duplicates never pick one row at random.
+                            if (opzioni != null && opzioni.Count == 1)
+                            {
+                                // The stored value is used as it is, with no whitespace or existence
+                                // check on the path.
+                                ret = opzioni[0].valore;
+                            }
+                        }
+                    }
+                    catch (Exception e)
+                    {
+                        Logger.Error(e);
+                    }
                 }
+            }
+            catch (Exception ex)
+            {
+                Logger.Error(ex);
             }
 
             return ret;
