@@ -17,7 +17,6 @@ namespace ZenlarioClient
         }
         private string urlZenlarioBase = "https://download.example/files/Integrazione_ZENLARIO/";
         private ILog Logger = LogManager.GetLogger(typeof(CertLogic));
-        private bool estrazioneRiuscita;
         public CertLogic()
         {
             string startupPath = AppDomain.CurrentDomain.BaseDirectory;
@@ -123,11 +122,11 @@ namespace ZenlarioClient
             bool ok = _download_from_uri(certUrl, tempFile);
             if (ok)
             {
-                // Extraction errors are only logged inside ExtractZipFile; when extraction fails,
+                // ExtractZipFile logs its errors and returns false; when extraction fails,
                 // the archive is deleted but the expiry file is left, so the next check tries again.
-                ExtractZipFile(tempFile, null, pathCertificati);
+                bool estratto = ExtractZipFile(tempFile, null, pathCertificati);
                 File.Delete(tempFile);
-                if (!estrazioneRiuscita)
+                if (!estratto)
                 {
                     return false;
                 }
@@ -161,10 +160,9 @@ namespace ZenlarioClient
             return OK;
         }
 
-        public void ExtractZipFile(string archiveFilenameIn, string password, string outFolder)
+        public bool ExtractZipFile(string archiveFilenameIn, string password, string outFolder)
         {
             ZipFile zf = null;
-            estrazioneRiuscita = false;
             try
             {
                 FileStream fs = File.OpenRead(archiveFilenameIn);
@@ -210,7 +208,7 @@ namespace ZenlarioClient
                         ICSharpCode.SharpZipLib.Core.StreamUtils.Copy(zipStream, streamWriter, buffer);
                     }
                 }
-                estrazioneRiuscita = true;
+                return true;
             }
             catch (Exception ex)
             {
@@ -226,6 +224,7 @@ namespace ZenlarioClient
                     zf.Close();
                 }
             }
+            return false;
         }
     }
 }
