@@ -227,45 +227,12 @@ namespace ZenlarioClient.Utilita
 										TestoMoveUp += Math.Truncate(perc) < 10 ? 10 : Math.Truncate(perc) + 1;
 
 
-										// The page break is also checked after a service row has
-										// been drawn. A row that would not fit above
-										// PageSizeHeight - 20 is moved to a new page before it is
-										// drawn.
+										// The page break is checked again after a service row has
+										// been drawn, so once the cursor has passed
+										// PageSizeHeight - 20 the next row starts on a new page.
 										if (TestoMoveUp > (PageSizeHeight - 20))
 										{
-											// The current page is closed with a footer line and
-											// its page number. The page number comes from
-											// PageCount before NewPage is called, so it is the
-											// number of the page that is ending.
-											l.DrawLine(TestoMoveLeft, PageSizeHeight - 20, PageSizeWidth - TestoMoveLeft * 2, PageSizeHeight - 20);
-											sstr = "pagina " + l.PageCount().ToString();
-											l.DrawText((PageSizeWidth - l.GetTextWidth(sstr)) / 2, PageSizeHeight - 15, sstr);
-
-											// After the page change the header row is redrawn with
-											// the same x positions used above, so the columns line
-											// up on every page. Any column change has to be made
-											// in every place the header is drawn.
-											l.SelectPage(l.NewPage());
-											l.SetOrigin(1);
-											TestoMoveUp = 20;
-
-											l.SetTextSize(8);
-											l.DrawBox(TestoMoveLeft, TestoMoveUp, PageSizeWidth - TestoMoveLeft * 2, 15, 0);
-
-											TestoMoveUp += 8;
-											l.DrawText(hToken + 15, TestoMoveUp, "Cognome");
-											l.DrawText(hToken + 95, TestoMoveUp, "Nome");
-											l.DrawText(hToken + 175, TestoMoveUp, "Data nascita");
-											l.DrawText(hToken + 225, TestoMoveUp, "Codice Fiscale");
-
-											l.DrawText(hToken + 310 + 10, TestoMoveUp, "Data prestaz");
-											l.DrawText(hToken + 365 + 10, TestoMoveUp, "Prestazione");
-											l.DrawText(hToken + 470 + 10, TestoMoveUp, "Codice");
-											l.DrawText(hToken + 500 + 10, TestoMoveUp, "Q.ta");
-											l.DrawText(hToken + 520 + 10, TestoMoveUp, "Data Invio - Esito");
-
-											TestoMoveUp += 15;
-											l.SetTextSize(7);
+											TestoMoveUp = NuovaPagina(l, PageSizeWidth, PageSizeHeight, TestoMoveLeft, hToken, false);
 
 											// From now on, every service row for this patient
 											// repeats the patient columns, so a continued patient
@@ -439,28 +406,7 @@ namespace ZenlarioClient.Utilita
 
 								if (TestoMoveUp > (PageSizeHeight - 20))
 								{
-									l.DrawLine(TestoMoveLeft, PageSizeHeight - 20, PageSizeWidth - TestoMoveLeft * 2, PageSizeHeight - 20);
-									sstr = "pagina " + l.PageCount().ToString();
-									l.DrawText((PageSizeWidth - l.GetTextWidth(sstr)) / 2, PageSizeHeight - 15, sstr);
-
-									l.SelectPage(l.NewPage());
-									l.SetOrigin(1);
-									TestoMoveUp = 20;
-
-									l.SetTextSize(8);
-									l.DrawBox(TestoMoveLeft, TestoMoveUp, PageSizeWidth - TestoMoveLeft * 2, 15, 0);
-
-									TestoMoveUp += 8;
-									l.DrawText(hToken + 15, TestoMoveUp, "Cognome");
-									l.DrawText(hToken + 95, TestoMoveUp, "Nome");
-									l.DrawText(hToken + 175, TestoMoveUp, "Data di Nascita");
-									l.DrawText(hToken + 235, TestoMoveUp, "Codice Fiscale");
-
-									l.DrawText(hToken + 320 + 10, TestoMoveUp, "Data prestaz");
-									l.DrawText(hToken + 375 + 10, TestoMoveUp, "Prestazione");
-									l.DrawText(hToken + 480 + 10, TestoMoveUp, "Data Invio - Esito");
-									TestoMoveUp += 15;
-									l.SetTextSize(7);
+									TestoMoveUp = NuovaPagina(l, PageSizeWidth, PageSizeHeight, TestoMoveLeft, hToken, true);
 									riscrivoPaziente = true;
 								}
 							}
@@ -490,10 +436,16 @@ namespace ZenlarioClient.Utilita
 
 		private double NuovaPagina(PDFLibrary l, double PageSizeWidth, double PageSizeHeight, double TestoMoveLeft, int hToken, bool accessiDom)
 		{
+			// The current page is closed with a footer line and its page number. The page number
+			// comes from PageCount before NewPage is called, so it is the number of the page that is
+			// ending.
 			l.DrawLine(TestoMoveLeft, PageSizeHeight - 20, PageSizeWidth - TestoMoveLeft * 2, PageSizeHeight - 20);
 			string sstr = "pagina " + l.PageCount().ToString();
 			l.DrawText((PageSizeWidth - l.GetTextWidth(sstr)) / 2, PageSizeHeight - 15, sstr);
 
+			// After the page change the header row is redrawn with the same x positions as on the
+			// first page, so the columns line up on every page. Any column change has to be made
+			// both here and where each report draws its first header.
 			l.SelectPage(l.NewPage());
 			l.SetOrigin(1);
 			double TestoMoveUp = 20;
