@@ -93,6 +93,10 @@ namespace DAO_BASE
                     token = ManagerProxy.getInstance().TokenManager.GetToken<SoapSecurityToken>(keyTokenSpid, cfIntestatarioCredenzialiSAML);
                 }
 
+                //Richiesta token servizio, appendo al token key il serviceAudience, per identificare token in cache per specifico servizio remoto
+                if (!string.IsNullOrEmpty(serviceAudience))
+                    keyToken = keyToken + "_" + string.Join("_", serviceAudience.Split(Path.GetInvalidFileNameChars()));
+
                 //Se il token non è in memoria, controllo il salvataggio del TOKEN su db
                 if (token == null)
                 {
@@ -169,10 +173,6 @@ namespace DAO_BASE
                         else
                             throw scEx;
                     }
-
-                    //Richiesta token servizio, appendo al token key il serviceAudience, per identificare token in cache per specifico servizio remoto
-                    if (!string.IsNullOrEmpty(serviceAudience))
-                        keyToken = keyToken + "_" + string.Join("_", serviceAudience.Split(Path.GetInvalidFileNameChars()));
 
                     // When a service audience was given, the token is stored under the key
                     // extended with that audience, using the same character replacement as the URL

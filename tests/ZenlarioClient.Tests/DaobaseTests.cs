@@ -633,6 +633,12 @@ namespace ZenlarioClient.Tests
                 Assert.Equal(new[] { CfTitolare, CfSostituto }, new[] { "Issuer", "NameID" }.Select(n => asserzione.Descendants().First(e => e.Name.LocalName == n).Value));
                 Assert.Contains(CfPaziente, primo.Assertion);
                 Assert.Contains("Serial number is " + CertificatoTest.SerialNumber + " and certificate was True loaded", log);
+
+                // A token for a service audience is kept apart from the general one and reused under its own key.
+                DaoTools.RemoveTokenFromDictionary("secToken_JOB9_PRESCRIZIONE_" + CfPaziente + "_servizio-x", CfTitolare);
+                var perServizio = SoapConfigurationManager.GetSamlAssertion("JOB9", "PRESCRIZIONE", null, CfSostituto, CfPaziente, CfTitolare, Credenziali9, "114", "050", logga, null, "servizio-x");
+                Assert.NotSame(primo, perServizio);
+                Assert.Same(perServizio, SoapConfigurationManager.GetSamlAssertion("JOB9", "PRESCRIZIONE", null, CfSostituto, CfPaziente, CfTitolare, Credenziali9, "114", "050", logga, null, "servizio-x"));
             });
         }
 
