@@ -206,6 +206,14 @@ namespace ZenlarioClient.Tests
         {
             var millewin = Prescrizione("accertamento", "", "Visita a testo libero");
 
+            // Signed by a collaborator without own NRE lots, for a patient without titolare: no holder is found.
+            Medico("990102", CfSostituto, "COLLABORATORE");
+            OpzioneUtente("990102", "ho_miei_nre", "false");
+            string publ = millewin.GeneraPublImpegnativaString("990301", "990401")
+                .Replace("<id_medico_titolare_mw>" + new IdMwUser("990101").IdEsa, "<id_medico_titolare_mw>")
+                .Replace("<id_medico_firmatario_impegnativa_mw>" + new IdMwUser("990101").IdEsa, "<id_medico_firmatario_impegnativa_mw>" + new IdMwUser("990102").IdEsa);
+            Assert.Equal("intestatario invio non definito", Assert.Throws<CDACommonDataException>(() => DaoTools.GetCdaVeneto(Parametri("", "false", publ), "MILLEBRIDGE", millewin)).Message);
+
             Assert.Equal("ricetta a testo libero", Assert.Throws<CDACommonDataException>(() => DaoTools.GetCdaVeneto(Parametri("", "false"), "MILLEBRIDGE", millewin)).Message);
             Sql("DELETE FROM pazienti WHERE id = @id", "id", "990301");
             Assert.Equal("la prescrizione risulta già cancellata nel db", Assert.Throws<CDACommonDataException>(() => DaoTools.GetCdaVeneto(Parametri("", "true"), "MILLEBRIDGE", millewin)).Message);
@@ -286,6 +294,12 @@ namespace ZenlarioClient.Tests
             Assert.True(DaoTools.IsCredenzialiComplete(credenziali, true));
             Assert.Equal(CfTitolare, DaoTools.GetIntestatarioCorrente(DaoTools.IntestatarioTypes.INTESTATARIO_INVIO_FROM_PDS, millewin.User,
                                                                     millewin.GetProfessionista(new IdMwUser("990101")), "", millewin).CodiceFiscale);
+
+            // Sent for the substitute while the titolare is signed in, for a patient without titolare: no holder is found,
+            // so the signed-in user's own credentials are read.
+            Opzione("WORKSTATION", "JOB3_uid", "proprie");
+            var titolare = Collegato("990101");
+            Assert.Equal("proprie", DaoTools.GetCredenziali("JOB3", titolare.GetProfessionista(new IdMwUser("990102")), new IdMwUser(""), false, titolare).Username);
         }
 
         [Fact]

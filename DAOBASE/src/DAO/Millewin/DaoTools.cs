@@ -133,13 +133,18 @@ namespace DAO.Millewin
 
             //Medico intestatario
             User intestatarioVeneto = DaoTools.GetIntestatarioCorrente(IntestatarioTypes.INTESTATARIO_INVIO_FROM_PDS, firmatario, medicoInviante, string.Empty, millewin);
+            if (intestatarioVeneto == null)
+            {
+                toolsLogger.Error(System.Reflection.MethodInfo.GetCurrentMethod().Name + ": intestatario invio non definito");
+                throw new CDACommonDataException("intestatario invio non definito");
+            }
 
 
             #endregion
 
-            // The doctor objects must be non-null here: medicoInviante and firmatario come from
-            // lookup, and the holder can be null when the sender is a collaborator with no
-            // resolvable titolare.
+            // The doctor objects are non-null here: medicoInviante and firmatario come from
+            // lookup, and a holder that can't be resolved (a collaborator with no resolvable
+            // titolare) stopped the generation above.
             prescrizioneXd = MilleUtils.GetMwPrescriptionPost(filtropdf, publXml, parametri.EncodeParameters().DecodeParamsXml(), string.Empty, medicoInviante.GetUserDemat(), firmatario.GetUserDemat(), intestatarioVeneto.GetUserDemat());
 
             //eIDAS
@@ -899,7 +904,7 @@ namespace DAO.Millewin
         public static User GetIntestatarioCorrente(IntestatarioTypes intestatarioType, User medicoInviante, User titolareAssistito, string codiceFonteCredenziali, IMillewin millewin, bool isPinRequired = false, string idAssistitoMw = "")
         {
             User intestatario = null;
-            var idTitolareAssistitoMw = titolareAssistito.IdMw;
+            var idTitolareAssistitoMw = titolareAssistito?.IdMw;
 
             // Istruzioni:
             // Aggiungere un nuovo case per ogni possibile intestatario (diverso dall'utente inviante)
@@ -966,7 +971,7 @@ namespace DAO.Millewin
         {
             User intestatario = null;
             User ospItemParentDoctor = null;
-            var idTitolareAssistitoMwDefinito = !String.IsNullOrEmpty(titolareAssistito.IdMw.IdEsa);
+            var idTitolareAssistitoMwDefinito = !String.IsNullOrEmpty(titolareAssistito?.IdMw.IdEsa);
             // For a guest patient, the real titolare comes from the id_titolare_riferimento
             // attribute of the currently selected patient, so the patient is selected first when
             // an id is given.
@@ -1197,8 +1202,8 @@ namespace DAO.Millewin
             }
             User intestatarioCorrente = DaoTools.GetIntestatarioCorrente(IntestatarioTypes.INTESTATARIO_CREDENZIALI_EFFETTIVO, utenteCorrenteMw, assistitoTitolare, projectId, millewin);
             // intestatarioCorrente can be null: GetIntestatarioCorrente returns null when no
-            // source code is given or no holder is found.
-            string codiceFiscaleIntestatarioGate = intestatarioCorrente.CodiceFiscale;
+            // source code is given or no holder is found, and then the user's own credentials are read.
+            string codiceFiscaleIntestatarioGate = intestatarioCorrente?.CodiceFiscale;
 
             return GetCredenziali(projectId, codiceFiscaleIntestatarioGate, isPinRequired, millewin);
         }
