@@ -317,6 +317,9 @@ namespace ZenlarioClient
                 // The ASL code is sent with "160" in front of it, and the district is left-padded
                 // to two characters, so district "3" is sent as "03" and "12" stays "12".
                 _mpas = _get_mpas("160" + medicoCorrente.CodiceAsl, medicoCorrente.CodiceDistretto.PadLeft(2, '0'), data_i, new DateTime(DateTime.Now.Year + 1, 1, 1));
+                // A failed search is reported as such below, and goes on as an empty list.
+                string motivazione = _mpas == null ? "la ricerca dei piani di accessi domiciliari non è riuscita." : "non risultano piani di accessi domiciliari associati all'utente corrente.";
+                _mpas = _mpas ?? new List<PaiDomiciliareResponse>();
                 // The page gets the whole district list before _mpas is replaced by the filtered
                 // list on the next line, so both the district view and the personal view can be
                 // built from it.
@@ -335,7 +338,7 @@ namespace ZenlarioClient
                 if (_mpas.Count == 0)
                 {
                     MessageBox.Show("Il sistema di registrazione Accessi Domiciliari di Zenlario non può essere usato per le seguenti motivazioni:\r\n" +
-                                    "non risultano piani di accessi domiciliari associati all'utente corrente.", "Millewin Zenlario",
+                                    motivazione, "Millewin Zenlario",
                                      MessageBoxButtons.OK, MessageBoxIcon.Error);
                     menuItemNew.Enabled = false;
                     menuItem4.Enabled = false;
@@ -434,8 +437,8 @@ namespace ZenlarioClient
                     ",tipologia:0,data inizio:" + data_inizio_riferimento.ToString("dd/MM/yyyy") +
                     ",data fine:" + data_fine_riferimento.ToString("dd/MM/yyyy")
                     );
-                // If the call throws, the error is logged and an empty list is returned, so the
-                // caller reports that no plans are assigned instead of failing.
+                // If the call throws, the error is logged and null is returned, so the caller can
+                // tell a failed search from one that found no plans.
                 _Ret_Val = mpas.getElencoPAIDomiciliare(codice_nazionale, distretto, 0, data_inizio_riferimento.ToString("dd/MM/yyyy"), data_fine_riferimento.ToString("dd/MM/yyyy"));
 
                 Logger.Info("Numero PAI autorizzati nel distretto:" + _Ret_Val.Count.ToString());
@@ -444,6 +447,7 @@ namespace ZenlarioClient
             catch (Exception ex)
             {
                 Logger.Error(this, ex);
+                _Ret_Val = null;
             }
             return _Ret_Val;
         }

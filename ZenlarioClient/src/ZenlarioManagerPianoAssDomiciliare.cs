@@ -33,8 +33,6 @@ namespace ZenlarioClient
             spar.setRuoloistituzionale(_ruoloistituzionale);
 
            
-            // Created before the call, so a failed query still returns an empty list instead of
-            // null.
             List<PaiDomiciliareResponse> pr= new List<PaiDomiciliareResponse>();
 
             try
@@ -51,9 +49,10 @@ namespace ZenlarioClient
             }
             catch (System.Exception eee)
             {
-                // Errors are logged and swallowed, so callers cannot tell a failure from an empty
+                // Errors are logged and passed on, so callers can tell a failure from an empty
                 // result.
                 Logger.Error(this, eee);
+                throw;
             }
             return pr;
         }

@@ -228,7 +228,7 @@ namespace ZenlarioClient.Tests
         }
 
         [Fact]
-        public void PlanSearchWithNoPlanOfTheDoctorSaysSoAndDisablesTheEntries()
+        public void PlanSearchWithNoPlanOfTheDoctorOrAFailedSearchSaysWhichAndDisablesTheEntries()
         {
             using (var w = Avvia("med990603"))
             {
@@ -236,6 +236,16 @@ namespace ZenlarioClient.Tests
                 Assert.False(Voce(w, 0, 0).Enabled);
                 Assert.False(Voce(w, 1, 1).Enabled);
                 Assert.False(Voce(w, 1, 2).Enabled);
+            }
+
+            // The plans service cannot be reached.
+            using (RegistryKey k = Registry.LocalMachine.CreateSubKey(Zenlario))
+                k.SetValue("PianoAssistenzialeResidenzialeServiceUrl", "http://127.0.0.1:9/nsisr/PianoAssistenzialeResidenziale");
+            D.Messaggi.Clear();
+            using (var w = Avvia("med990601"))
+            {
+                Assert.Contains("la ricerca dei piani di accessi domiciliari non è riuscita", D.Messaggi.Single());
+                Assert.False(Voce(w, 0, 0).Enabled);
             }
         }
 
